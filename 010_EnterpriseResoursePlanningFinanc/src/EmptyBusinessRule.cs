@@ -1,0 +1,12 @@
+namespace EnterpriseResoursePlanning.FinanceAccount.BusinessRules
+{
+	/// <summary>
+	/// Holds no state or rules; its constructor does nothing at all.
+	/// </summary>
+	public class EmptyBusinessRule
+	{
+		public EmptyBusinessRule()
+		{
+		}
+	}
+}

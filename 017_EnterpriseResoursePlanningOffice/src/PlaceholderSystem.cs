@@ -1,0 +1,9 @@
+namespace EnterpriseResoursePlanning.OfficeAutomation.BusinessFacade
+{
+    /// <summary>
+    /// Declares no members, so instances carry no state or behaviour.
+    /// </summary>
+    public class PlaceholderSystem
+    {
+    }
+}
