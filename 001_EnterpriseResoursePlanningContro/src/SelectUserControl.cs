@@ -10,16 +10,8 @@ using System.Data.SqlClient;
 using EnterpriseResoursePlanning.IntegrateControl;
 using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
 
-using EnterpriseResoursePlanning.FinanceAccount.Method;
-using EnterpriseResoursePlanning.HumanResource.Method;
-using EnterpriseResoursePlanning.HumanResource.Database;
 using EnterpriseResoursePlanning.HumanResource.WinUI;
-using EnterpriseResoursePlanning.MaterialPurchase.Procedure;
-using EnterpriseResoursePlanning.SaleDistribution.Procedure;
-using EnterpriseResoursePlanning.StockProduct.Procedure;
-using EnterpriseResoursePlanning.CustomerService.Procedure;
 using EnterpriseResoursePlanning.CustomerService.WinUI;
-using EnterpriseResoursePlanning.CorporationContract.Procedure;
 using EnterpriseResoursePlanning.CorporationContract.WinUI;
 
 namespace EnterpriseResoursePlanning.ControlLibrary
@@ -1001,6 +993,16 @@ namespace EnterpriseResoursePlanning.ControlLibrary
             }
             // Reached only after a successful pick, so there is now a value to clear.
             this.clearButton.Visible = true;
+        }
+
+        /// <summary>
+        /// 清除本控件及其编号框、名称框的数据绑定
+        /// </summary>
+        public void ClearDataBindings()
+        {
+            this.DataBindings.Clear();
+            this.numberTextBox.DataBindings.Clear();
+            this.nameTextBox.DataBindings.Clear();
         }
     }
 }

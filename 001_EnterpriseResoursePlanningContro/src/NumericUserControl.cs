@@ -1,0 +1,106 @@
+using System.Windows.Forms;
+
+namespace EnterpriseResoursePlanning.ControlLibrary
+{
+    /// <summary>
+    /// 数值输入：Value 保持在 Minimum 与 Maximum 之间，Unit 为单位
+    /// </summary>
+    public class NumericUserControl : UserControl
+    {
+        private Label NameLabel = new Label();
+        private NumericUpDown ValueNumericUpDown = new NumericUpDown();
+        private Label UnitLabel = new Label();
+
+        public NumericUserControl()
+        {
+            FlowLayoutPanel flowLayoutPanel = new FlowLayoutPanel();
+            flowLayoutPanel.Dock = DockStyle.Fill;
+            flowLayoutPanel.WrapContents = false;
+            NameLabel.AutoSize = true;
+            UnitLabel.AutoSize = true;
+            ValueNumericUpDown.Maximum = decimal.MaxValue;
+            ValueNumericUpDown.Minimum = decimal.MinValue;
+            ValueNumericUpDown.DecimalPlaces = 4;
+            flowLayoutPanel.Controls.AddRange(new Control[] { NameLabel, ValueNumericUpDown, UnitLabel });
+            this.Controls.Add(flowLayoutPanel);
+            this.Height = 24;
+        }
+
+        private string sLabel = "";
+        public string Label
+        {
+            set
+            {
+                sLabel = value;
+                NameLabel.Text = sLabel + sSymbol;
+                NameLabel.Visible = sLabel != "";
+            }
+            get { return sLabel; }
+        }
+
+        private string sSymbol = "：";
+        public string Symbol
+        {
+            set
+            {
+                sSymbol = value;
+                NameLabel.Text = sLabel + sSymbol;
+            }
+            get { return sSymbol; }
+        }
+
+        public string Unit
+        {
+            set { UnitLabel.Text = value; }
+            get { return UnitLabel.Text; }
+        }
+
+        private string sFormat = "#.####";
+        /// <summary>
+        /// 小数格式，"#" 为整数，"#.####" 为四位小数
+        /// </summary>
+        public string Format
+        {
+            set
+            {
+                sFormat = value;
+                int idex = sFormat.IndexOf(".");
+                ValueNumericUpDown.DecimalPlaces = idex < 0 ? 0 : sFormat.Length - idex - 1;
+            }
+            get { return sFormat; }
+        }
+
+        private string sMode = "Normal";
+        public string Mode
+        {
+            set { sMode = value; }
+            get { return sMode; }
+        }
+
+        public decimal Maximum
+        {
+            set { ValueNumericUpDown.Maximum = value; }
+            get { return ValueNumericUpDown.Maximum; }
+        }
+
+        public decimal Minimum
+        {
+            set { ValueNumericUpDown.Minimum = value; }
+            get { return ValueNumericUpDown.Minimum; }
+        }
+
+        /// <summary>
+        /// 超出范围的值取最近的界限
+        /// </summary>
+        public decimal Value
+        {
+            set
+            {
+                if (value > Maximum) value = Maximum;
+                if (value < Minimum) value = Minimum;
+                ValueNumericUpDown.Value = value;
+            }
+            get { return ValueNumericUpDown.Value; }
+        }
+    }
+}
