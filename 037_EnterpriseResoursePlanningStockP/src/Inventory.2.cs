@@ -13,7 +13,6 @@ using EnterpriseResoursePlanning.SaleDistribution.Common;
 using System.Drawing.Imaging;
 
 
-using DateTimePicker = EnterpriseResoursePlanning.HumanResource.Common.DateTimePicker;
 
 namespace EnterpriseResoursePlanning.StockProduct.WinUI
 {
