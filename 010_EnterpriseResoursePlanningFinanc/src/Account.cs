@@ -1,10 +1,10 @@
 using System;
-using EnterpriseResoursePlanning.FinanceAccount.Common.Data;
-using EnterpriseResoursePlanning.FinanceAccount.DataAccess;
-using EnterpriseResoursePlanning.FinanceAccount.SystemFramework;
+using EnterpriseResoursePlanning.FinanceGain.Common.Data;
+using EnterpriseResoursePlanning.FinanceGain.DataAccess;
+using EnterpriseResoursePlanning.FinanceGain.SystemFramework;
 
 
-namespace EnterpriseResoursePlanning.FinanceAccount.BusinessRules
+namespace EnterpriseResoursePlanning.FinanceGain.BusinessRules
 {
 	/// <summary>
 	/// Business rules for accounts: the account number must pass Validate before the record reaches

@@ -1,11 +1,11 @@
 using System;
-using EnterpriseResoursePlanning.FinanceAccount.Common.Data;
-using EnterpriseResoursePlanning.FinanceAccount.DataAccess;
-using EnterpriseResoursePlanning.FinanceAccount.SystemFramework;
+using EnterpriseResoursePlanning.FinanceGain.Common.Data;
+using EnterpriseResoursePlanning.FinanceGain.DataAccess;
+using EnterpriseResoursePlanning.FinanceGain.SystemFramework;
 
 
 
-namespace EnterpriseResoursePlanning.FinanceAccount.BusinessRules
+namespace EnterpriseResoursePlanning.FinanceGain.BusinessRules
 {
 	/// <summary>
 	/// Business rules for categories; data goes to the Categories data layer after only a null

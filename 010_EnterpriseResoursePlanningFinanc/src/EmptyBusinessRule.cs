@@ -1,4 +1,4 @@
-namespace EnterpriseResoursePlanning.FinanceAccount.BusinessRules
+namespace EnterpriseResoursePlanning.FinanceGain.BusinessRules
 {
 	/// <summary>
 	/// Holds no state or rules; its constructor does nothing at all.

@@ -1,9 +1,9 @@
 using System;
-using EnterpriseResoursePlanning.FinanceAccount.Common.Data;
-using EnterpriseResoursePlanning.FinanceAccount.DataAccess;
-using EnterpriseResoursePlanning.FinanceAccount.SystemFramework;
+using EnterpriseResoursePlanning.FinanceGain.Common.Data;
+using EnterpriseResoursePlanning.FinanceGain.DataAccess;
+using EnterpriseResoursePlanning.FinanceGain.SystemFramework;
 
-namespace EnterpriseResoursePlanning.FinanceAccount.BusinessRules
+namespace EnterpriseResoursePlanning.FinanceGain.BusinessRules
 {
 	/// <summary>
 	/// Business rules for vouchers; data goes to the Vouchers data layer after only a null check.
