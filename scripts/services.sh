@@ -2,6 +2,7 @@
 # Starts what the program and the tests need, as plain local servers (no systemd):
 #  - MariaDB, data under $ERP_DATA (default /tmp/erp-data, outside the repository), on 127.0.0.1:3306;
 #  - the database GalveVan, loaded from Database/ when it is new (Database/load.sh).
+#  - the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1:1433, handing everything to MariaDB.
 # Safe to run again: a server that already answers is left as it is.
 set -e
 ROOT="$(cd "$(dirname "$0")/.." && pwd)"
@@ -23,4 +24,18 @@ fi
 
 if ! mariadb --socket="$SOCK" -uroot -e "use GalveVan" >/dev/null 2>&1; then
   bash "$ROOT/Database/load.sh"
+fi
+
+# The SQL Server stand-in (stubs/SqlServer, see its Program.cs) on 127.0.0.1:1433, handing everything to MariaDB:
+# built when its dll is missing or older than its sources, started unless something already listens there.
+STUB="$ROOT/stubs/SqlServer"
+if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
+  if [ ! -f "$STUB/bin/SqlServer.dll" ] || [ -n "$(find "$STUB" -maxdepth 1 \( -name '*.cs' -o -name '*.csproj' \) -newer "$STUB/bin/SqlServer.dll")" ]; then
+    dotnet build "$STUB/SqlServer.csproj" -c Release -nologo >"$ERP_DATA/sqlserver-build.log" 2>&1 || { cat "$ERP_DATA/sqlserver-build.log"; exit 1; }
+  fi
+  nohup dotnet "$STUB/bin/SqlServer.dll" >>"$ERP_DATA/sqlserver.log" 2>&1 &
+  for i in $(seq 1 60); do
+    (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break
+    sleep 0.5
+  done
 fi
