@@ -1,9 +1,10 @@
 #!/bin/bash
 # Creates the database GalveVan and the login the program's settings name (WinUI/files/Settings.ini),
-# then loads Database/*.sql in name order.
+# then loads Database/*.sql in name order. With --fresh the database is dropped first.
 set -e
 DIR="$(cd "$(dirname "$0")" && pwd)"
 SOCK="${ERP_DATA:-/tmp/erp-data}/mysqld.sock"
+[ "$1" = "--fresh" ] && mariadb --socket="$SOCK" -uroot -e "DROP DATABASE IF EXISTS GalveVan"
 mariadb --socket="$SOCK" -uroot <<'SQL'
 CREATE DATABASE IF NOT EXISTS GalveVan CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
 CREATE USER IF NOT EXISTS 'GalveVan_Login'@'localhost' IDENTIFIED BY 'GalveVan2026';
