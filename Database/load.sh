@@ -11,6 +11,9 @@ CREATE USER IF NOT EXISTS 'GalveVan_Login'@'localhost' IDENTIFIED BY 'GalveVan20
 CREATE USER IF NOT EXISTS 'GalveVan_Login'@'127.0.0.1' IDENTIFIED BY 'GalveVan2026';
 GRANT ALL PRIVILEGES ON GalveVan.* TO 'GalveVan_Login'@'localhost';
 GRANT ALL PRIVILEGES ON GalveVan.* TO 'GalveVan_Login'@'127.0.0.1';
+-- the backup (BACKUP DATABASE, made by mariadb-dump) reads the procedures' text
+GRANT SELECT ON mysql.proc TO 'GalveVan_Login'@'localhost';
+GRANT SELECT ON mysql.proc TO 'GalveVan_Login'@'127.0.0.1';
 SQL
 for f in "$DIR"/*.sql; do
   [ -e "$f" ] || continue

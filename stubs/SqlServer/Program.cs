@@ -4,17 +4,19 @@
 // connection. It has no T-SQL interpreter and no canned answers: batches run on MariaDB as sent (session sql_mode
 // includes MSSQL, so [name] quoting works), RPCs become CALLs of the MariaDB procedure of that name (parameters matched
 // by name without '@'), sp_executesql runs as a parameterized text command; results, OUTPUT values and errors come back
-// as TDS tokens.
+// as TDS tokens. The one statement it treats itself is SQL Server's BACKUP DATABASE, which mariadb-dump makes.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Numerics;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using MySqlConnector;
 
@@ -71,6 +73,7 @@ class Session
 	MySqlConnection db;
 	int packetSize = 4096;
 	string user = "", sql = "";
+	MySqlConnectionStringBuilder login;
 
 	public Session(TcpClient c) { client = c; net = c.GetStream(); w = new BinaryWriter(outBuf, Encoding.Unicode); }
 
@@ -179,6 +182,7 @@ class Session
 			Server = "127.0.0.1", Port = 3306, UserID = user, Password = Encoding.Unicode.GetString(pw), Database = database,
 			AllowUserVariables = true, CharacterSet = "utf8mb4", Pooling = false, GuidFormat = MySqlGuidFormat.None, DefaultCommandTimeout = 0
 		};
+		login = cs;
 		try
 		{
 			db = new MySqlConnection(cs.ConnectionString);
@@ -259,14 +263,36 @@ class Session
 		sql = Encoding.Unicode.GetString(r.ReadBytes(m.Length));
 		try
 		{
-			using (var cmd = new MySqlCommand(sql, db))
-			{
-				long affected = Execute(cmd, TOKEN_DONE);
-				Done(TOKEN_DONE, affected >= 0 ? DONE_COUNT : (ushort)0, 0, affected);
-			}
+			if (Backup(sql, name => null)) Done(TOKEN_DONE, 0, 0, 0);
+			else
+				using (var cmd = new MySqlCommand(sql, db))
+				{
+					long affected = Execute(cmd, TOKEN_DONE);
+					Done(TOKEN_DONE, affected >= 0 ? DONE_COUNT : (ushort)0, 0, affected);
+				}
 		}
 		catch (Exception e) { Failed(e, TOKEN_DONE); }
 		sql = "";
+	}
+
+	// BACKUP DATABASE [name] TO DISK = @path or 'path': SQL Server's own backup statement, made here by mariadb-dump
+	// (tables, views and procedures) into that file with this session's login. False when the text is no backup.
+	bool Backup(string text, Func<string, object> value)
+	{
+		var m = Regex.Match(text, @"^\s*BACKUP\s+DATABASE\s+\[?(\w+)\]?\s+TO\s+DISK\s*=\s*(?:(@\w+)|N?'([^']*)')", RegexOptions.IgnoreCase);
+		if (!m.Success) return false;
+		string path = m.Groups[2].Success ? Convert.ToString(value(m.Groups[2].Value)) : m.Groups[3].Value;
+		var psi = new ProcessStartInfo("mariadb-dump") { RedirectStandardError = true, UseShellExecute = false };
+		foreach (string a in new[] { "--host=127.0.0.1", "--port=3306", "--user=" + login.UserID, "--password=" + login.Password,
+			"--routines", "--result-file=" + path, m.Groups[1].Value })
+			psi.ArgumentList.Add(a);
+		using (var p = Process.Start(psi))
+		{
+			string error = p.StandardError.ReadToEnd();
+			p.WaitForExit();
+			if (p.ExitCode != 0) throw new Exception("BACKUP DATABASE failed: " + error.Trim());
+		}
+		return true;
 	}
 
 	// Runs the command, sends every result set; returns MariaDB's affected-row count (-1 when nothing was changed).
@@ -321,6 +347,13 @@ class Session
 				{
 					// sp_executesql: statement text, declarations, then the @values (names keep their '@')
 					cmd.CommandText = sql = Convert.ToString(pars[0].value);
+					if (Backup(sql, name => pars.Skip(2).First(p => p.name.Equals(name, StringComparison.OrdinalIgnoreCase)).value))
+					{
+						w.Write((byte)0x79); w.Write(0);	// RETURNSTATUS 0
+						Done(TOKEN_DONEPROC, more, 0, 0);
+						sql = "";
+						return;
+					}
 					foreach (var p in pars.Skip(2)) cmd.Parameters.AddWithValue(p.name, p.value ?? DBNull.Value);
 				}
 				else
