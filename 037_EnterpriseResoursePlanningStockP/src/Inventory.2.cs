@@ -7,7 +7,6 @@ using EnterpriseResoursePlanning.SaleDistribution.BusinessFacade;
 using EnterpriseResoursePlanning.MaterialPurchase.BusinessFacade;
 using EnterpriseResoursePlanning.CustomerService.BusinessFacade;
 using EnterpriseResoursePlanning.CustomerService.Common;
-using ControlLibrary;
 using EnterpriseResoursePlanning.MaterialPurchase.Common;
 using EnterpriseResoursePlanning.SaleDistribution.Common;
 using System.Drawing.Imaging;

@@ -14,7 +14,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
         /// <summary>
         /// The folder that must hold the Product.xls template used by the export.
         /// </summary>
-        public static string ApplicationStartupPath;
+        public static string ApplicationStartupPath = System.Windows.Forms.Application.StartupPath;
 
         #endregion
 

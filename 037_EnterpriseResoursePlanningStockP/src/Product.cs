@@ -1,17 +1,511 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;              // 导入文件操作命名空间
 using EnterpriseResoursePlanning.StockProduct.Common;
 using EnterpriseResoursePlanning.StockProduct.BusinessFacade;
-using EnterpriseResoursePlanning.IntegrateControl.BusinessFacade;
 using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
 
 namespace EnterpriseResoursePlanning.StockProduct.WinUI
 {
 	public partial class Product : System.Windows.Forms.Form
 	{
+		private Event currentEvent;
+		private Authorization auth = new Authorization();
+		private StockDBO stockdbo = new StockDBO();
+		private DataSet ds;
+		private DataView dv;
+		private DataSet phds;
+		private DataView phdv;
+		private int intCompanyID;
+		private string strUserName;
+		private string strName;
+		private int intEventID;
+		private string strDescription;
+		private bool bAllowAdd, bAllowUpdate, bAllowDelete, bAllowAudit, bAllowPrint;
+		private int intRowIndex;
+		private int intID;
+		private string strPhotoFileName = "";
+		private string basicCondition = "";
+
+		private string _module = "商品服务";
+		private string _mode = "Normal";
+		private string _title = "";
+
+		/// <summary>
+		/// 模块名称，用于提示信息
+		/// </summary>
+		public string Module
+		{
+			get { return _module; }
+			set { _module = value; }
+		}
+
+		/// <summary>
+		/// Normal、Select 或 Detail
+		/// </summary>
+		public string Mode
+		{
+			get { return _mode; }
+			set { _mode = value; }
+		}
+
+		public string Title
+		{
+			get { return _title; }
+			set { _title = value; }
+		}
+
+		/// <summary>
+		/// 选择模式下按确定后为 true
+		/// </summary>
+		public bool Selected = false;
+
+		public bool boolSelect
+		{
+			get { return Selected; }
+		}
+
+		public Label lblProductID
+		{
+			get { return idLabel; }
+		}
+
+		public TextBox tbProductName
+		{
+			get { return nameTextBox; }
+		}
+
+		public Product()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// 选择商品服务窗口
+		/// </summary>
+		public Product(string sTitle, string sRelationTitle, int nClassSum, EventHandler e)
+		{
+			InitializeComponent();
+
+			Title = sTitle;
+			Mode = "Select";
+			if (e != null) okButton.Click += e;
+		}
+
+		private void Product_Load(object sender, System.EventArgs e)
+		{
+			currentEvent = IntegrateControl.WinUI.Method.Common.currentEvent;
+			intCompanyID = currentEvent.GetCompanyID();
+			strUserName = currentEvent.GetUserName();
+			strName = currentEvent.GetFullName();
+			intEventID = currentEvent.GetEventID();
+
+			if (Title != "") Text = Title;
+
+			// 记录事件
+			strDescription = "\r\n" + System.DateTime.Now.ToString("HH:mm:ss") + " 打开 " + Module + " 窗口。";
+			currentEvent.SetUpdateEvent(intEventID, strDescription);
+			if (!currentEvent.UpdateEventByID()) { MessageBox.Show("追加新的事件描述发生错误。","事件错误",MessageBoxButtons.OK,MessageBoxIcon.Error); }
+
+			// 获取有效操作权限
+			bAllowAdd = auth.CheckIsAllowPopedom(strUserName, 1204);
+			bAllowUpdate = auth.CheckIsAllowPopedom(strUserName, 1205);
+			bAllowDelete = auth.CheckIsAllowPopedom(strUserName, 1206);
+			bAllowAudit = auth.CheckIsAllowPopedom(strUserName, 1207);
+			bAllowPrint = auth.CheckIsAllowPopedom(strUserName, 1208);
+
+			auditedCheckBox.Enabled = bAllowAudit;
+			eligibilityCheckBox.Enabled = bAllowAudit;
+
+			basicCondition = "CompanyID=" + intCompanyID.ToString();
+
+			// 选择模式显示确定、取消按钮；查看模式只读
+			if (Mode.IndexOf("Select") >= 0)
+			{
+				okButton.Visible = true;
+				noButton.Visible = true;
+				closeButton.Visible = false;
+			}
+			if (Mode == "Detail")
+			{
+				newButton.Visible = false;
+				copyButton.Visible = false;
+				modifyButton.Visible = false;
+				deleteButton.Visible = false;
+				saveButton.Visible = false;
+				auditingButton.Visible = false;
+			}
+
+			LoadData();
+		}
+
+		/// <summary>
+		/// 按查询条件加载商品服务列表
+		/// </summary>
+		private void LoadData()
+		{
+			string strCondition = basicCondition;
+			if (cucID.Checked && cucID.Query != "")
+				strCondition = strCondition + " and " + cucID.Query;
+			if (cucCondition.Checked && cucCondition.Query != "")
+				strCondition = strCondition + " and " + cucCondition.Query;
+			if (sducDate.Checked && sducDate.Query != "")
+				strCondition = strCondition + " and " + sducDate.Query;
+			if (sucCategory.Checked && sucCategory.FullID != "")
+				strCondition = strCondition + " and (CategoryFullID='" + sucCategory.FullID.Replace("'", "''") + "' or CategoryFullID like '" + sucCategory.FullID.Replace("'", "''") + ".%')";
+			if (sucVendor.Checked && sucVendor.ID != "")
+				strCondition = strCondition + " and VendorID=" + int.Parse(sucVendor.ID).ToString();
+			if (sucSearch.Checked && sucSearch.Query != "")
+				strCondition = strCondition + " and " + sucSearch.Query;
+			string strKey = keyTextBox.Text.Trim().Replace("'", "''");
+			if (strKey != "")
+				strCondition = strCondition + " and (Number like '%" + strKey + "%' or Name like '%" + strKey + "%' or Alias like '%" + strKey + "%' or Mnemonic like '%" + strKey + "%')";
+
+			ds = stockdbo.GetProduct(strCondition);
+			if (ds == null)
+			{
+				MessageBox.Show("读取" + Module + "发生错误。","读取出错",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				return;
+			}
+			dv = ds.Tables["Product"].DefaultView;
+			dataDataGridView.DataSource = dv;
+			countLabel.Text = dv.Count.ToString() + " 个记录";
+			if (dv.Count == 0) InitializeData();
+		}
+
+		/// <summary>
+		/// 清空编辑框，准备新建
+		/// </summary>
+		private void InitializeData()
+		{
+			intID = 0;
+			idLabel.Text = "0";
+			companyIDLabel.Text = intCompanyID.ToString();
+			statusLabel.Text = "新建";
+			numberTextBox.Text = "";
+			nameTextBox.Text = "";
+			aliasTextBox.Text = "";
+			mnemonicMUC.Text = "";
+			categorySUC.Initialize();
+			tbSpecification.Text = "";
+			cbColour.Text = "";
+			tbSize.Text = "";
+			weightNUC.Value = 0;
+			cbCounted.Checked = true;
+			quantityNUC.Value = 0;
+			unitSUC.Initialize();
+			priceNUC.Value = 0;
+			discountNUC.Value = 10;
+			memberPriceNUC.Value = 0;
+			tradePriceNUC.Value = 0;
+			minimumPriceNUC.Value = 0;
+			standardCostNUC.Value = 0;
+			purchasePriceNUC.Value = 0;
+			maximumPriceNUC.Value = 0;
+			vendorSUC.Initialize();
+			cbPurchaseFlag.Checked = false;
+			cbFinishedFlag.Checked = false;
+			cbMakeFlag.Checked = false;
+			cbDiscontinued.Checked = false;
+			tbYieldly.Text = "";
+			tbManufacturer.Text = "";
+			manufactureDateDUC.Value = "";
+			periodOfValidityDUC.Value = "";
+			tbBarCode.Text = "";
+			tbDescription.Text = "";
+			locationSUC.Initialize();
+			tbDetailLocation.Text = "";
+			tbLowerLimit.Text = "0";
+			tbUpperLimit.Text = "0";
+			lblInStock.Text = "";
+			lblLastOut.Text = "";
+			lblPurchaseTag.Text = "";
+			lblSaleTag.Text = "";
+			tbPurchaseQty.Text = "0";
+			tbSaleQty.Text = "0";
+			cbPriceIntegral.Checked = false;
+			cbQuantityIntegral.Checked = false;
+			tbSingleIntegral.Text = "0";
+			tbExchangeIntegral.Text = "0";
+			tbRemark.Text = "";
+			auditedCheckBox.Checked = false;
+			eligibilityCheckBox.Checked = false;
+			lblAuditedDate.Text = "";
+			lblAuditor.Text = "";
+			lblCreatedDate.Text = "";
+			lblModifiedDate.Text = "";
+			lblAccessDate.Text = "";
+			lblCreator.Text = "";
+			lblMender.Text = "";
+			lblVisitor.Text = "";
+			InitializePhoto();
+			dgvPhoto.DataSource = null;
+		}
+
+		private void searchButton_Click(object sender, System.EventArgs e)
+		{
+			LoadData();
+		}
+
+		private void keyTextBox_TextChanged(object sender, System.EventArgs e)
+		{
+			// 即时搜索
+			if (searchCheckBox.Checked) LoadData();
+		}
+
+		private void dataDataGridView_RowEnter(object sender, DataGridViewCellEventArgs e)
+		{
+			if (dv == null || e.RowIndex >= dv.Count) return;
+			DataRowView row = dv[e.RowIndex];
+
+			intID = (int)row["ID"];
+			idLabel.Text = intID.ToString();
+			companyIDLabel.Text = row["CompanyID"].ToString();
+			statusLabel.Text = "查看";
+			numberTextBox.Text = row["Number"].ToString();
+			nameTextBox.Text = row["Name"].ToString();
+			aliasTextBox.Text = row["Alias"].ToString();
+			mnemonicMUC.Text = row["Mnemonic"].ToString();
+			categorySUC.ID = row["CategoryID"].ToString();
+			categorySUC.FullID = row["CategoryFullID"].ToString();
+			categorySUC.Text = row["CategoryName"].ToString();
+			tbSpecification.Text = row["Specification"].ToString();
+			cbColour.Text = row["Colour"].ToString();
+			tbSize.Text = row["Size"].ToString();
+			weightNUC.Value = Convert.ToDecimal(row["Weight"]);
+			cbCounted.Checked = Convert.ToBoolean(row["Counted"]);
+			quantityNUC.Value = Convert.ToDecimal(row["Quantity"]);
+			unitSUC.Text = row["Unit"].ToString();
+			priceNUC.Value = Convert.ToDecimal(row["Price"]);
+			discountNUC.Value = Convert.ToDecimal(row["Discount"]);
+			memberPriceNUC.Value = Convert.ToDecimal(row["MemberPrice"]);
+			tradePriceNUC.Value = Convert.ToDecimal(row["TradePrice"]);
+			minimumPriceNUC.Value = Convert.ToDecimal(row["MinimumPrice"]);
+			standardCostNUC.Value = Convert.ToDecimal(row["StandardCost"]);
+			purchasePriceNUC.Value = Convert.ToDecimal(row["PurchasePrice"]);
+			maximumPriceNUC.Value = Convert.ToDecimal(row["MaximumPrice"]);
+			vendorSUC.ID = row["VendorID"].ToString();
+			vendorSUC.Text = row["Vendor"].ToString();
+			cbPurchaseFlag.Checked = Convert.ToBoolean(row["PurchaseFlag"]);
+			cbFinishedFlag.Checked = Convert.ToBoolean(row["FinishedFlag"]);
+			cbMakeFlag.Checked = Convert.ToBoolean(row["MakeFlag"]);
+			cbDiscontinued.Checked = Convert.ToBoolean(row["Discontinued"]);
+			tbYieldly.Text = row["Yieldly"].ToString();
+			tbManufacturer.Text = row["Manufacturer"].ToString();
+			manufactureDateDUC.Value = row["ManufactureDate"].ToString();
+			periodOfValidityDUC.Value = row["PeriodOfValidity"].ToString();
+			tbBarCode.Text = row["BarCode"].ToString();
+			tbDescription.Text = row["Description"].ToString();
+			locationSUC.ID = row["LocationID"].ToString();
+			locationSUC.FullID = row["LocationFullID"].ToString();
+			locationSUC.Text = row["Location"].ToString();
+			tbDetailLocation.Text = row["DetailLocation"].ToString();
+			tbLowerLimit.Text = row["LowerLimit"].ToString();
+			tbUpperLimit.Text = row["UpperLimit"].ToString();
+			lblInStock.Text = row["InStock"].ToString();
+			lblLastOut.Text = row["LastOut"].ToString();
+			lblPurchaseTag.Text = row["PurchaseTag"].ToString();
+			lblSaleTag.Text = row["SaleTag"].ToString();
+			tbPurchaseQty.Text = row["PurchaseQty"].ToString();
+			tbSaleQty.Text = row["SaleQty"].ToString();
+			cbPriceIntegral.Checked = Convert.ToBoolean(row["PriceIntegral"]);
+			cbQuantityIntegral.Checked = Convert.ToBoolean(row["QuantityIntegral"]);
+			tbSingleIntegral.Text = row["SingleIntegral"].ToString();
+			tbExchangeIntegral.Text = row["ExchangeIntegral"].ToString();
+			tbRemark.Text = row["Remark"].ToString();
+			auditedCheckBox.Checked = Convert.ToBoolean(row["Audited"]);
+			eligibilityCheckBox.Checked = Convert.ToBoolean(row["Eligibility"]);
+			lblAuditedDate.Text = row["AuditedDate"].ToString();
+			lblAuditor.Text = row["Auditor"].ToString();
+			lblCreatedDate.Text = row["CreatedDate"].ToString();
+			lblModifiedDate.Text = row["ModifiedDate"].ToString();
+			lblAccessDate.Text = row["AccessDate"].ToString();
+			lblCreator.Text = row["Creator"].ToString();
+			lblMender.Text = row["Mender"].ToString();
+			lblVisitor.Text = row["Visitor"].ToString();
+
+			// 记录访问
+			stockdbo.AccessProductByID(intID, strName);
+
+			LoadProductPhoto();
+		}
+
+		private void newButton_Click(object sender, System.EventArgs e)
+		{
+			if (bAllowAdd == false)
+			{
+				MessageBox.Show("您没有权限添加" + Module + "。","无权添加",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+				return;
+			}
+			InitializeData();
+			propertyTabControl.SelectedIndex = 0;
+			numberTextBox.Focus();
+		}
+
+		private void copyButton_Click(object sender, System.EventArgs e)
+		{
+			if (bAllowAdd == false)
+			{
+				MessageBox.Show("您没有权限添加" + Module + "。","无权添加",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+				return;
+			}
+			if (idLabel.Text == "0")
+			{
+				MessageBox.Show("请选择一个" + Module + "。","提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
+				return;
+			}
+			// 保留当前内容作为新商品，编号须重新输入
+			intID = 0;
+			idLabel.Text = "0";
+			statusLabel.Text = "复制";
+			numberTextBox.Text = "";
+			auditedCheckBox.Checked = false;
+			eligibilityCheckBox.Checked = false;
+			InitializePhoto();
+			dgvPhoto.DataSource = null;
+			numberTextBox.Focus();
+		}
+
+		private void modifyButton_Click(object sender, System.EventArgs e)
+		{
+			if (bAllowUpdate == false)
+			{
+				MessageBox.Show("您没有权限修改" + Module + "。","无权修改",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+				return;
+			}
+			if (idLabel.Text == "0")
+			{
+				MessageBox.Show("请选择一个" + Module + "。","提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
+				return;
+			}
+			if (auditedCheckBox.Checked == true && eligibilityCheckBox.Checked == true)
+			{
+				MessageBox.Show("当前选择的" + Module + "已经审核合格，不能修改。","不能修改",MessageBoxButtons.OK,MessageBoxIcon.Information);
+				return;
+			}
+			statusLabel.Text = "修改";
+			nameTextBox.Focus();
+		}
+
+		private void saveButton_Click(object sender, System.EventArgs e)
+		{
+			if (nameTextBox.Text.Trim() == "")
+			{
+				MessageBox.Show(Module + "名称不能为空。","提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
+				return;
+			}
+
+			decimal decLowerLimit, decUpperLimit, decPurchaseQty, decSaleQty, decSingleIntegral, decExchangeIntegral;
+			try
+			{
+				decLowerLimit = decimal.Parse(tbLowerLimit.Text.Trim() == "" ? "0" : tbLowerLimit.Text.Trim());
+				decUpperLimit = decimal.Parse(tbUpperLimit.Text.Trim() == "" ? "0" : tbUpperLimit.Text.Trim());
+				decPurchaseQty = decimal.Parse(tbPurchaseQty.Text.Trim() == "" ? "0" : tbPurchaseQty.Text.Trim());
+				decSaleQty = decimal.Parse(tbSaleQty.Text.Trim() == "" ? "0" : tbSaleQty.Text.Trim());
+				decSingleIntegral = decimal.Parse(tbSingleIntegral.Text.Trim() == "" ? "0" : tbSingleIntegral.Text.Trim());
+				decExchangeIntegral = decimal.Parse(tbExchangeIntegral.Text.Trim() == "" ? "0" : tbExchangeIntegral.Text.Trim());
+			}
+			catch
+			{
+				MessageBox.Show("库存及积分数量格式输入不正确。","提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
+				return;
+			}
+
+			int intCategoryID = categorySUC.ID == "" ? 0 : int.Parse(categorySUC.ID);
+			int intVendorID = vendorSUC.ID == "" ? 0 : int.Parse(vendorSUC.ID);
+			int intLocationID = locationSUC.ID == "" ? 0 : int.Parse(locationSUC.ID);
+			DateTime dtManufactureDate = manufactureDateDUC.Value == "" ? DateTime.Parse("1900-1-1") : DateTime.Parse(manufactureDateDUC.Value);
+			DateTime dtPeriodOfValidity = periodOfValidityDUC.Value == "" ? DateTime.Parse("1900-1-1") : DateTime.Parse(periodOfValidityDUC.Value);
+			string strReference = numberTextBox.Text.Trim() + " " + nameTextBox.Text.Trim();
+			string strAction;
+			int i;
+
+			if (idLabel.Text == "0")
+			{
+				if (bAllowAdd == false)
+				{
+					MessageBox.Show("您没有权限添加" + Module + "。","无权添加",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+					return;
+				}
+				strAction = "添加";
+				try
+				{
+					i = stockdbo.AddProduct(intCompanyID, numberTextBox.Text.Trim(), nameTextBox.Text.Trim(), aliasTextBox.Text.Trim(), mnemonicMUC.Text.Trim(), intCategoryID,
+						tbSpecification.Text.Trim(), cbColour.Text.Trim(), tbSize.Text.Trim(), weightNUC.Value, cbCounted.Checked, quantityNUC.Value, unitSUC.Text.Trim(),
+						priceNUC.Value, discountNUC.Value, memberPriceNUC.Value, tradePriceNUC.Value, minimumPriceNUC.Value, standardCostNUC.Value, purchasePriceNUC.Value, maximumPriceNUC.Value,
+						cbPriceIntegral.Checked, cbQuantityIntegral.Checked, decSingleIntegral, decExchangeIntegral, tbDescription.Text.Trim(), intVendorID,
+						tbYieldly.Text.Trim(), tbManufacturer.Text.Trim(), dtManufactureDate, dtPeriodOfValidity, tbBarCode.Text.Trim(),
+						cbMakeFlag.Checked, cbPurchaseFlag.Checked, cbFinishedFlag.Checked, cbDiscontinued.Checked, intLocationID, tbDetailLocation.Text.Trim(),
+						decLowerLimit, decUpperLimit, 0, 0, decPurchaseQty, decSaleQty, tbRemark.Text.Trim(), strName);
+				}
+				catch (SqlException ex)
+				{
+					MessageBox.Show(ex.Message, "添加出错", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					i = 0;
+				}
+			}
+			else
+			{
+				if (bAllowUpdate == false)
+				{
+					MessageBox.Show("您没有权限修改" + Module + "。","无权修改",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+					return;
+				}
+				if (auditedCheckBox.Checked == true && eligibilityCheckBox.Checked == true)
+				{
+					MessageBox.Show("当前选择的" + Module + "已经审核合格，不能修改。","不能修改",MessageBoxButtons.OK,MessageBoxIcon.Information);
+					return;
+				}
+				strAction = "修改";
+				i = stockdbo.UpdateProductByID(intID, numberTextBox.Text.Trim(), nameTextBox.Text.Trim(), aliasTextBox.Text.Trim(), mnemonicMUC.Text.Trim(), intCategoryID,
+					tbSpecification.Text.Trim(), cbColour.Text.Trim(), tbSize.Text.Trim(), weightNUC.Value, cbCounted.Checked, quantityNUC.Value, unitSUC.Text.Trim(),
+					priceNUC.Value, discountNUC.Value, memberPriceNUC.Value, tradePriceNUC.Value, minimumPriceNUC.Value, standardCostNUC.Value, purchasePriceNUC.Value, maximumPriceNUC.Value,
+					cbPriceIntegral.Checked, cbQuantityIntegral.Checked, decSingleIntegral, decExchangeIntegral, tbDescription.Text.Trim(), intVendorID,
+					tbYieldly.Text.Trim(), tbManufacturer.Text.Trim(), dtManufactureDate, dtPeriodOfValidity, tbBarCode.Text.Trim(),
+					cbMakeFlag.Checked, cbPurchaseFlag.Checked, cbFinishedFlag.Checked, cbDiscontinued.Checked, intLocationID, tbDetailLocation.Text.Trim(),
+					decLowerLimit, decUpperLimit, decPurchaseQty, decSaleQty, tbRemark.Text.Trim(), strName);
+				if (i > 0) i = intID;
+			}
+
+			if (i <= 0)
+			{
+				MessageBox.Show(strAction + Module + " " + strReference + " 失败。", strAction + "出错",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				return;
+			}
+			MessageBox.Show(strAction + Module + " " + strReference + " 成功。", strAction + "完成",MessageBoxButtons.OK,MessageBoxIcon.Information);
+
+			// 记录事件
+			strDescription = "\r\n" + System.DateTime.Now.ToString("HH:mm:ss") + " " + strAction + " " + Module + " " + strReference + "。";
+			currentEvent.SetUpdateEvent(intEventID, strDescription);
+			if (!currentEvent.UpdateEventByID()) { MessageBox.Show("追加新的事件描述发生错误。","事件错误",MessageBoxButtons.OK,MessageBoxIcon.Error); }
+
+			// 重新加载数据并选中保存的记录
+			LoadData();
+			for (int j = 0; j < dataDataGridView.RowCount; j++)
+			{
+				if ((int)dataDataGridView.Rows[j].Cells["ID"].Value != i) continue;
+				dataDataGridView.Rows[j].Selected = true;
+				dataDataGridView.CurrentCell = dataDataGridView.Rows[j].Cells["Number"];
+				break;
+			}
+		}
+
+		private void propertyButton_Click(object sender, System.EventArgs e)
+		{
+			// 显示或隐藏属性区
+			splitContainer1.Panel2Collapsed = !splitContainer1.Panel2Collapsed;
+			propertyButton.Text = splitContainer1.Panel2Collapsed ? "显示属性" : "隐藏属性";
+		}
+
+		private void nameTextBox_TextChanged(object sender, System.EventArgs e)
+		{
+			// 名称或别名改变时生成助记码
+			mnemonicMUC.ChineseCharacter = nameTextBox.Text.Trim() + aliasTextBox.Text.Trim();
+		}
+
 		private void auditingButton_Click(object sender, System.EventArgs e)
 		{
 			// 检查登录员工的操作权限

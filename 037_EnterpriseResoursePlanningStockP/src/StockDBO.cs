@@ -1,10 +1,11 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
 
 namespace EnterpriseResoursePlanning.StockProduct.WinUI
 {
+    using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
+
     /// <summary>
     /// Data access for the stock module: every public method opens its own connection from
     /// Common().SqlConnectionString, runs one stored procedure and closes the connection again, so

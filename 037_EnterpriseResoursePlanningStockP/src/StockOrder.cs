@@ -128,8 +128,6 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
         }
 
 
-        private static StockOrder selectOrder;
-
         /// <summary>
         /// Opens the order list that matches the chosen type as a modal picker. It copies the
         /// picked order's ID and number into the relation fields. Cancelling leaves the current

@@ -34,7 +34,7 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>
         /// Opens the workbook file; the other arguments of Excel's Open are not used.
         /// </summary>
-        public _Workbook Open(string Filename, object UpdateLinks, object ReadOnly, object Format, object Password,
+        public Workbook Open(string Filename, object UpdateLinks, object ReadOnly, object Format, object Password,
             object WriteResPassword, object IgnoreReadOnlyRecommended, object Origin, object Delimiter, object Editable,
             object Notify, object Converter, object AddToMru, object Local, object CorruptLoad)
         {
