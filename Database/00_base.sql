@@ -114,6 +114,14 @@ BEGIN
 	UPDATE `Event` e SET e.Description = CONCAT(IFNULL(e.Description, ''), Description) WHERE e.EventID = EventID;
 END //
 
+-- 修改口令：RowCount 为 0 时原口令不对
+CREATE OR REPLACE PROCEDURE UpdateUserPassword(IN UserName VARCHAR(50), IN OldPassword VARCHAR(256), IN NewPassword VARCHAR(256),
+	OUT `RowCount` INT)
+BEGIN
+	SELECT COUNT(*) INTO `RowCount` FROM `User` u WHERE u.UserName = UserName AND u.Password = SHA2(OldPassword, 256);
+	UPDATE `User` u SET u.Password = SHA2(NewPassword, 256) WHERE u.UserName = UserName AND u.Password = SHA2(OldPassword, 256);
+END //
+
 CREATE OR REPLACE PROCEDURE CheckIsAllowPopedom(IN UserName VARCHAR(50), IN PopedomID INT)
 BEGIN
 	SELECT COUNT(*) AS Allowed FROM UserPopedom p JOIN `User` u ON u.UserID = p.UserID

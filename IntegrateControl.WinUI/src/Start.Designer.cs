@@ -1,0 +1,226 @@
+namespace EnterpriseResoursePlanning.IntegrateControl.WinUI
+{
+    partial class Start
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.productLabel = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.userLabel = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.accountLabel = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.dateLabel = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.eventLabel = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.tryoutLabel = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.websiteLinkLabel = new System.Windows.Forms.LinkLabel();
+            this.buttonFlowLayoutPanel = new System.Windows.Forms.FlowLayoutPanel();
+            this.closeButton = new System.Windows.Forms.Button();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.buttonFlowLayoutPanel.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tableLayoutPanel1
+            // 
+            this.tableLayoutPanel1.AutoScroll = true;
+            this.tableLayoutPanel1.ColumnCount = 2;
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel1.Controls.Add(this.productLabel, 1, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label1, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.userLabel, 1, 1);
+            this.tableLayoutPanel1.Controls.Add(this.label2, 0, 2);
+            this.tableLayoutPanel1.Controls.Add(this.accountLabel, 1, 2);
+            this.tableLayoutPanel1.Controls.Add(this.label3, 0, 3);
+            this.tableLayoutPanel1.Controls.Add(this.dateLabel, 1, 3);
+            this.tableLayoutPanel1.Controls.Add(this.label4, 0, 4);
+            this.tableLayoutPanel1.Controls.Add(this.eventLabel, 1, 4);
+            this.tableLayoutPanel1.Controls.Add(this.label5, 0, 5);
+            this.tableLayoutPanel1.Controls.Add(this.tryoutLabel, 1, 5);
+            this.tableLayoutPanel1.Controls.Add(this.label6, 0, 6);
+            this.tableLayoutPanel1.Controls.Add(this.websiteLinkLabel, 1, 6);
+            this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.Padding = new System.Windows.Forms.Padding(6);
+            this.tableLayoutPanel1.RowCount = 8;
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel1.TabIndex = 1;
+            // 
+            // buttonFlowLayoutPanel
+            // 
+            this.buttonFlowLayoutPanel.AutoSize = true;
+            this.buttonFlowLayoutPanel.Controls.Add(this.closeButton);
+            this.buttonFlowLayoutPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.buttonFlowLayoutPanel.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
+            this.buttonFlowLayoutPanel.Name = "buttonFlowLayoutPanel";
+            this.buttonFlowLayoutPanel.TabIndex = 2;
+            // 
+            // productLabel
+            // 
+            this.productLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.productLabel.AutoSize = true;
+            this.productLabel.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Bold);
+            this.productLabel.Name = "productLabel";
+            this.productLabel.TabIndex = 0;
+            // 
+            // label1
+            // 
+            this.label1.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label1.AutoSize = true;
+            this.label1.Name = "label1";
+            this.label1.Text = "欢迎：";
+            // 
+            // userLabel
+            // 
+            this.userLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.userLabel.AutoSize = true;
+            this.userLabel.Name = "userLabel";
+            this.userLabel.TabIndex = 1;
+            // 
+            // label2
+            // 
+            this.label2.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label2.AutoSize = true;
+            this.label2.Name = "label2";
+            this.label2.Text = "当前账套：";
+            // 
+            // accountLabel
+            // 
+            this.accountLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.accountLabel.AutoSize = true;
+            this.accountLabel.Name = "accountLabel";
+            this.accountLabel.TabIndex = 2;
+            // 
+            // label3
+            // 
+            this.label3.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label3.AutoSize = true;
+            this.label3.Name = "label3";
+            this.label3.Text = "今天：";
+            // 
+            // dateLabel
+            // 
+            this.dateLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.dateLabel.AutoSize = true;
+            this.dateLabel.Name = "dateLabel";
+            this.dateLabel.TabIndex = 3;
+            // 
+            // label4
+            // 
+            this.label4.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label4.AutoSize = true;
+            this.label4.Name = "label4";
+            this.label4.Text = "操作编号：";
+            // 
+            // eventLabel
+            // 
+            this.eventLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.eventLabel.AutoSize = true;
+            this.eventLabel.Name = "eventLabel";
+            this.eventLabel.TabIndex = 4;
+            // 
+            // label5
+            // 
+            this.label5.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label5.AutoSize = true;
+            this.label5.Name = "label5";
+            this.label5.Text = "产品状态：";
+            // 
+            // tryoutLabel
+            // 
+            this.tryoutLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.tryoutLabel.AutoSize = true;
+            this.tryoutLabel.Name = "tryoutLabel";
+            this.tryoutLabel.TabIndex = 5;
+            // 
+            // label6
+            // 
+            this.label6.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label6.AutoSize = true;
+            this.label6.Name = "label6";
+            this.label6.Text = "网站：";
+            // 
+            // websiteLinkLabel
+            // 
+            this.websiteLinkLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.websiteLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.websiteLinkLabel_LinkClicked);
+            this.websiteLinkLabel.Name = "websiteLinkLabel";
+            this.websiteLinkLabel.TabIndex = 6;
+            // 
+            // closeButton
+            // 
+            this.closeButton.Name = "closeButton";
+            this.closeButton.TabIndex = 0;
+            this.closeButton.Text = "关闭";
+            this.closeButton.UseVisualStyleBackColor = true;
+            this.closeButton.Click += new System.EventHandler(this.closeButton_Click);
+            // 
+            // Start
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(600, 360);
+            this.Controls.Add(this.tableLayoutPanel1);
+            this.Controls.Add(this.buttonFlowLayoutPanel);
+            this.Name = "Start";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "起始页";
+            this.Load += new System.EventHandler(this.Start_Load);
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.tableLayoutPanel1.PerformLayout();
+            this.buttonFlowLayoutPanel.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private System.Windows.Forms.Label productLabel;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label userLabel;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label accountLabel;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label dateLabel;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label eventLabel;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label tryoutLabel;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.LinkLabel websiteLinkLabel;
+        private System.Windows.Forms.FlowLayoutPanel buttonFlowLayoutPanel;
+        private System.Windows.Forms.Button closeButton;
+    }
+}
