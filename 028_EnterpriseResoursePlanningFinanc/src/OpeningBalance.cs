@@ -7,8 +7,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
-using EnterpriseResoursePlanning.FinanceAccount.Common.Data;
-using EnterpriseResoursePlanning.FinanceAccount.BusinessFacade;
+using EnterpriseResoursePlanning.FinanceGain.Common.Data;
+using EnterpriseResoursePlanning.FinanceGain.BusinessFacade;
+using EnterpriseResoursePlanning.FinanceGain.WinUI;
 using EnterpriseResoursePlanning.OfficeAutomation.WinUI;
 using EnterpriseResoursePlanning.CustomerService.WinUI;
 using EnterpriseResoursePlanning.StockProduct.WinUI;
@@ -95,12 +96,12 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
         /// <summary>
         /// 账簿的访问类
         /// </summary>
-        private EnterpriseResoursePlanning.FinanceAccount.Common.Data.AccountBookData accountBookdata = new AccountBookData();
+        private EnterpriseResoursePlanning.FinanceGain.Common.Data.AccountBookData accountBookdata = new AccountBookData();
         /// <summary>
         /// The data object is reused for every call. Each Set… method loads the parameters for the
         /// business call that follows it.
         /// </summary>
-        private EnterpriseResoursePlanning.FinanceAccount.BusinessFacade.AccountBookSystem accountBooksys = new AccountBookSystem();
+        private EnterpriseResoursePlanning.FinanceGain.BusinessFacade.AccountBookSystem accountBooksys = new AccountBookSystem();
 
         /// <summary>
         /// 账簿信息列表
@@ -805,7 +806,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                     MessageBox.Show("您没有权限添加" + strTitle + "！", "错误提示");
                     return;
                 }
-                accountBookdata.SetInsertAccountBook(intCompanyID, intAccountID, intVoucherID, intSerialNumber, dateVoucher, strVoucherWord, strVoucherNumber, strSubNumber, intPeriod, strType, strCategory, strRelationType, intRelationID, strBusinessType, intBusinessID, strBusinessNumber, strBusinessName, strBalanceCompany, strBalanceType, strBalanceNumber, dateBalance, strBillType, strBillNumber, intQuantity, strUnit, dPrice, dMoney, strCurrency, dExchangeRate, strExplain, intSubjectID,intSubject2ID, strDirection, dDebitMoney, dCreditMoney, dBalance, strDepartment, strHandler, strDirector, strBursar, strTreasurer, strFillin, strCheck, strTally, strPost, strCheckup, bVerification, dateVerification, bDiscontinued, strRemark, strRemark0, strCreator);
+                accountBookdata.SetInsertAccountBook(intCompanyID, intAccountID, intVoucherID, intSerialNumber, dateVoucher, strVoucherWord, strVoucherNumber, strSubNumber, intPeriod, strType, strCategory, strRelationType, intRelationID, strBusinessType, strBusinessNumber, strBalanceCompany, strBalanceType, strBalanceNumber, dateBalance, strBillType, strBillNumber, intQuantity, strUnit, dPrice, dMoney, strCurrency, dExchangeRate, strExplain, intSubjectID,intSubject2ID, strDirection, dDebitMoney, dCreditMoney, dBalance, strDepartment, strHandler, strDirector, strBursar, strTreasurer, strFillin, strCheck, strTally, strPost, strCheckup, bVerification, dateVerification, bDiscontinued, strRemark, strRemark0, strCreator);
                 
                 int nCount = accountBooksys.CreateAccountBook(accountBookdata);
 
@@ -846,7 +847,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 }
                  
                 int intDetailID = this.intDetailID;
-                accountBookdata.SetUpdateAccountBook(intDetailID, intSerialNumber, dateVoucher, strVoucherWord, strVoucherNumber, strSubNumber, intPeriod, strType, strCategory, strRelationType, intRelationID, strBusinessType, intBusinessID, strBusinessNumber, strBusinessName, strBalanceCompany, strBalanceType, strBalanceNumber, dateBalance, strBillType, strBillNumber, intQuantity, strUnit, dPrice, dMoney, strCurrency, dExchangeRate, strExplain, intSubjectID, intSubject2ID, strDirection, dDebitMoney, dCreditMoney, dBalance, strDepartment, strHandler, strDirector, strBursar, strTreasurer, strFillin, strCheck, strTally, strPost, strCheckup, bVerification, dateVerification, bDiscontinued, strRemark, strRemark0, strMender);
+                accountBookdata.SetUpdateAccountBook(intDetailID, intSerialNumber, dateVoucher, strVoucherWord, strVoucherNumber, strSubNumber, intPeriod, strType, strCategory, strRelationType, intRelationID, strBusinessType, strBusinessNumber, strBalanceCompany, strBalanceType, strBalanceNumber, dateBalance, strBillType, strBillNumber, intQuantity, strUnit, dPrice, dMoney, strCurrency, dExchangeRate, strExplain, intSubjectID, intSubject2ID, strDirection, dDebitMoney, dCreditMoney, dBalance, strDepartment, strHandler, strDirector, strBursar, strTreasurer, strFillin, strCheck, strTally, strPost, strCheckup, bVerification, dateVerification, bDiscontinued, strRemark, strRemark0, strMender);
                 // The current index is captured before the update and the reload, because
                 // reloading rebinds the grid and resets the current row.
                 intRowIndex = AccountBookDataGridView.CurrentRow.Index; 

@@ -1,15 +1,8 @@
 using System.Windows.Forms;
 using Microsoft.Win32;
 
-using EnterpriseResoursePlanning.Configuration.WinUI;
-using Lib.Common.CommonUtils;
-using Lib.Security.RightManagement;
-using Lib.Security.UserManagement;
-using EnterpriseResoursePlanning.Common;
-using EnterpriseResoursePlanning.FinanceAccount.Common;
-using EnterpriseResoursePlanning.FinanceAccount.BusinessFacade;
-using EnterpriseResoursePlanning.FinanceAccount.WinUI.Utility;
-using EnterpriseResoursePlanning.UserRegistry;
+using EnterpriseResoursePlanning.FinanceGain.Common;
+using EnterpriseResoursePlanning.FinanceGain.BusinessFacade;
 
 namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
 {

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using System.Reflection;
 using System.IO;
 using Excel = Microsoft.Office.Interop.Excel;
-using EnterpriseResoursePlanning.FinanceAccount.Common;
-using EnterpriseResoursePlanning.FinanceAccount.BusinessFacade;
+using EnterpriseResoursePlanning.FinanceGain.Common;
+using EnterpriseResoursePlanning.FinanceGain.BusinessFacade;
 
 namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
 {
@@ -190,7 +190,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 if(VoucherDateDTUC.Checked == false)
                     dateVoucherDateValue = DateTime.Parse("1900-1-1");
 
-                dataModel.SetInsertAccountBook(intCompanyIDValue, intAccountIDValue, intReceiptIDValue, intMenuIDValue, dateVoucherDateValue, strVoucherWord, strVoucherNumber, strVoucherNumberValue, intVoucherItemValue, strTypeValue, strModuleCodeValue, strRelationTypeValue, intRelationIDValue, strBusinessTypeValue, intBusinessIDValue, strBusinessNumberValue, strBalanceCompanyValue, strBalanceTypeValue, strBalanceNumberValue, dateBalanceDateTimeValue, strBillTypeValue, strBillNumberValue, decQuantityValue, strUnitValue, decPriceValue, decMoneyQtyValue, strCurrencyValue, decCurrencyRateValue, strSummaryValue, intAccountIDValue2, intCategoryIDValue, strDirectionValue, decDebitMoneyValue, decCreditMoneyValue, decBalanceValue, strDepartmentValue, strHandlerValue, strDirectorValue, strBursarValue, strTreasurerValue, strFillinValue, strCheckValue, strTallyValue, strAuthorityValue, strCheckupValue, bolVerificationValue, dateVerificationDateValue, bolDiscontinuedValue, strExplainValue, strRemarkValue, strCreatorName);
+                dataModel.SetInsertAccountBook(intCompanyIDValue, intAccountIDValue, intReceiptIDValue, intMenuIDValue, dateVoucherDateValue, strVoucherWord, strVoucherNumber, strVoucherNumberValue, intVoucherItemValue, strTypeValue, strModuleCodeValue, strRelationTypeValue, intRelationIDValue, strBusinessTypeValue, strBusinessNumberValue, strBalanceCompanyValue, strBalanceTypeValue, strBalanceNumberValue, dateBalanceDateTimeValue, strBillTypeValue, strBillNumberValue, decQuantityValue, strUnitValue, decPriceValue, decMoneyQtyValue, strCurrencyValue, decCurrencyRateValue, strSummaryValue, intAccountIDValue2, intCategoryIDValue, strDirectionValue, decDebitMoneyValue, decCreditMoneyValue, decBalanceValue, strDepartmentValue, strHandlerValue, strDirectorValue, strBursarValue, strTreasurerValue, strFillinValue, strCheckValue, strTallyValue, strAuthorityValue, strCheckupValue, bolVerificationValue, dateVerificationDateValue, bolDiscontinuedValue, strExplainValue, strRemarkValue, strCreatorName);
                 // CreateAccountBook returns the new id on success, -2 for a duplicate voucher
                 // number, and other values of 0 or less for any other failure.
                 int intNewID = businessObject.CreateAccountBook(dataModel);
@@ -249,7 +249,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 // after LoadData. CurrentRow must not be null here.
                 intRowIndex = dataDataGridView.CurrentRow.Index;
                 intChangedID = intID;
-                dataModel.SetUpdateAccountBook(intChangedID, intMenuIDValue, dateVoucherDateValue, strVoucherWord, strVoucherNumber, strVoucherNumberValue, intVoucherItemValue, strTypeValue, strModuleCodeValue, strRelationTypeValue, intRelationIDValue, strBusinessTypeValue, intBusinessIDValue, strBusinessNumberValue, strBalanceCompanyValue, strBalanceTypeValue, strBalanceNumberValue, dateBalanceDateTimeValue, strBillTypeValue, strBillNumberValue, decQuantityValue, strUnitValue, decPriceValue, decMoneyQtyValue, strCurrencyValue, decCurrencyRateValue, strSummaryValue, intAccountIDValue2, intCategoryIDValue, strDirectionValue, decDebitMoneyValue, decCreditMoneyValue, decBalanceValue, strDepartmentValue, strHandlerValue, strDirectorValue, strBursarValue, strTreasurerValue, strFillinValue, strCheckValue, strTallyValue, strAuthorityValue, strCheckupValue, bolVerificationValue, dateVerificationDateValue, bolDiscontinuedValue, strExplainValue, strRemarkValue, strModifierName);
+                dataModel.SetUpdateAccountBook(intChangedID, intMenuIDValue, dateVoucherDateValue, strVoucherWord, strVoucherNumber, strVoucherNumberValue, intVoucherItemValue, strTypeValue, strModuleCodeValue, strRelationTypeValue, intRelationIDValue, strBusinessTypeValue, strBusinessNumberValue, strBalanceCompanyValue, strBalanceTypeValue, strBalanceNumberValue, dateBalanceDateTimeValue, strBillTypeValue, strBillNumberValue, decQuantityValue, strUnitValue, decPriceValue, decMoneyQtyValue, strCurrencyValue, decCurrencyRateValue, strSummaryValue, intAccountIDValue2, intCategoryIDValue, strDirectionValue, decDebitMoneyValue, decCreditMoneyValue, decBalanceValue, strDepartmentValue, strHandlerValue, strDirectorValue, strBursarValue, strTreasurerValue, strFillinValue, strCheckValue, strTallyValue, strAuthorityValue, strCheckupValue, bolVerificationValue, dateVerificationDateValue, bolDiscontinuedValue, strExplainValue, strRemarkValue, strModifierName);
                 int intNewID = businessObject.UpdateAccountBook(dataModel);
                 // UpdateAccountBook uses -2 for a duplicate voucher number and other negatives for
                 // failure. 0 counts as success here, unlike the insert path.
@@ -461,7 +461,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
             {
                 // An existing file of the same name is overwritten. Copy fails if that file is
                 // open in Excel, which is what the message assumes.
-                File.Copy(this.ApplicationStartupPath + "\\" + stringTemplateFileName, MyFilePath1, true);
+                File.Copy(ApplicationStartupPath + "\\" + stringTemplateFileName, MyFilePath1, true);
             }catch{
                 MessageBox.Show("文件 " + MyFilePath1 + " 可能已经打开正处于编辑状态，建议关闭该文件，然后再执行导出。", "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;

@@ -5,8 +5,6 @@ using System.Reflection;
 using Microsoft.Office.Interop.Excel;
 using EnterpriseResoursePlanning.IntegrateControl.WinUI;
 using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
-using EnterpriseResoursePlanning.IntegrateControl.WinUI.Persional;
-using EnterpriseResoursePlanning.IntegrateControl.WinUI.Users;
 using Application = System.Windows.Forms.Application;
 namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 {

@@ -301,7 +301,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
         /// body, so every AccountBook reads the connection string once at creation and keeps that
         /// copy for its lifetime.
         /// </summary>
-        string dbConnectionString = EnterpriseResoursePlanning.FinanceGain.BusinessFacade.Utility.DBConnectionString;
+        string dbConnectionString = EnterpriseResoursePlanning.FinanceGain.Common.FinanceConfiguration.SqlConnectionString;
 
         /// <summary>
         /// The query text is held in a field rather than a local, so it stays visible to derived
@@ -320,7 +320,6 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
         /// </summary>
         protected SqlDataReader dr;
 
-        private System.ComponentModel.IContainer components;
 
         /// <summary>
         /// This is the standard Windows Forms dispose pattern. The disposing argument is true when

@@ -496,8 +496,8 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 return;
             }
 
-            EnterpriseResoursePlanning.FinanceGain.WinUI.OpeningBalance frm =
-                new EnterpriseResoursePlanning.FinanceGain.WinUI.OpeningBalance(strName, "分类账", 0, 0);
+            EnterpriseResoursePlanning.FinanceAccount.WinUI.OpeningBalance frm =
+                new EnterpriseResoursePlanning.FinanceAccount.WinUI.OpeningBalance(strName, "分类账", 0, 0);
             frm.MdiParent = this;
             frm.WindowState = FormWindowState.Maximized;
             frm.Show();

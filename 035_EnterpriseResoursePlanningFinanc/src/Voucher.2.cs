@@ -12,7 +12,6 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 {
 	public partial class Voucher : System.Windows.Forms.Form
 	{
-		private System.ComponentModel.IContainer components = null;
 
 		public Voucher()
 		{
@@ -414,9 +413,9 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 					break;
 				case "企业合同" : // 企业合同
 					strAppellation = "选择企业合同";
-					EnterpriseResoursePlanning.CorporationContract.WinUI.Contract ContractSelect = new EnterpriseResoursePlanning.CorporationContract.WinUI.Contract(strAppellation, 0, 0);
+					EnterpriseResoursePlanning.CorporationContract.WinUI.Contract ContractSelect = new EnterpriseResoursePlanning.CorporationContract.WinUI.Contract() { Mode = "SelectSimple" };
 					ContractSelect.ShowDialog(this);
-					if (!ContractSelect.boolSelect)
+					if (!ContractSelect.Selected)
 					{
 						ContractSelect.Dispose();
 						return;
@@ -424,8 +423,8 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 					else
 					{
 						// 调入
-						strRelationID = ContractSelect.ContractIDLabel.Text.Trim();
-						strRelationName = ContractSelect.ContractNumberTextBox.Text.Trim();
+						strRelationID = ContractSelect.idLabel.Text.Trim();
+						strRelationName = ContractSelect.numberTextBox.Text.Trim();
 						RelationIDLabel.Text = strRelationID;
 						RelationNameTextBox.Text = strRelationName;
 						BusinessNumberTextBox.Text = strRelationName;

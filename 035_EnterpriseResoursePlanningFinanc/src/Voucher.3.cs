@@ -8,11 +8,7 @@ using EnterpriseResoursePlanning.FinanceGain.BusinessFacade;
 using EnterpriseResoursePlanning.HumanResource.Common.Data;
 using EnterpriseResoursePlanning.HumanResource.BusinessFacade;
 
-using EnterpriseResoursePlanning.HumanResource.WinnerUI;
-using EnterpriseResoursePlanning.Subscriber.Common.Data;
 
-using EnterpriseResoursePlanning.Integrate.Control.HotKeyControl;
-using EnterpriseResoursePlanning.Subscriber.Common;
 
 namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 {

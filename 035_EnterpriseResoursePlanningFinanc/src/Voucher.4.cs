@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using EnterpriseResoursePlanning.Common;
 using EnterpriseResoursePlanning.FinanceGain.BusinessFacade;
 
 namespace EnterpriseResoursePlanning.FinanceGain.WinUI

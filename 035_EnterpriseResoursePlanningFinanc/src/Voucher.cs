@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using EnterpriseResoursePlanning.IntegrateControl.WinUI.UIProcess;
 using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
 using EnterpriseResoursePlanning.FinanceGain.Common;
 using EnterpriseResoursePlanning.FinanceGain.BusinessFacade;

@@ -352,7 +352,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
         /// <summary>
         /// 数据库连接字段
         /// </summary>
-        private string dbConnectionString = UserInfo.LocalConnectString;
+        private string dbConnectionString = EnterpriseResoursePlanning.FinanceGain.Common.FinanceConfiguration.SqlConnectionString;
 
         /// <summary>
         /// Holds the SQL text of the most recent statement. It is overwritten on each build, so do

@@ -14,7 +14,6 @@ using EnterpriseResoursePlanning.OfficeAutomation.WinUI;
 using EnterpriseResoursePlanning.StockProduct.WinUI;
 using EnterpriseResoursePlanning.FinanceGain.Common;
 using EnterpriseResoursePlanning.FinanceGain.BusinessFacade;
-using EnterpriseResoursePlanning.FinanceGain.BusinessFacade.FinanceGain;
 
 namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 {
