@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using ICL = EnterpriseResoursePlanning.IntegrateControl.WinUI;
 using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
-using CSBLL = EnterpriseResoursePlanning.CustomerService.BLL;
 
 
 namespace EnterpriseResoursePlanning.CustomerService.WinUI

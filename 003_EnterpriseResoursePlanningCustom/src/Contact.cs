@@ -1,13 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using IntegrateControl;
-using ControlLibrary;
-using OfficeAutomation;
 
 using EnterpriseResoursePlanning;
-using EnterpriseResoursePlanning.Common;
-using EnterpriseResoursePlanning.UserManagement.BusinessFacade;
 using EnterpriseResoursePlanning.OfficeAutomation.BusinessFacade;
 using EnterpriseResoursePlanning.StockProduct.BusinessFacade;
 using EnterpriseResoursePlanning.CustomerService.Common;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using EnterpriseResoursePlanning.CustomerService.BusinessFacade;
 using EnterpriseResoursePlanning.CustomerService.Common.Data;
-using EnterpriseResoursePlanning.CustomerService.Common.Utility;
 
 namespace EnterpriseResoursePlanning.CustomerService.WinUI
 {
@@ -288,7 +287,7 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
 				MessageBox.Show(Module+"编号 "+strNumber+" 已经存在。","修改出错",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				return;
 			}
-			if(intResult<0)
+			if(intResult<=0)
 			{
 				MessageBox.Show("修改"+Module+" "+strName+" 失败。","修改出错",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				return;

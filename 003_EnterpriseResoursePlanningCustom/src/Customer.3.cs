@@ -294,7 +294,7 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
                 string strAddress = dataDataGridView.Rows[j].Cells["Address"].Value.ToString();
                 string strCompany = dataDataGridView.Rows[j].Cells["Company"].Value.ToString();
                 string strDepartment = dataDataGridView.Rows[j].Cells["Department"].Value.ToString();
-                string strPosition = dataDataGridView.Rows[j].Cells["Department"].Value.ToString();
+                string strPosition = dataDataGridView.Rows[j].Cells["htTitle"].Value.ToString();
 
                 string strMobilePhone = dataDataGridView.Rows[j].Cells["MobilePhone"].Value.ToString();
                 string strHomePhone = dataDataGridView.Rows[j].Cells["HomePhone"].Value.ToString();
@@ -392,7 +392,7 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
                 string strAddress = dataDataGridView.Rows[j].Cells["Address"].Value.ToString();
                 string strCompany = dataDataGridView.Rows[j].Cells["Company"].Value.ToString();
                 string strDepartment = dataDataGridView.Rows[j].Cells["Department"].Value.ToString();
-                string strPosition = dataDataGridView.Rows[j].Cells["Department"].Value.ToString();
+                string strPosition = dataDataGridView.Rows[j].Cells["htTitle"].Value.ToString();
 
                 string strMobilePhone = dataDataGridView.Rows[j].Cells["MobilePhone"].Value.ToString();
                 string strHomePhone = dataDataGridView.Rows[j].Cells["HomePhone"].Value.ToString();

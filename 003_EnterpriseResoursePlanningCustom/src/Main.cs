@@ -6,12 +6,13 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
 
-using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
 using EnterpriseResoursePlanning.StockProduct.WinUI;
 using EnterpriseResoursePlanning.CustomerService.WinUI.Test;
 
 namespace EnterpriseResoursePlanning.CustomerService.WinUI
 {
+    using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
+
     public partial class Main : Form
     {
         /// <summary>
