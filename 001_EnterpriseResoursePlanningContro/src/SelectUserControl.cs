@@ -922,7 +922,7 @@ namespace EnterpriseResoursePlanning.ControlLibrary
                     break;
                 case "PurchaseOrder":
                     sWhere = s[0];
-                    EnterpriseResoursePlanning.MaterialPurchase.WinUI.PurchaseOrder fromPurchaseOrder = new EnterpriseResoursePlanning.MaterialPurchase.WinUI.PurchaseOrder("选择" + sWhere, 0, 0);
+                    EnterpriseResoursePlanning.MaterialPurchase.WinUI.PurchaseOrder fromPurchaseOrder = new EnterpriseResoursePlanning.MaterialPurchase.WinUI.PurchaseOrder("选择" + sWhere + (sWhere == "采购退货" ? "单" : ""), 0, 0);
                     fromPurchaseOrder.ShowDialog(this);
                     if (!fromPurchaseOrder.boolSelect)
                     {
@@ -937,7 +937,7 @@ namespace EnterpriseResoursePlanning.ControlLibrary
                     break;
                 case "SaleOrder":
                     sWhere = s[0];
-                    EnterpriseResoursePlanning.SaleDistribution.WinUI.SaleOrder fromSaleOrder = new EnterpriseResoursePlanning.SaleDistribution.WinUI.SaleOrder("选择" + sWhere, 0, 0);
+                    EnterpriseResoursePlanning.SaleDistribution.WinUI.SaleOrder fromSaleOrder = new EnterpriseResoursePlanning.SaleDistribution.WinUI.SaleOrder("选择" + sWhere + (sWhere == "销售退货" ? "单" : ""), 0, 0);
                     fromSaleOrder.ShowDialog(this);
                     if (!fromSaleOrder.boolSelect)
                     {

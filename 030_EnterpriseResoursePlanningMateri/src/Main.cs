@@ -3,12 +3,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
-using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
 using EnterpriseResoursePlanning.IntegrateControl.WinUI;
 using EnterpriseResoursePlanning.CustomerService.WinUI;
 
 namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
 {
+    using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
+
     public partial class Main : Form
     {
         #region 变量与实例

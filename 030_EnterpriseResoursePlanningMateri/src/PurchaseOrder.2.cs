@@ -5,11 +5,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using EnterpriseResoursePlanning.MaterialPurchase.BusinessFacade;
-using EnterpriseResoursePlanning.Enterprise.Common;
 using EnterpriseResoursePlanning.MaterialPurchase.Common;
-using EnterpriseResoursePlanning.BusinessRuleLayer.BusinessFacade;
-using CBO.Services;
-using DBUtility;
 using EnterpriseResoursePlanning.FinanceAccount.WinUI;
 
 
@@ -460,7 +456,7 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
                 string strComment = "";
                 string strModifiedBy = strFullName;
 
-                opdata.SetInsertPurchaseDetail(intCompanyID, intOOrderID, intLocationID, intDetailID, decUnitPrice, decReceivedQty, decOrderQty, decRejectedQty, pLocationID, strCarrierTrackingNumber, strComment, strModifiedBy);
+                opdata.SetInsertPurchaseDetail(intCompanyID, intOOrderID, intLocationID, (int)dgvPurchaseDetail.Rows[i].Cells["ProductID"].Value, decUnitPrice, decReceivedQty, decOrderQty, decRejectedQty, pLocationID, strCarrierTrackingNumber, strComment, strModifiedBy);
 
                 // CreatePurchaseDetail returns a new ID greater than 0 on success, -2 when the
                 // stock location does not exist, and -3 when the product is already on the order.

@@ -6,10 +6,7 @@ using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
 using EnterpriseResoursePlanning.SaleDistribution.Common.Data;
 using EnterpriseResoursePlanning.SaleDistribution.BusinessFacade;
 using EnterpriseResoursePlanning.CustomerService.WinUI;
-using EnterpriseResoursePlanning.CommonModule;
-using EnterpriseResoursePlanning.StockManageMent.WinUI; 
 
-using Commom;
 using EnterpriseResoursePlanning.FinanceAccount.WinUI;
 using Microsoft.Office.Interop.Excel;
 
@@ -555,7 +552,23 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 		#region lblCustomerID_Click
 		private void lblCustomerID_Click(object sender, System.EventArgs e)
 		{
-           
+			// The picker's own OK handler runs first and sets boolSelect.
+			if(customerRadioButton1.Checked == true)
+			{
+				if(!selectICustomer.boolSelect) return;
+				customerSUC.ID = selectICustomer.lblCustomerID.Text;
+				customerSUC.Text = selectICustomer.tbFullName.Text.Trim();
+				selectICustomer.Dispose();
+			}
+			else
+			{
+				if(!selectCCustomer.boolSelect) return;
+				customerSUC.ID = selectCCustomer.lblCustomerID.Text;
+				customerSUC.Text = selectCCustomer.tbCorporationName.Text.Trim();
+				selectCCustomer.Dispose();
+			}
+			lblCustomerID.Text = customerSUC.ID;
+			tbCustomer.Text = customerSUC.Text;
 		}
 		#endregion
 
@@ -709,7 +722,22 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 
 		private void lblRecommendID_Click(object sender, System.EventArgs e)
 		{
-		      
+			if(recommendRadioButton1.Checked == true)
+			{
+				if(!selectIRecommend.boolSelect) return;
+				recommendSUC.ID = selectIRecommend.lblCustomerID.Text;
+				recommendSUC.Text = selectIRecommend.tbFullName.Text.Trim();
+				selectIRecommend.Dispose();
+			}
+			else
+			{
+				if(!selectCRecommend.boolSelect) return;
+				recommendSUC.ID = selectCRecommend.lblCustomerID.Text;
+				recommendSUC.Text = selectCRecommend.tbCorporationName.Text.Trim();
+				selectCRecommend.Dispose();
+			}
+			lblRecommendID.Text = recommendSUC.ID;
+			tbRecommend.Text = recommendSUC.Text;
 		}
 		#endregion
 

@@ -8,14 +8,8 @@ using EnterpriseResoursePlanning.SaleDistribution.Common;
 using EnterpriseResoursePlanning.SaleDistribution.BusinessFacade;
 using EnterpriseResoursePlanning.CustomerService.Common;
 using EnterpriseResoursePlanning.CustomerService.BusinessFacade;
-using EnterpriseResoursePlanning.FinanceAccount.Common;
-using EnterpriseResoursePlanning.FinanceAccount.BusinessFacade;
 using EnterpriseResoursePlanning.HumanResource.Common;
 using EnterpriseResoursePlanning.HumanResource.BusinessFacade;
-using StockProduct;
-using ControlLibrary;
-using MISTool;
-using MISTool.Common;
 
 namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 {

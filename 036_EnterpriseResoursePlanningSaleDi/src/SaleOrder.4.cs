@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;  
-using EnterpriseResoursePlanning.FinanceAccount.Common;
-using EnterpriseResoursePlanning.FinanceAccount.BusinessFacade;
 using EnterpriseResoursePlanning.SaleDistribution.Common;
 using EnterpriseResoursePlanning.SaleDistribution.BusinessFacade;
 using EnterpriseResoursePlanning.CustomerService.Common;

@@ -9,8 +9,6 @@ using EnterpriseResoursePlanning.SaleDistribution.Common.Data;
 using EnterpriseResoursePlanning.HumanResource.BusinessFacade;
 using EnterpriseResoursePlanning.HumanResource.Common.Data;
 using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
-using EnterpriseResoursePlanning.FinanceAccount.BusinessFacade;
-using EnterpriseResoursePlanning.FinanceAccount.Common.Data;
 using EnterpriseResoursePlanning.CustomerService.WinUI;
 using EnterpriseResoursePlanning.StockProduct.WinUI;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -72,7 +70,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 
         BindingSource territoryBindingSource = new BindingSource();
         GalveVanDataSet galvevanDataSet = new GalveVanDataSet();
-        GalveVanDataSetTableAdapters.TerritoryTableAdapter territoryTableAdapter = new GalveVanDataSetTableAdapters.TerritoryTableAdapter();
+        CustomerService.WinUI.GalveVanDataSetTableAdapters.TerritoryTableAdapter territoryTableAdapter = new CustomerService.WinUI.GalveVanDataSetTableAdapters.TerritoryTableAdapter();
 
         DepartmentData department = new DepartmentData();
         DepartmentSystem deps = new DepartmentSystem();
