@@ -167,7 +167,8 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                     // invisible, so binding is suspended while the root row at index 0 is hidden.
                     System.Windows.Forms.CurrencyManager cm = (System.Windows.Forms.CurrencyManager)this.BindingContext[this.CategoryDataGridView.DataSource];
                     cm.SuspendBinding();
-                    this.CategoryDataGridView.Rows[0].Visible = false;
+                    // Mono's SuspendBinding keeps the position, and the row at the position cannot be hidden: the root row then stays shown.
+                    if (cm.Position != 0) this.CategoryDataGridView.Rows[0].Visible = false;
                     cm.ResumeBinding();
                 }
             }
@@ -225,7 +226,8 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 {
                     System.Windows.Forms.CurrencyManager cm = (System.Windows.Forms.CurrencyManager)this.BindingContext[this.CategoryDataGridView.DataSource];
                     cm.SuspendBinding();
-                    this.CategoryDataGridView.Rows[0].Visible = false;
+                    // Mono's SuspendBinding keeps the position, and the row at the position cannot be hidden: the root row then stays shown.
+                    if (cm.Position != 0) this.CategoryDataGridView.Rows[0].Visible = false;
                     cm.ResumeBinding();
                 }
             }

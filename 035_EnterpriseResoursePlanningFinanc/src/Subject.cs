@@ -352,7 +352,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             column.Name = sName;
             column.DataPropertyName = sProperty;
             column.HeaderText = sHeader;
-            column.Width = nWidth;
+            if (nWidth > 0) column.Width = nWidth;
             column.Visible = nWidth > 0;
             this.SubjectDataGridView.Columns.Add(column);
         }
