@@ -269,7 +269,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
             tabControl1.SelectedIndex = 0;
 
             this.tbOrderNumber.Text = "";
-            this.tbOrderNumber.ReadOnly = true;
+            this.tbOrderNumber.ReadOnly = false;
 
             this.parentOrderSUC.Initialize();
 
