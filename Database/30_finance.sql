@@ -1,7 +1,7 @@
 -- FinanceGain (parts 010/033/034/035, 028): accounts (账套), subjects (科目), categories (摘要/账户/收支类别),
 -- vouchers (记账凭证) and account book lines (账簿明细), the views 035's own SQL reads (AccountBookView, [Subject]),
 -- and the procedures FinanceGain.DataAccess calls. Base's GetCurrentAccount reads Account (AccountID, AccountName,
--- BeginDate, OpenDate, Current). The finance categories live in FinanceCategory: base's Category is MIS's.
+-- BeginDate, OpenDate, Current). The finance categories are rows of base's Category, as 001's pickers read them.
 -- Parameters share names with columns and win over them inside a procedure, so columns carry their table alias.
 -- MSSQL mode is stored with the procedures, so a Condition fragment may quote names as [Type].
 SET sql_mode = CONCAT(@@sql_mode, ',MSSQL');
@@ -40,16 +40,10 @@ CREATE TABLE IF NOT EXISTS Subject (
   KEY (CompanyID, AccountID)
 );
 
--- IDNumber is the path of IDs from the root ("3.7.12"); FullName the path of names.
-CREATE TABLE IF NOT EXISTS FinanceCategory (
-  CategoryID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  CompanyID INT NOT NULL, AccountID INT NOT NULL, ParentID INT NOT NULL DEFAULT 0,
-  SerialNumber INT NOT NULL DEFAULT 0, IDNumber VARCHAR(256), IDCode VARCHAR(20),
-  CategoryNumber VARCHAR(25), CategoryName VARCHAR(50), FullName VARCHAR(1024),
-  Mark VARCHAR(20), `Type` VARCHAR(20), `Level` TINYINT UNSIGNED NOT NULL DEFAULT 0, EndLevel BOOLEAN NOT NULL DEFAULT 1,
-  Description VARCHAR(256), Discontinued BOOLEAN NOT NULL DEFAULT 0, ModifiedDate DATETIME,
-  KEY (CompanyID, AccountID, IDCode)
-);
+-- The categories (IDCode Account/IncomeExpense/Summary) are base's Category rows of 账户/收支类别/摘要; 摘要 are kept
+-- with AccountID 0, as 001's picker reads them. Mark is the finance forms' own column.
+DROP TABLE IF EXISTS FinanceCategory;
+ALTER TABLE Category ADD COLUMN IF NOT EXISTS Mark VARCHAR(20);
 
 CREATE TABLE IF NOT EXISTS Voucher (
   VoucherID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -109,11 +103,11 @@ FROM AccountBook b LEFT JOIN Subject s ON s.SubjectID = b.SubjectID LEFT JOIN Su
 
 -- The waste book (035 WasteBook grid): its subjects are categories, 账户 (SubjectID) and 收支类别 (Subject2ID).
 CREATE OR REPLACE VIEW WasteBookView AS
-SELECT v.*, c.IDNumber AS CategoryIDNumber, c.CategoryNumber, c.CategoryName, c.FullName AS CategoryFullName,
-  c2.IDNumber AS Category2IDNumber, c2.CategoryNumber AS Category2Number, c2.CategoryName AS Category2Name,
+SELECT v.*, c.FullID AS CategoryIDNumber, c.Number AS CategoryNumber, c.Name AS CategoryName, c.FullName AS CategoryFullName,
+  c2.FullID AS Category2IDNumber, c2.Number AS Category2Number, c2.Name AS Category2Name,
   c2.FullName AS Category2FullName
-FROM AccountBookView v LEFT JOIN FinanceCategory c ON c.CategoryID = v.SubjectID
-  LEFT JOIN FinanceCategory c2 ON c2.CategoryID = v.Subject2ID;
+FROM AccountBookView v LEFT JOIN Category c ON c.ID = v.SubjectID
+  LEFT JOIN Category c2 ON c2.ID = v.Subject2ID;
 
 DELIMITER //
 
@@ -370,10 +364,21 @@ BEGIN
 END //
 
 -- 类别（摘要、账户、收支类别）---------------------------------------------------------------------------
+-- Category's kind of an IDCode; EndLevel: the category has no sub-category (functions, so EndLevel comes back as a BOOLEAN).
+CREATE OR REPLACE FUNCTION FinanceCategoryKind(IDCode VARCHAR(20)) RETURNS VARCHAR(20) DETERMINISTIC
+  RETURN ELT(FIELD(IDCode, 'Account', 'IncomeExpense', 'Summary'), '账户', '收支类别', '摘要') //
+
+CREATE OR REPLACE FUNCTION FinanceEndLevel(CategoryID INT) RETURNS BOOLEAN READS SQL DATA
+  RETURN NOT EXISTS (SELECT 1 FROM Category c WHERE c.ParentID = CategoryID) //
+
 CREATE OR REPLACE PROCEDURE GetFinanceCategory(IN CompanyID INT, IN AccountID INT, IN ParentID INT, IN IDCode VARCHAR(20))
 BEGIN
-  SELECT * FROM FinanceCategory c WHERE c.CompanyID = CompanyID AND c.AccountID = AccountID AND c.IDCode = IDCode
-  ORDER BY c.ParentID, c.SerialNumber, c.CategoryID;
+  SELECT c.ID AS CategoryID, c.CompanyID, c.AccountID, c.ParentID, c.Serial AS SerialNumber, c.FullID AS IDNumber,
+    IDCode AS IDCode, c.Number AS CategoryNumber, c.Name AS CategoryName, c.FullName, c.Mark, c.`Type`, c.`Level`,
+    FinanceEndLevel(c.ID) AS EndLevel, c.Description, c.Discontinued, c.ModifiedDate
+  FROM Category c WHERE c.CompanyID = CompanyID AND c.AccountID = IF(IDCode = 'Summary', 0, AccountID)
+    AND c.Category = FinanceCategoryKind(IDCode)
+  ORDER BY c.ParentID, c.Serial, c.ID;
 END //
 
 -- ReturnValue: the new CategoryID, -2 the number or -3 the name is taken under the same parent.
@@ -382,18 +387,20 @@ CREATE OR REPLACE PROCEDURE InsertFinanceCategory(IN CompanyID INT, IN AccountID
   IN `Type` VARCHAR(20), IN `Level` TINYINT UNSIGNED, IN Description VARCHAR(256), IN Discontinued BOOLEAN,
   OUT ReturnValue INT)
 BEGIN
-  IF CategoryNumber <> '' AND EXISTS (SELECT 1 FROM FinanceCategory c WHERE c.CompanyID = CompanyID
-      AND c.AccountID = AccountID AND c.IDCode = IDCode AND c.ParentID = ParentID AND c.CategoryNumber = CategoryNumber) THEN
+  DECLARE vKind VARCHAR(20) DEFAULT FinanceCategoryKind(IDCode);
+  DECLARE vAccountID INT DEFAULT IF(IDCode = 'Summary', 0, AccountID);
+  IF CategoryNumber <> '' AND EXISTS (SELECT 1 FROM Category c WHERE c.CompanyID = CompanyID
+      AND c.AccountID = vAccountID AND c.Category = vKind AND c.ParentID = ParentID AND c.Number = CategoryNumber) THEN
     SET ReturnValue = -2;
-  ELSEIF EXISTS (SELECT 1 FROM FinanceCategory c WHERE c.CompanyID = CompanyID AND c.AccountID = AccountID
-      AND c.IDCode = IDCode AND c.ParentID = ParentID AND c.CategoryName = CategoryName
+  ELSEIF EXISTS (SELECT 1 FROM Category c WHERE c.CompanyID = CompanyID AND c.AccountID = vAccountID
+      AND c.Category = vKind AND c.ParentID = ParentID AND c.Name = CategoryName
       AND c.Description <=> Description) THEN
     SET ReturnValue = -3;
   ELSE
-    INSERT INTO FinanceCategory (CompanyID, AccountID, ParentID, SerialNumber, IDCode, CategoryNumber, CategoryName,
-      Mark, `Type`, `Level`, Description, Discontinued, ModifiedDate)
-    VALUES (CompanyID, AccountID, ParentID, SerialNumber, IDCode, CategoryNumber, CategoryName,
-      Mark, `Type`, `Level`, Description, Discontinued, NOW());
+    INSERT INTO Category (CompanyID, AccountID, Category, Serial, Number, Name, Mark, `Type`, ParentID, `Level`,
+      Description, Discontinued, ModifiedDate)
+    VALUES (CompanyID, vAccountID, vKind, SerialNumber, CategoryNumber, CategoryName, Mark, `Type`, ParentID, `Level`,
+      Description, Discontinued, NOW());
     SET ReturnValue = LAST_INSERT_ID();
     CALL FinanceCategoryPath(ReturnValue);
   END IF;
@@ -405,57 +412,55 @@ CREATE OR REPLACE PROCEDURE UpdateFinanceCategoryByID(IN CategoryID INT, IN Pare
   IN `Type` VARCHAR(20), IN `Level` TINYINT UNSIGNED, IN Description VARCHAR(256), IN Discontinued BOOLEAN,
   OUT ReturnValue INT)
 BEGIN
-  DECLARE vOldParentID INT DEFAULT NULL;
-  SELECT c.ParentID INTO vOldParentID FROM FinanceCategory c WHERE c.CategoryID = CategoryID;
-  IF vOldParentID IS NULL THEN
+  DECLARE vKind VARCHAR(20) DEFAULT FinanceCategoryKind(IDCode);
+  IF NOT EXISTS (SELECT 1 FROM Category c WHERE c.ID = CategoryID) THEN
     SET ReturnValue = -1;
-  ELSEIF CategoryNumber <> '' AND EXISTS (SELECT 1 FROM FinanceCategory c JOIN FinanceCategory o
-      ON o.CompanyID = c.CompanyID AND o.AccountID = c.AccountID WHERE c.CategoryID = CategoryID
-      AND o.CategoryID <> CategoryID AND o.IDCode = IDCode AND o.ParentID = ParentID AND o.CategoryNumber = CategoryNumber) THEN
+  ELSEIF CategoryNumber <> '' AND EXISTS (SELECT 1 FROM Category c JOIN Category o
+      ON o.CompanyID = c.CompanyID AND o.AccountID = c.AccountID WHERE c.ID = CategoryID
+      AND o.ID <> CategoryID AND o.Category = vKind AND o.ParentID = ParentID AND o.Number = CategoryNumber) THEN
     SET ReturnValue = -2;
-  ELSEIF EXISTS (SELECT 1 FROM FinanceCategory c JOIN FinanceCategory o ON o.CompanyID = c.CompanyID
-      AND o.AccountID = c.AccountID WHERE c.CategoryID = CategoryID AND o.CategoryID <> CategoryID AND o.IDCode = IDCode
-      AND o.ParentID = ParentID AND o.CategoryName = CategoryName AND o.Description <=> Description) THEN
+  ELSEIF EXISTS (SELECT 1 FROM Category c JOIN Category o ON o.CompanyID = c.CompanyID
+      AND o.AccountID = c.AccountID WHERE c.ID = CategoryID AND o.ID <> CategoryID AND o.Category = vKind
+      AND o.ParentID = ParentID AND o.Name = CategoryName AND o.Description <=> Description) THEN
     SET ReturnValue = -3;
   ELSE
-    UPDATE FinanceCategory c SET c.ParentID = ParentID, c.SerialNumber = SerialNumber, c.IDCode = IDCode,
-      c.CategoryNumber = CategoryNumber, c.CategoryName = CategoryName, c.Mark = Mark, c.`Type` = `Type`,
+    UPDATE Category c SET c.ParentID = ParentID, c.Serial = SerialNumber, c.Category = vKind,
+      c.Number = CategoryNumber, c.Name = CategoryName, c.Mark = Mark, c.`Type` = `Type`,
       c.`Level` = `Level`, c.Description = Description, c.Discontinued = Discontinued, c.ModifiedDate = NOW()
-    WHERE c.CategoryID = CategoryID;
+    WHERE c.ID = CategoryID;
     CALL FinanceCategoryPath(CategoryID);
-    UPDATE FinanceCategory p SET p.EndLevel = NOT EXISTS (SELECT 1 FROM FinanceCategory c WHERE c.ParentID = p.CategoryID)
-      WHERE p.CategoryID = vOldParentID;
     SET ReturnValue = 0;
   END IF;
 END //
 
--- Sets IDNumber and FullName of a category from its parent's, and clears its parent's EndLevel.
+-- Sets FullID (IDNumber), FullName and ParentName of a category from its parent's, as base's InsertCategory does.
 CREATE OR REPLACE PROCEDURE FinanceCategoryPath(IN CategoryID INT)
 BEGIN
-  UPDATE FinanceCategory c LEFT JOIN FinanceCategory p ON p.CategoryID = c.ParentID
-    SET c.IDNumber = IF(p.CategoryID IS NULL, CONCAT(c.CategoryID), CONCAT(p.IDNumber, '.', c.CategoryID)),
-      c.FullName = IF(p.CategoryID IS NULL, c.CategoryName, CONCAT(p.FullName, '/', c.CategoryName))
-    WHERE c.CategoryID = CategoryID;
-  UPDATE FinanceCategory p JOIN FinanceCategory c ON c.ParentID = p.CategoryID SET p.EndLevel = 0
-    WHERE c.CategoryID = CategoryID;
+  UPDATE Category c LEFT JOIN Category p ON p.ID = c.ParentID
+    SET c.FullID = IF(p.ID IS NULL, CONCAT(c.ID), CONCAT(p.FullID, '.', c.ID)),
+      c.FullName = IF(p.ID IS NULL, c.Name, CONCAT(p.FullName, '.', c.Name)), c.ParentName = IFNULL(p.Name, '')
+    WHERE c.ID = CategoryID;
 END //
 
 -- Moves a category to position SerialNumber among its siblings; ReturnValue 0 done, -1 no such category.
 CREATE OR REPLACE PROCEDURE MoveFinanceCategory(IN CategoryID INT, IN SerialNumber INT, OUT ReturnValue INT)
 BEGIN
   DECLARE vParentID INT DEFAULT NULL;
-  DECLARE vIDCode VARCHAR(20);
-  SELECT c.ParentID, c.IDCode INTO vParentID, vIDCode FROM FinanceCategory c WHERE c.CategoryID = CategoryID;
+  DECLARE vCompanyID, vAccountID INT;
+  DECLARE vKind VARCHAR(20);
+  SELECT c.ParentID, c.CompanyID, c.AccountID, c.Category INTO vParentID, vCompanyID, vAccountID, vKind
+    FROM Category c WHERE c.ID = CategoryID;
   IF vParentID IS NULL THEN
     SET ReturnValue = -1;
   ELSE
     SET @FinanceSerial = 0;
-    UPDATE FinanceCategory c SET c.SerialNumber = (@FinanceSerial := @FinanceSerial + 1)
-      WHERE c.ParentID = vParentID AND c.IDCode = vIDCode AND c.CategoryID <> CategoryID
-      ORDER BY c.SerialNumber, c.CategoryID;
-    UPDATE FinanceCategory c SET c.SerialNumber = c.SerialNumber + 1
-      WHERE c.ParentID = vParentID AND c.IDCode = vIDCode AND c.CategoryID <> CategoryID AND c.SerialNumber >= SerialNumber;
-    UPDATE FinanceCategory c SET c.SerialNumber = SerialNumber WHERE c.CategoryID = CategoryID;
+    UPDATE Category c SET c.Serial = (@FinanceSerial := @FinanceSerial + 1)
+      WHERE c.ParentID = vParentID AND c.CompanyID = vCompanyID AND c.AccountID = vAccountID AND c.Category = vKind
+      AND c.ID <> CategoryID ORDER BY c.Serial, c.ID;
+    UPDATE Category c SET c.Serial = c.Serial + 1
+      WHERE c.ParentID = vParentID AND c.CompanyID = vCompanyID AND c.AccountID = vAccountID AND c.Category = vKind
+      AND c.ID <> CategoryID AND c.Serial >= SerialNumber;
+    UPDATE Category c SET c.Serial = SerialNumber WHERE c.ID = CategoryID;
     SET ReturnValue = 0;
   END IF;
 END //
@@ -463,12 +468,8 @@ END //
 -- ReturnValue: the number of categories deleted.
 CREATE OR REPLACE PROCEDURE DeleteFinanceCategoryByID(IN CategoryID INT, OUT ReturnValue INT)
 BEGIN
-  DECLARE vParentID INT DEFAULT 0;
-  SELECT c.ParentID INTO vParentID FROM FinanceCategory c WHERE c.CategoryID = CategoryID;
-  DELETE FROM FinanceCategory WHERE FinanceCategory.CategoryID = CategoryID;
+  DELETE FROM Category WHERE Category.ID = CategoryID;
   SET ReturnValue = ROW_COUNT();
-  UPDATE FinanceCategory p SET p.EndLevel = NOT EXISTS (SELECT 1 FROM FinanceCategory c WHERE c.ParentID = p.CategoryID)
-    WHERE p.CategoryID = vParentID;
 END //
 
 -- 科目 -------------------------------------------------------------------------------------------------
@@ -649,11 +650,9 @@ INSERT INTO Account (CompanyID, AccountNumber, AccountName, FiscalYear, BeginDat
   Level3Length, Level4Length, Comment, ModifiedDate)
 SELECT 1, '001', '示范账套', '2026-01-01', '2026-01-01', '2026-12-31', '', '2026-01-01', 1, 1, '示范公司', '示范', 'RMB',
   '人民币', 4, 4, 2, 2, 2, '', NOW() FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM Account WHERE CompanyID = 1);
-INSERT INTO FinanceCategory (CompanyID, AccountID, ParentID, SerialNumber, IDCode, CategoryNumber, CategoryName,
-  Mark, `Type`, `Level`, Description, ModifiedDate)
-SELECT a.CompanyID, a.AccountID, 0, 0, r.IDCode, '', r.CategoryName, '', '系统', 0, '', NOW()
-FROM Account a JOIN (SELECT 'Summary' AS IDCode, '摘要' AS CategoryName UNION SELECT 'Account', '账户'
-  UNION SELECT 'IncomeExpense', '收支类别') r
-WHERE a.CompanyID = 1 AND a.`Current` = 1 AND NOT EXISTS (SELECT 1 FROM FinanceCategory c WHERE c.CompanyID = 1
-  AND c.AccountID = a.AccountID AND c.IDCode = r.IDCode);
-UPDATE FinanceCategory c SET c.IDNumber = CONCAT(c.CategoryID), c.FullName = c.CategoryName WHERE c.IDNumber IS NULL;
+INSERT INTO Category (CompanyID, AccountID, Category, Serial, Name, FullName, `Type`, `Level`, Description, ModifiedDate)
+SELECT a.CompanyID, IF(r.Kind = '摘要', 0, a.AccountID), r.Kind, 0, r.Kind, r.Kind, '系统', 0, '', NOW()
+FROM Account a JOIN (SELECT '摘要' AS Kind UNION SELECT '账户' UNION SELECT '收支类别') r
+WHERE a.CompanyID = 1 AND a.`Current` = 1 AND NOT EXISTS (SELECT 1 FROM Category c WHERE c.CompanyID = 1
+  AND c.AccountID = IF(r.Kind = '摘要', 0, a.AccountID) AND c.Category = r.Kind AND c.ParentID = 0 AND c.`Type` = '系统');
+UPDATE Category c SET c.FullID = CONCAT(c.ID) WHERE c.FullID IS NULL AND c.Category IN ('摘要', '账户', '收支类别');

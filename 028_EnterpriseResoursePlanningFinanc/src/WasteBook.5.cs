@@ -464,6 +464,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 idLabel.Text = "0";
                 accountIDLabel.Text = intAccountID.ToString();
                 VoucherDateDTUC.Value = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                VoucherDateDTUC.Checked = true;
                 VoucherWordComboBox.Text = "";
                 TypeComboBox.Text = "记账";
                 VoucherNumberTextBox.Text = (dataDataGridView.RowCount + 1).ToString();

@@ -230,7 +230,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.Tests
 			DataRow row = Single(new AccountBookSystem().GetWasteBook(data).Tables[AccountBookData.AccountBook_TABLE]);
 			Assert.Equal("账户", row["CategoryName"]);
 			Assert.Equal("0101", row["Category2Number"]);
-			Assert.Equal("收支类别/收入/工资", row["Category2FullName"]);
+			Assert.Equal("收支类别.收入.工资", row["Category2FullName"]);
 		}
 
 		[Fact]

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using EnterpriseResoursePlanning.ControlLibrary;
 using EnterpriseResoursePlanning.FinanceGain.BusinessFacade;
 using EnterpriseResoursePlanning.FinanceGain.Common.Data;
 using EnterpriseResoursePlanning.FinanceGain.WinUI;
@@ -321,6 +322,128 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 				Select(grid, "VoucherNumber", name);
 				Assert.Contains("删除简易记账 " + name + " 成功！", Click(form, "DeleteButton"));
 				Assert.Empty(Lines("DetailID=" + id).Rows);
+			}
+		}
+	
+
+		/// <summary>Saves a line in 028's 收支记账 (the WasteBook parts 002 and 030 open): account, 收支类别 and the
+		/// contract business set as 001's pickers set them.</summary>
+		static void SaveLine(FinanceAccount.WinUI.WasteBook form, string word, string number, int account, int kind, string money)
+		{
+			Click(form, "newButton");
+			UiTest.Get<ComboBox>(form, "VoucherWordComboBox").Text = word;
+			UiTest.Get<TextBox>(form, "VoucherNumberTextBox").Text = number;
+			UiTest.Get<SelectUserControl>(form, "accountSUC").ID = account.ToString();
+			UiTest.Get<SelectUserControl>(form, "categorySUC").ID = kind.ToString();
+			SelectUserControl business = UiTest.Get<SelectUserControl>(form, "businessSUC");
+			business.typeComboBox.Text = "合同";
+			business.Number = number;
+			UiTest.Get<TextBox>(form, "DebitMoneyTextBox").Text = money;
+			Assert.Contains("添加收支记账 " + word + "记账第" + number + "号 成功。", Click(form, "saveButton"));
+		}
+
+		[Fact]
+		public void WasteBookLineShowsItsCategoriesIsModifiedListedByBusinessAndExported()
+		{
+			string number = "W" + stamp;
+			int account = NewCategory("Account", "账户" + number);
+			int kind = NewCategory("IncomeExpense", "收支" + number);
+			using (FinanceAccount.WinUI.WasteBook form = Open(new FinanceAccount.WinUI.WasteBook()))
+			{
+				SaveLine(form, "支出", number, account, kind, "30");
+				DataGridView grid = UiTest.Get<DataGridView>(form, "dataDataGridView");
+				Select(grid, "Number", number);
+				Assert.Equal("账户" + number, grid.CurrentRow.Cells["AccountName"].Value);
+				Assert.Equal("收支" + number, grid.CurrentRow.Cells["CategoryName"].Value);
+				int id = (int)grid.CurrentRow.Cells["ID"].Value;
+
+				UiTest.Get<TextBox>(form, "DebitMoneyTextBox").Text = "45";
+				Assert.Contains("修改收支记账 支出记账第" + number + "号 成功。", Click(form, "saveButton"));
+				Assert.Equal(45m, (decimal)Lines("DetailID=" + id).Rows[0]["DebitMoney"]);
+
+				int row = grid.Rows.Cast<DataGridViewRow>().Single(r => number.Equals(r.Cells["Number"].Value)).Index;
+				ISheet sheet = Export(form, "exportButton", "账本");
+				Assert.Equal(number, Cell(sheet, row + 2, 3));
+				Assert.Equal("账户" + number, Cell(sheet, row + 2, 5));
+			}
+			FinanceAccount.WinUI.WasteBook list = new FinanceAccount.WinUI.WasteBook();
+			list.Mode = "List";
+			list.sucBusiness.typeComboBox.Text = "合同";
+			list.sucBusiness.Number = number;
+			list.sucBusiness.Checked = true;
+			using (Open(list))
+				Assert.Equal(number, ((DataGridViewRow)Assert.Single(UiTest.Get<DataGridView>(list, "dataDataGridView").Rows)).Cells["Number"].Value);
+		}
+
+		/// <summary>The report's 收入/支出 sums of today; the report is closed.</summary>
+		static decimal[] Today(FinanceAccount.WinUI.WasteReport report)
+		{
+			using (report)
+			{
+				DataRow[] rows = ((DataTable)UiTest.Get<DataGridView>(report, "reportDataGridView").DataSource).Select("日期='" + DateTime.Today.ToString("yyyy-MM-dd") + "'");
+				return rows.Length == 0 ? new decimal[2] : new[] { (decimal)rows[0]["收入金额"], (decimal)rows[0]["支出金额"] };
+			}
+		}
+
+		[Fact]
+		public void WasteReportSumsTheDayOfTheSavedLines()
+		{
+			decimal[] before = Today(Open(new FinanceAccount.WinUI.WasteReport()));
+			using (FinanceAccount.WinUI.WasteBook form = Open(new FinanceAccount.WinUI.WasteBook()))
+			{
+				SaveLine(form, "收入", "R" + stamp, 0, 0, "70");
+				SaveLine(form, "支出", "S" + stamp, 0, 0, "20");
+				Assert.Empty(Click(form, "reportButton"));
+			}
+			decimal[] after = Today(Application.OpenForms.OfType<FinanceAccount.WinUI.WasteReport>().Single());
+			Assert.Equal(new[] { before[0] + 70, before[1] + 20 }, after);
+		}
+
+		[Fact]
+		public void OpeningBalanceLineIsInsertedUpdatedAndExported()
+		{
+			string code = "4" + stamp;
+			int subject = NewSubject(code, "期初" + code, "借");
+			using (FinanceAccount.WinUI.OpeningBalance form = Open(new FinanceAccount.WinUI.OpeningBalance("期初余额", "分类账", 0, 0)))
+			{
+				Click(form, "NewButton");
+				form.SubjectIDLabel.Text = subject.ToString(); // as the subject picker sets it
+				form.SubjectCodeTextBox.Text = code;
+				UiTest.Get<ComboBox>(form, "DirectionComboBox").Text = "借";
+				UiTest.Get<ComboBox>(form, "TallyComboBox").Text = "admin";
+				form.BalanceTextBox.Text = "500";
+				Assert.Contains("添加期初余额成功！", Click(form, "SaveButton"));
+				DataGridView grid = UiTest.Get<DataGridView>(form, "AccountBookDataGridView");
+				Select(grid, "SubjectID", subject);
+				form.BalanceTextBox.Text = "650";
+				Assert.Contains("更新期初余额成功！", Click(form, "SaveButton"));
+				Assert.Equal(650m, (decimal)((DataRow)Assert.Single(Lines("[Type]='期初余额' and SubjectID=" + subject).Rows))["Balance"]);
+
+				int row = grid.Rows.Cast<DataGridViewRow>().Single(r => subject.Equals(r.Cells["SubjectID"].Value)).Index;
+				ISheet sheet = Export(form, "ExportButton", "分类账");
+				Assert.Equal("期初余额", Cell(sheet, 0, 0));
+				Assert.Equal(code, Cell(sheet, row + 2, 1));
+				Assert.Equal(grid.Rows[row].Cells["Balance"].Value.ToString(), Cell(sheet, row + 2, 9));
+			}
+		}
+
+		[Fact]
+		public void ReportBalancesASavedVoucherAndExportsIt()
+		{
+			string code = "3" + stamp;
+			int subject = NewSubject(code, "报表" + code, "借");
+			VoucherData voucher = new VoucherData();
+			voucher.SetInsertVoucher(company, Main.intAccountID, DateTime.Now, "记", code, 0, "记账凭证", "", "", 0, "", "", "", "",
+				DateTime.Now, "", "", 0, "", 0, 0, "", 0, 1, "", "", "", "", "", "admin", "", "admin", "", false, "", "", "admin");
+			NewLine(new VoucherSystem().CreateVoucher(voucher), code, "明细账", subject, 120, 0);
+			using (Report form = Open(new Report("财务报表", "财务报表")))
+			{
+				DataGridViewRow row = UiTest.Get<DataGridView>(form, "AccountBookDataGridView").Rows.Cast<DataGridViewRow>().Single(r => code.Equals(r.Cells["SubjectCode"].Value));
+				Assert.Equal(120m, (decimal)row.Cells["DebitMoney"].Value);
+				Assert.Equal(120m, (decimal)row.Cells["Balance"].Value);
+				ISheet sheet = Export(form, "ExportButton", "财务报表");
+				Assert.Equal(code, Cell(sheet, row.Index + 2, 0));
+				Assert.Equal(row.Cells["Balance"].Value.ToString(), Cell(sheet, row.Index + 2, 15));
 			}
 		}
 	}
