@@ -130,6 +130,65 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			}
 		}
 
+		static List<string> Click(Form form, string button)
+		{
+			return UiTest.Run(() => UiTest.Find<Button>(form, button).PerformClick());
+		}
+
+		[Fact]
+		public void PurchaseOrder_NewSaveAuditDelete_DuplicateNumberRefused()
+		{
+			string number = Rows.Unique("PO");
+			using (PurchaseOrder form = Open("采购订单"))
+			{
+				Click(form, "btnNew");
+				form.tbOrderNumber.Text = number;
+				Assert.Contains("添加采购订单成功！", Click(form, "btnSave"));
+				DataGridView grid = UiTest.Find<DataGridView>(form, "dgvPurchaseOrder");
+				Assert.NotNull(Row(grid, "OrderNumber", number));
+
+				Click(form, "btnNew");
+				form.tbOrderNumber.Text = number;
+				Assert.Contains("采购订单编号已经存在。", Click(form, "btnSave"));
+
+				// audited and eligible: saving and deleting are refused
+				Enter(Row(grid, "OrderNumber", number));
+				UiTest.Find<CheckBox>(form, "cbAudited").Checked = UiTest.Find<CheckBox>(form, "cbEligibility").Checked = true;
+				Assert.Contains("审核采购订单成功！", Click(form, "btnAuditing"));
+				Assert.Equal(1, Convert.ToInt32(Rows.Scalar("SELECT Audited FROM PurchaseOrder WHERE OrderNumber = @p0", number)));
+				Enter(Row(grid, "OrderNumber", number));
+				Assert.Contains("此采购订单已经审核合格，不能修改！", Click(form, "btnSave"));
+				Assert.Contains("此采购订单已经审核合格，不能删除！", Click(form, "btnDelete"));
+
+				// the audit withdrawn, the order deleted (the confirmation answered)
+				UiTest.Find<CheckBox>(form, "cbAudited").Checked = UiTest.Find<CheckBox>(form, "cbEligibility").Checked = false;
+				Click(form, "btnAuditing");
+				Enter(Row(grid, "OrderNumber", number));
+				Assert.Contains("删除采购订单 " + number + " 成功！", Click(form, "btnDelete"));
+				Assert.Null(Rows.Scalar("SELECT OrderID FROM PurchaseOrder WHERE OrderNumber = @p0", number));
+				Assert.Null(Row(grid, "OrderNumber", number));
+			}
+		}
+
+		[Fact]
+		public void PurchaseOrder_AddLine_FromTheProductPicker_DuplicateRefused()
+		{
+			string number = Rows.Unique("PO"), name = Rows.Unique("辛");
+			int product = Rows.Product(name, 1);
+			Order(number, "采购入库");
+			using (PurchaseOrder form = Open("采购订单"))
+			{
+				Enter(Row(UiTest.Find<DataGridView>(form, "dgvPurchaseOrder"), "OrderNumber", number));
+				Assert.Contains("添加商品服务 " + name + " 成功！", Rows.Picking("Product", Rows.Choose(product, name, 3), () => UiTest.Find<Button>(form, "btnAdd").PerformClick()));
+				DataGridView lines = UiTest.Find<DataGridView>(form, "dgvPurchaseDetail");
+				Assert.Equal(1, lines.RowCount);
+				Assert.Equal(3m, lines.Rows[0].Cells["OrderQty"].Value);
+				// the same product again: -3
+				Assert.Contains("商品服务 " + name + " 在当前采购单中已经存在。", Rows.Picking("Product", Rows.Choose(product, name, 1), () => UiTest.Find<Button>(form, "btnAdd").PerformClick()));
+				Assert.Equal(1, lines.RowCount);
+			}
+		}
+
 		[Fact]
 		public void Purchase_StoreEntry_SettlesAndShowsInPurchaseOrder()
 		{
