@@ -69,9 +69,16 @@ FROM Contract c LEFT JOIN Contract p ON p.ContractID = c.ParentID;
 
 DELIMITER //
 
+-- The grid's Relation (关联名称: an employee for 员工, else a customer) and Handler (经办人) are joined when the
+-- procedures run, since 40_hr.sql (the view Employee) loads after this file.
+CREATE OR REPLACE FUNCTION ContractSelect() RETURNS VARCHAR(1000) DETERMINISTIC
+RETURN CONCAT('(SELECT v.*, IF(v.RelationType = ''员工'', r.Name, c.Name) AS Relation, e.Name AS Handler',
+  ' FROM ContractView v LEFT JOIN CustomerView c ON v.RelationType <> ''员工'' AND c.ID = v.RelationID',
+  ' LEFT JOIN Employee r ON v.RelationType = ''员工'' AND r.ID = v.RelationID LEFT JOIN Employee e ON e.ID = v.HandlerID)') //
+
 CREATE OR REPLACE PROCEDURE GetContract(IN CompanyID INT, IN `Condition` VARCHAR(4000))
 BEGIN
-  SET @sql = CONCAT('SELECT * FROM ContractView WHERE CompanyID = ?',
+  SET @sql = CONCAT('SELECT * FROM ', ContractSelect(), ' x WHERE CompanyID = ?',
     IF(IFNULL(`Condition`, '') = '', '', CONCAT(' AND (', `Condition`, ')')), ' ORDER BY ID');
   PREPARE stmt FROM @sql;
   EXECUTE stmt USING CompanyID;
@@ -80,7 +87,10 @@ END //
 
 CREATE OR REPLACE PROCEDURE GetContractByID(IN ContractID INT)
 BEGIN
-  SELECT v.*, c.Contract FROM ContractView v JOIN Contract c ON c.ContractID = v.ID WHERE v.ID = ContractID;
+  SET @sql = CONCAT('SELECT x.*, c.Contract FROM ', ContractSelect(), ' x JOIN Contract c ON c.ContractID = x.ID WHERE x.ID = ?');
+  PREPARE stmt FROM @sql;
+  EXECUTE stmt USING ContractID;
+  DEALLOCATE PREPARE stmt;
 END //
 
 CREATE OR REPLACE PROCEDURE InsertContract(IN CompanyID INT, IN ContractNumber VARCHAR(25), IN ContractName VARCHAR(100),

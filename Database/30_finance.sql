@@ -88,14 +88,32 @@ CREATE TABLE IF NOT EXISTS AccountBook (
   KEY (CompanyID, AccountID), KEY (VoucherID)
 );
 
+-- RelationName (关联名称) of a voucher or line, by RelationType as the finance forms' pickers store it: customers
+-- (035's 个人客户/企业客户, 028's 客户/个人或单位), 035's vendor form (供应商: Vendor), 联系单位, 商品服务, 员工, and the
+-- voucher's business records, named by their numbers (工资发放 by its month). Read when called, so the later files'
+-- tables may load after this one.
+DELIMITER //
+CREATE OR REPLACE FUNCTION FinanceRelationName(RelationType VARCHAR(20), RelationID INT) RETURNS VARCHAR(100) READS SQL DATA
+RETURN IFNULL(CASE
+  WHEN RelationType IN ('个人客户', '企业客户', '客户', '个人或单位') THEN (SELECT c.Name FROM Customer c WHERE c.ID = RelationID)
+  WHEN RelationType = '供应商' THEN (SELECT v.VendorName FROM Vendor v WHERE v.VendorID = RelationID)
+  WHEN RelationType = '联系单位' THEN (SELECT o.CollectiveName FROM Collective o WHERE o.CollectiveID = RelationID)
+  WHEN RelationType = '商品服务' THEN (SELECT p.Name FROM Product p WHERE p.ID = RelationID)
+  WHEN RelationType = '员工' THEN (SELECT e.FullName FROM EmployeeInfo e WHERE e.EmployeeID = RelationID)
+  WHEN RelationType IN ('采购订单', '采购退货') THEN (SELECT o.OrderNumber FROM PurchaseOrder o WHERE o.OrderID = RelationID)
+  WHEN RelationType IN ('销售订单', '销售退货') THEN (SELECT o.OrderNumber FROM SaleOrder o WHERE o.OrderID = RelationID)
+  WHEN RelationType = '企业合同' THEN (SELECT c.ContractNumber FROM Contract c WHERE c.ContractID = RelationID)
+  WHEN RelationType = '工资发放' THEN (SELECT DATE_FORMAT(w.WorkMonth, '%Y年%m月') FROM Wage w WHERE w.WageID = RelationID)
+END, '') //
+DELIMITER ;
+
 -- The lines with their subjects' codes and names (035 AccountBook/Voucher/OpeningBalance grids, GetBeginBalabce).
--- RelationName: the related records live in other modules' tables; no column holds the name.
 CREATE OR REPLACE VIEW AccountBookView AS
 SELECT b.DetailID, b.CompanyID, b.AccountID, b.VoucherID, b.SerialNumber, b.VoucherDate, b.VoucherWord, b.VoucherNumber,
   b.SubNumber, b.Period, b.`Type`, b.Category, b.Summary, b.SubjectID, s.SubjectCode, s.SubjectName, b.Subject2ID,
   s2.SubjectCode AS Subject2Code, s2.SubjectName AS Subject2Name, b.Direction, b.DebitMoney, b.CreditMoney, b.Balance,
   b.Department, b.Handler, b.Director, b.Bursar, b.Treasurer, b.Fillin, b.`Check`, b.Tally, b.Post, b.Checkup,
-  b.Verification, b.VerificationDate, b.Discontinued, b.RelationType, b.RelationID, '' AS RelationName, b.BusinessType,
+  b.Verification, b.VerificationDate, b.Discontinued, b.RelationType, b.RelationID, FinanceRelationName(b.RelationType, b.RelationID) AS RelationName, b.BusinessType,
   b.BusinessNumber, b.BalanceCompany, b.BalanceType, b.BalanceNumber, b.BalanceDate, b.BillType, b.BillNumber,
   b.Quantity, b.Unit, b.Price, b.MoneyQty, b.Currency, b.CurrencyRate, b.`Explain`, b.Remark, b.Audited, b.Eligibility,
   b.AuditedDate, b.Auditor, b.CreatedDate, b.ModifiedDate, b.AccessDate, b.Creator, b.Mender, b.Visitor
@@ -549,7 +567,7 @@ END //
 -- 记账凭证 ---------------------------------------------------------------------------------------------
 CREATE OR REPLACE PROCEDURE GetVoucher(IN CompanyID INT, IN AccountID INT, IN `Condition` VARCHAR(4000))
 BEGIN
-  SET @FinanceStatement = CONCAT('SELECT *, '''' AS RelationName FROM Voucher WHERE CompanyID = ? AND AccountID = ?',
+  SET @FinanceStatement = CONCAT('SELECT *, FinanceRelationName(RelationType, RelationID) AS RelationName FROM Voucher WHERE CompanyID = ? AND AccountID = ?',
     IF(IFNULL(`Condition`, '') = '', '', CONCAT(' AND (', REPLACE(`Condition`, '=''True''', '=1'), ')')),
     ' ORDER BY VoucherDate, VoucherID');
   SET @FinanceCompanyID = CompanyID, @FinanceAccountID = AccountID;
@@ -560,7 +578,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE GetVoucherByID(IN VoucherID INT)
 BEGIN
-  SELECT v.*, '' AS RelationName FROM Voucher v WHERE v.VoucherID = VoucherID;
+  SELECT v.*, FinanceRelationName(v.RelationType, v.RelationID) AS RelationName FROM Voucher v WHERE v.VoucherID = VoucherID;
 END //
 
 -- ReturnValue: the new VoucherID, or -2 when the account already has this voucher word and number.

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using EnterpriseResoursePlanning.CorporationContract.BusinessFacade;
+using EnterpriseResoursePlanning.CorporationContract.Common;
 using EnterpriseResoursePlanning.CorporationContract.Common.Data;
 using Xunit;
 
@@ -65,6 +67,43 @@ namespace EnterpriseResoursePlanning.CorporationContract.Tests
             Assert.Equal(1, table.Rows.Count);
             Assert.Equal("测试合同", table.Rows[0]["Name"]);
             Assert.True(Convert.ToInt32(table.Rows[0]["ID"]) > 0);
+        }
+
+        /// <summary>A customer or employee row by plain SQL (their modules' facades are not this test's).</summary>
+        static int NewRow(string table, string key, string numberColumn, string nameColumn, string number, string name)
+        {
+            using (SqlConnection conn = new SqlConnection(ContractConfiguration.SqlConnectionString))
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand("INSERT INTO " + table + " (CompanyID, " + numberColumn + ", " + nameColumn
+                    + ") VALUES (1, @n, @name)", conn);
+                cmd.Parameters.AddWithValue("@n", number);
+                cmd.Parameters.AddWithValue("@name", name);
+                cmd.ExecuteNonQuery();
+                cmd.CommandText = "SELECT " + key + " FROM " + table + " WHERE " + numberColumn + " = @n";
+                return (int)cmd.ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void GetContract_ShowsTheRelationsAndTheHandlersNames()
+        {
+            string number = UniqueNumber();
+            ContractData data = NewContract(number, null);
+            data.RelationID = NewRow("Customer", "ID", "Number", "Name", number, "关联客户");
+            int handler = NewRow("EmployeeInfo", "EmployeeID", "EmployeeNumber", "FullName", number.Substring(0, 20), "经办员工");
+            data.HandlerID = handler;
+            int id = system.CreateContract(data);
+            data.SetLoadContract(CompanyID, "[Number]='" + number + "'");
+            DataRow row = system.GetContract(data).Tables[ContractData.Contract_TABLE].Rows[0];
+            Assert.Equal("关联客户", row["Relation"]);
+            Assert.Equal("经办员工", row["Handler"]);
+
+            data.SetUpdateContract(id, number, "测试合同", 0, handler, "员工", "", "", "", "", "", DateTime.Today,
+                DateTime.Today, DateTime.Today, "", "", "", "", "", 0m, 0m, "", "", "", null, "", "", false, "", 0, "", "",
+                handler, "mender", "");
+            Assert.Equal(1, system.UpdateContract(data));
+            Assert.Equal("经办员工", Row(id)["Relation"]);
         }
 
         [Fact]

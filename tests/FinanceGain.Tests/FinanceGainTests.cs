@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using EnterpriseResoursePlanning.FinanceGain.BusinessFacade;
+using EnterpriseResoursePlanning.FinanceGain.Common;
 using EnterpriseResoursePlanning.FinanceGain.Common.Data;
 using Xunit;
 
@@ -211,6 +213,24 @@ namespace EnterpriseResoursePlanning.FinanceGain.Tests
 				0, "", 0, 0, "", 0, "", subject, 0, "借", 0, 0, 0, "", "", "", "", "", "", "", "", "", "", false, day, false,
 				"", "", "mender");
 			Assert.Equal(-2, system.UpdateAccountBook(data));
+		}
+
+		[Fact]
+		public void AccountBookLine_ShowsItsRelationsName()
+		{
+			AccountBookData line = NewLine(0, 1, "R1", "记账", "明细账", 0, 10, 0, 0, "");
+			using (SqlConnection conn = new SqlConnection(FinanceConfiguration.SqlConnectionString))
+			{
+				conn.Open();
+				SqlCommand cmd = new SqlCommand("INSERT INTO EmployeeInfo (CompanyID, FullName) VALUES (@c, '关联员工')", conn);
+				cmd.Parameters.AddWithValue("@c", company);
+				cmd.ExecuteNonQuery();
+				cmd.CommandText = "SELECT MAX(EmployeeID) FROM EmployeeInfo WHERE CompanyID = @c";
+				line.RelationID = (int)cmd.ExecuteScalar();
+			}
+			line.RelationType = "员工";
+			Assert.True(new AccountBookSystem().CreateAccountBook(line) > 0);
+			Assert.Equal("关联员工", Single(Book("RelationType='员工'"))["RelationName"]);
 		}
 
 		[Fact]
