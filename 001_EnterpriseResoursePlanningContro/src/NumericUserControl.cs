@@ -77,16 +77,21 @@ namespace EnterpriseResoursePlanning.ControlLibrary
             get { return sMode; }
         }
 
+        private decimal decMaximum;
+        /// <summary>
+        /// 上限与下限相等（如都为 0）时不限制数值
+        /// </summary>
         public decimal Maximum
         {
-            set { ValueNumericUpDown.Maximum = value; }
-            get { return ValueNumericUpDown.Maximum; }
+            set { decMaximum = value; }
+            get { return decMaximum; }
         }
 
+        private decimal decMinimum;
         public decimal Minimum
         {
-            set { ValueNumericUpDown.Minimum = value; }
-            get { return ValueNumericUpDown.Minimum; }
+            set { decMinimum = value; }
+            get { return decMinimum; }
         }
 
         /// <summary>
@@ -94,13 +99,18 @@ namespace EnterpriseResoursePlanning.ControlLibrary
         /// </summary>
         public decimal Value
         {
-            set
+            set { ValueNumericUpDown.Value = Limit(value); }
+            get { return Limit(ValueNumericUpDown.Value); }
+        }
+
+        private decimal Limit(decimal value)
+        {
+            if (decMaximum > decMinimum)
             {
-                if (value > Maximum) value = Maximum;
-                if (value < Minimum) value = Minimum;
-                ValueNumericUpDown.Value = value;
+                if (value > decMaximum) return decMaximum;
+                if (value < decMinimum) return decMinimum;
             }
-            get { return ValueNumericUpDown.Value; }
+            return value;
         }
     }
 }
