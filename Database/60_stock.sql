@@ -443,9 +443,9 @@ BEGIN
     INSERT INTO StockOrder (CompanyID, ParentID, OrderNumber, OrderDate, CheckDate, ShipDate, LocationID, Location2ID,
       Category, `Type`, RelationNumber, CollectiveID, ContactID, Price, Status, Source, Department, Handler, Director,
       Verify, Consigner, `Explain`, Remark, Creator, Mender, Visitor)
-    VALUES (CompanyID, ParentID, OrderNumber, OrderDate, CheckDate, ShipDate, LocationID, Location2ID,
-      Category, `Type`, RelationNumber, CollectiveID, ContactID, Price, Status, Source, Department, Handler, Director,
-      Verify, Consigner, `Explain`, Remark, Creator, Creator, Creator);
+    VALUES (CompanyID, ParentID, OrderNumber, IF(OrderDate <= '1900-01-01', NOW(), OrderDate), CheckDate, ShipDate,
+      LocationID, Location2ID, Category, `Type`, RelationNumber, CollectiveID, ContactID, Price, Status, Source,
+      Department, Handler, Director, Verify, Consigner, `Explain`, Remark, Creator, Creator, Creator);
     SET OrderID = LAST_INSERT_ID();
   END IF;
 END//
