@@ -341,7 +341,18 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
         }
         private void lblDetailID_Click(object sender, EventArgs e)
         {
-
+            // 选择入出库商品：把所选单据中勾选的商品加入当前单据（同一存放位置）
+            StockOrder fromOrder = (StockOrder)((Control)sender).FindForm();
+            int intSerialNumber = dgvStockDetail.RowCount;
+            foreach (DataGridViewRow row in fromOrder.dgvStockDetail.Rows)
+            {
+                if (!Convert.ToBoolean(row.Cells["isSelect"].Value)) continue;
+                intSerialNumber++;
+                opdata.SetInsertStockDetail(intCompanyID, this.intOrderID, intSerialNumber, (int)row.Cells["ProductID"].Value,
+                    (decimal)row.Cells["UnitPrice"].Value, (decimal)row.Cells["OrderQty"].Value, int.Parse(locationSUC.ID), "", "", strFullName);
+                if (opsys.CreateStockDetail(opdata) <= 0)
+                    MessageBox.Show("添加商品服务 " + row.Cells["ProductName"].Value.ToString() + " 失败。", "错误提示");
+            }
         }
 
         /// <summary>
