@@ -5,16 +5,13 @@
 -- Inventory holds one row per product and storage location (ProductID, LocationID) with the quantity in stock there.
 SET sql_mode = CONCAT(@@sql_mode, ',MSSQL');
 
-CREATE TABLE IF NOT EXISTS ProductCategory (
-  CategoryID INT AUTO_INCREMENT PRIMARY KEY, CompanyID INT NOT NULL, SerialNumber INT NOT NULL DEFAULT 0,
-  ParentID INT NOT NULL DEFAULT 0, CategoryNumber VARCHAR(10), CategoryName VARCHAR(50), Description VARCHAR(256),
-  rowguid CHAR(36) NOT NULL DEFAULT (UUID()), ModifiedDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP);
-
-CREATE TABLE IF NOT EXISTS Location (
-  LocationID INT AUTO_INCREMENT PRIMARY KEY, CompanyID INT NOT NULL, SerialNumber INT NOT NULL DEFAULT 0,
-  ParentID INT NOT NULL DEFAULT 0, LocationNumber VARCHAR(10), LocationName VARCHAR(50), Description VARCHAR(256),
-  Principal VARCHAR(20), Warehouseman VARCHAR(20), Phone VARCHAR(25),
-  rowguid CHAR(36) NOT NULL DEFAULT (UUID()), ModifiedDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP);
+-- Product categories and storage locations are rows of the shared Category table (Category='商品类别' / '存放位置'),
+-- the ones 037 Main's menus edit; StockDBO's ProductCategory/Location procedures read and write them under the old
+-- column names. A location's principal, warehouseman and phone are kept in columns added to Category.
+DROP TABLE IF EXISTS ProductCategory;
+DROP TABLE IF EXISTS Location;
+ALTER TABLE Category ADD COLUMN IF NOT EXISTS Principal VARCHAR(20), ADD COLUMN IF NOT EXISTS Warehouseman VARCHAR(20),
+  ADD COLUMN IF NOT EXISTS Phone VARCHAR(25);
 
 CREATE TABLE IF NOT EXISTS UnitMeasure (
   UnitID INT AUTO_INCREMENT PRIMARY KEY, CompanyID INT NOT NULL, SerialNumber INT NOT NULL DEFAULT 0,
@@ -97,68 +94,92 @@ CREATE TABLE IF NOT EXISTS StockDetail (
 DELIMITER //
 
 -- ---------- product categories, locations, units (SerialNumber of a Move is the target position) ----------
+-- Sets ParentName, Level, FullID and FullName of a category from its parent's, as base's InsertCategory does.
+CREATE OR REPLACE PROCEDURE StockCategoryPath(IN CategoryID INT)
+BEGIN
+  UPDATE Category c LEFT JOIN Category p ON p.ID = c.ParentID
+    SET c.ParentName = IFNULL(p.Name, ''), c.`Level` = IFNULL(p.`Level`, 0) + 1,
+      c.FullID = IF(p.ID IS NULL, CONCAT(c.ID), CONCAT(p.FullID, '.', c.ID)),
+      c.FullName = IF(p.ID IS NULL, c.Name, CONCAT(p.FullName, '.', c.Name))
+    WHERE c.ID = CategoryID;
+  UPDATE Category c JOIN Category p ON p.ID = c.ParentID SET c.ParentName = p.Name WHERE p.ID = CategoryID;
+END//
+-- Swaps a category (product category or location) with its sibling at position SerialNumber.
+CREATE OR REPLACE PROCEDURE StockCategoryMove(IN CategoryID INT, IN SerialNumber INT)
+BEGIN
+  DECLARE vOld INT; DECLARE vCompany INT; DECLARE vParent INT; DECLARE vKind VARCHAR(20);
+  SELECT t.Serial, t.CompanyID, t.ParentID, t.Category INTO vOld, vCompany, vParent, vKind FROM Category t
+    WHERE t.ID = CategoryID;
+  UPDATE Category t SET t.Serial = vOld
+    WHERE t.CompanyID = vCompany AND t.Category = vKind AND t.ParentID = vParent AND t.Serial = SerialNumber;
+  UPDATE Category t SET t.Serial = SerialNumber, t.ModifiedDate = NOW() WHERE t.ID = CategoryID;
+END//
+
 CREATE OR REPLACE PROCEDURE GetProductCategory(IN CompanyID INT)
 BEGIN
-  SELECT t.* FROM ProductCategory t WHERE t.CompanyID = CompanyID ORDER BY t.ParentID, t.SerialNumber;
+  SELECT t.ID AS CategoryID, t.CompanyID, t.Serial AS SerialNumber, t.ParentID, t.Number AS CategoryNumber,
+    t.Name AS CategoryName, t.Description, t.ModifiedDate
+  FROM Category t WHERE t.CompanyID = CompanyID AND t.Category = '商品类别' ORDER BY t.ParentID, t.Serial;
 END//
 CREATE OR REPLACE PROCEDURE InsertProductCategory(IN CompanyID INT, IN SerialNumber INT, IN ParentID INT,
   IN CategoryNumber VARCHAR(10), IN CategoryName VARCHAR(50), IN Description VARCHAR(256), OUT CategoryID INT)
 BEGIN
-  INSERT INTO ProductCategory (CompanyID, SerialNumber, ParentID, CategoryNumber, CategoryName, Description)
-  VALUES (CompanyID, SerialNumber, ParentID, CategoryNumber, CategoryName, Description);
+  INSERT INTO Category (CompanyID, Category, Serial, ParentID, Number, Name, `Type`, Description)
+  VALUES (CompanyID, '商品类别', SerialNumber, ParentID, CategoryNumber, CategoryName, '用户自定义', Description);
   SET CategoryID = LAST_INSERT_ID();
+  CALL StockCategoryPath(CategoryID);
 END//
 CREATE OR REPLACE PROCEDURE UpdateProductCategoryByID(IN CategoryID INT, IN SerialNumber INT, IN ParentID INT,
   IN CategoryNumber VARCHAR(10), IN CategoryName VARCHAR(50), IN Description VARCHAR(256))
 BEGIN
-  UPDATE ProductCategory t SET t.SerialNumber = SerialNumber, t.ParentID = ParentID, t.CategoryNumber = CategoryNumber,
-    t.CategoryName = CategoryName, t.Description = Description, t.ModifiedDate = NOW() WHERE t.CategoryID = CategoryID;
+  UPDATE Category t SET t.Serial = SerialNumber, t.ParentID = ParentID, t.Number = CategoryNumber,
+    t.Name = CategoryName, t.Description = Description, t.ModifiedDate = NOW()
+    WHERE t.ID = CategoryID AND t.Category = '商品类别';
+  CALL StockCategoryPath(CategoryID);
 END//
 CREATE OR REPLACE PROCEDURE MoveProductCategory(IN CategoryID INT, IN SerialNumber INT)
 BEGIN
-  DECLARE vOld INT; DECLARE vCompany INT; DECLARE vParent INT;
-  SELECT t.SerialNumber, t.CompanyID, t.ParentID INTO vOld, vCompany, vParent FROM ProductCategory t WHERE t.CategoryID = CategoryID;
-  UPDATE ProductCategory t SET t.SerialNumber = vOld
-    WHERE t.CompanyID = vCompany AND t.ParentID = vParent AND t.SerialNumber = SerialNumber;
-  UPDATE ProductCategory t SET t.SerialNumber = SerialNumber WHERE t.CategoryID = CategoryID;
+  CALL StockCategoryMove(CategoryID, SerialNumber);
 END//
 CREATE OR REPLACE PROCEDURE DeleteProductCategoryByID(IN CategoryID INT)
 BEGIN
-  DELETE t FROM ProductCategory t WHERE t.CategoryID = CategoryID;
+  DELETE t FROM Category t WHERE t.ID = CategoryID AND t.Category = '商品类别';
 END//
 
 CREATE OR REPLACE PROCEDURE GetLocation(IN CompanyID INT)
 BEGIN
-  SELECT t.* FROM Location t WHERE t.CompanyID = CompanyID ORDER BY t.ParentID, t.SerialNumber;
+  SELECT t.ID AS LocationID, t.CompanyID, t.Serial AS SerialNumber, t.ParentID, t.Number AS LocationNumber,
+    t.Name AS LocationName, t.Description, t.Principal, t.Warehouseman, t.Phone, t.ModifiedDate
+  FROM Category t WHERE t.CompanyID = CompanyID AND t.Category = '存放位置' ORDER BY t.ParentID, t.Serial;
 END//
 CREATE OR REPLACE PROCEDURE InsertLocation(IN CompanyID INT, IN SerialNumber INT, IN ParentID INT,
   IN LocationNumber VARCHAR(10), IN LocationName VARCHAR(50), IN Description VARCHAR(256), IN Principal VARCHAR(20),
   IN Warehouseman VARCHAR(20), IN Phone VARCHAR(25), OUT LocationID INT)
 BEGIN
-  INSERT INTO Location (CompanyID, SerialNumber, ParentID, LocationNumber, LocationName, Description, Principal,
+  INSERT INTO Category (CompanyID, Category, Serial, ParentID, Number, Name, `Type`, Description, Principal,
     Warehouseman, Phone)
-  VALUES (CompanyID, SerialNumber, ParentID, LocationNumber, LocationName, Description, Principal, Warehouseman, Phone);
+  VALUES (CompanyID, '存放位置', SerialNumber, ParentID, LocationNumber, LocationName, '用户自定义', Description,
+    Principal, Warehouseman, Phone);
   SET LocationID = LAST_INSERT_ID();
+  CALL StockCategoryPath(LocationID);
 END//
 CREATE OR REPLACE PROCEDURE UpdateLocationByID(IN LocationID INT, IN SerialNumber INT, IN ParentID INT,
   IN LocationNumber VARCHAR(10), IN LocationName VARCHAR(50), IN Description VARCHAR(256), IN Principal VARCHAR(20),
   IN Warehouseman VARCHAR(20), IN Phone VARCHAR(25))
 BEGIN
-  UPDATE Location t SET t.SerialNumber = SerialNumber, t.ParentID = ParentID, t.LocationNumber = LocationNumber,
-    t.LocationName = LocationName, t.Description = Description, t.Principal = Principal,
-    t.Warehouseman = Warehouseman, t.Phone = Phone, t.ModifiedDate = NOW() WHERE t.LocationID = LocationID;
+  UPDATE Category t SET t.Serial = SerialNumber, t.ParentID = ParentID, t.Number = LocationNumber,
+    t.Name = LocationName, t.Description = Description, t.Principal = Principal,
+    t.Warehouseman = Warehouseman, t.Phone = Phone, t.ModifiedDate = NOW()
+    WHERE t.ID = LocationID AND t.Category = '存放位置';
+  CALL StockCategoryPath(LocationID);
 END//
 CREATE OR REPLACE PROCEDURE MoveLocation(IN LocationID INT, IN SerialNumber INT)
 BEGIN
-  DECLARE vOld INT; DECLARE vCompany INT; DECLARE vParent INT;
-  SELECT t.SerialNumber, t.CompanyID, t.ParentID INTO vOld, vCompany, vParent FROM Location t WHERE t.LocationID = LocationID;
-  UPDATE Location t SET t.SerialNumber = vOld
-    WHERE t.CompanyID = vCompany AND t.ParentID = vParent AND t.SerialNumber = SerialNumber;
-  UPDATE Location t SET t.SerialNumber = SerialNumber WHERE t.LocationID = LocationID;
+  CALL StockCategoryMove(LocationID, SerialNumber);
 END//
 CREATE OR REPLACE PROCEDURE DeleteLocationByID(IN LocationID INT)
 BEGIN
-  DELETE t FROM Location t WHERE t.LocationID = LocationID;
+  DELETE t FROM Category t WHERE t.ID = LocationID AND t.Category = '存放位置';
 END//
 
 CREATE OR REPLACE PROCEDURE GetUnitMeasure(IN CompanyID INT)

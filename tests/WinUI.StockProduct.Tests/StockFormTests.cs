@@ -505,6 +505,51 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			}
 		}
 
+		/// <summary>A 商品类别 saved in the shared Category form (037 Main's menu) is offered by the picker and filters the report.</summary>
+		[Fact]
+		public void SharedProductCategory_Picked_Filters_StockProduct_Report()
+		{
+			string fullID, fullName;
+			using (IntegrateControl.WinUI.Category menu = new IntegrateControl.WinUI.Category())
+			{
+				menu.Module = "商品类别";
+				Open(menu);
+				Call(menu, "newButton_Click");
+				menu.nameTextBox.Text = "类别" + key;
+				Assert.Contains("成功", Call(menu, "saveButton_Click"));
+				fullID = menu.fullIDLabel.Text;
+				fullName = menu.fullNameTextBox.Text;
+			}
+			string id;
+			using (ProductCategory picker = Open(new ProductCategory("选择商品类别")))
+			{
+				Enter(UiTest.Find<DataGridView>(picker, "dgvProductCategory"), "CategoryName", "类别" + key);
+				Call(picker, "OKButton_Click");
+				id = picker.lblIDNumber.Text;
+			}
+			int location = NewLocation();
+			int product = Stocked("A", location), other = Stocked("B", location);
+			Sql("UPDATE Product SET CategoryID = @p0 WHERE ID = @p1", id, product);
+			using (StockOrder form = Open(new StockOrder("入库", 0, 0)))
+			{
+				SaveNew(form, key, location);
+				Enter(UiTest.Get<DataGridView>(form, "dgvStockOrder"), "OrderNumber", key);
+				AddLine(form, product, 2);
+				AddLine(form, other, 3);
+			}
+			using (StockProduct.WinUI.StockProduct report = Open(new StockProduct.WinUI.StockProduct()))
+			{
+				SelectUserControl category = UiTest.Get<SelectUserControl>(report, "sucProductCategory");
+				category.Checked = true;
+				category.ID = id;
+				category.FullID = fullID;
+				category.Text = fullName;
+				Call(report, "btnSearch_Click");
+				DataGridView grid = UiTest.Find<DataGridView>(report, "dgvStockProduct");
+				Assert.Equal(new[] { product.ToString() }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ProductID"].Value.ToString()));
+			}
+		}
+
 		// ---------- StockProduct report ----------
 
 		[Fact]
