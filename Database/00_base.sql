@@ -108,6 +108,12 @@ BEGIN
 	END IF;
 END //
 
+-- A module procedure's @Condition WHERE fragment, as ' AND (...)' ('' when empty). SQL Server reads a bit compared with
+-- 'True'/'TRUE'/'FALSE' as that bit; MariaDB reads the string as 0, so those comparisons become =1, TRUE and FALSE.
+CREATE OR REPLACE FUNCTION ConditionClause(`Condition` VARCHAR(4000)) RETURNS VARCHAR(4000) DETERMINISTIC
+RETURN IF(IFNULL(`Condition`, '') = '', '',
+	CONCAT(' AND (', REPLACE(REPLACE(REPLACE(`Condition`, '=''True''', '=1'), '''TRUE''', 'TRUE'), '''FALSE''', 'FALSE'), ')')) //
+
 -- 追加事件描述
 CREATE OR REPLACE PROCEDURE UpdateEventByID(IN EventID INT, IN Description LONGTEXT)
 BEGIN

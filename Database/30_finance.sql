@@ -227,11 +227,11 @@ BEGIN
   SELECT * FROM AccountBookView v WHERE v.VoucherID = VoucherID ORDER BY v.SerialNumber, v.DetailID;
 END //
 
--- A bit compared with 'True' is 1 in SQL Server; MariaDB reads the string as 0, so the forms' ='True' becomes =1.
+-- The forms' conditions go through ConditionClause (00_base.sql), which reads ='True' as =1 as SQL Server does.
 CREATE OR REPLACE PROCEDURE GetAccountBook(IN CompanyID INT, IN AccountID INT, IN `Condition` VARCHAR(4000))
 BEGIN
   SET @FinanceStatement = CONCAT('SELECT * FROM AccountBookView WHERE CompanyID = ? AND AccountID = ?',
-    IF(IFNULL(`Condition`, '') = '', '', CONCAT(' AND (', REPLACE(`Condition`, '=''True''', '=1'), ')')),
+    ConditionClause(`Condition`),
     ' ORDER BY VoucherDate, SerialNumber, DetailID');
   SET @FinanceCompanyID = CompanyID, @FinanceAccountID = AccountID;
   PREPARE FinanceStatement FROM @FinanceStatement;
@@ -242,7 +242,7 @@ END //
 CREATE OR REPLACE PROCEDURE GetWasteBook(IN CompanyID INT, IN AccountID INT, IN `Condition` VARCHAR(4000))
 BEGIN
   SET @FinanceStatement = CONCAT('SELECT * FROM WasteBookView WHERE CompanyID = ? AND AccountID = ?',
-    IF(IFNULL(`Condition`, '') = '', '', CONCAT(' AND (', REPLACE(`Condition`, '=''True''', '=1'), ')')),
+    ConditionClause(`Condition`),
     ' ORDER BY VoucherDate, SerialNumber, DetailID');
   SET @FinanceCompanyID = CompanyID, @FinanceAccountID = AccountID;
   PREPARE FinanceStatement FROM @FinanceStatement;
@@ -568,7 +568,7 @@ END //
 CREATE OR REPLACE PROCEDURE GetVoucher(IN CompanyID INT, IN AccountID INT, IN `Condition` VARCHAR(4000))
 BEGIN
   SET @FinanceStatement = CONCAT('SELECT *, FinanceRelationName(RelationType, RelationID) AS RelationName FROM Voucher WHERE CompanyID = ? AND AccountID = ?',
-    IF(IFNULL(`Condition`, '') = '', '', CONCAT(' AND (', REPLACE(`Condition`, '=''True''', '=1'), ')')),
+    ConditionClause(`Condition`),
     ' ORDER BY VoucherDate, VoucherID');
   SET @FinanceCompanyID = CompanyID, @FinanceAccountID = AccountID;
   PREPARE FinanceStatement FROM @FinanceStatement;

@@ -107,11 +107,6 @@ FROM PurchaseDetail d
 
 DELIMITER //
 
--- A @Condition fragment may compare bit columns with 'TRUE'/'FALSE' as SQL Server allows: those become TRUE/FALSE here.
-CREATE OR REPLACE FUNCTION PurchaseCondition(`Condition` VARCHAR(4000)) RETURNS VARCHAR(4000) DETERMINISTIC
-RETURN IF(IFNULL(`Condition`, '') = '', '',
-  CONCAT(' AND (', REPLACE(REPLACE(`Condition`, '''TRUE''', 'TRUE'), '''FALSE''', 'FALSE'), ')')) //
-
 CREATE OR REPLACE FUNCTION PurchaseOrderSelect() RETURNS VARCHAR(1000) DETERMINISTIC
 RETURN CONCAT('(SELECT o.*, v.Name AS VendorName, pv.Name AS ParentName, c.Name AS Contact FROM PurchaseOrderView o',
   ' LEFT JOIN CustomerView v ON v.ID = o.VendorID LEFT JOIN CustomerView pv ON pv.ID = o.ParentVendorID',
@@ -119,7 +114,7 @@ RETURN CONCAT('(SELECT o.*, v.Name AS VendorName, pv.Name AS ParentName, c.Name 
 
 CREATE OR REPLACE PROCEDURE GetPurchaseOrder(IN CompanyID INT, IN `Condition` VARCHAR(4000))
 BEGIN
-  SET @sql = CONCAT('SELECT * FROM ', PurchaseOrderSelect(), ' x WHERE CompanyID = ?', PurchaseCondition(`Condition`), ' ORDER BY OrderID');
+  SET @sql = CONCAT('SELECT * FROM ', PurchaseOrderSelect(), ' x WHERE CompanyID = ?', ConditionClause(`Condition`), ' ORDER BY OrderID');
   PREPARE stmt FROM @sql;
   EXECUTE stmt USING CompanyID;
   DEALLOCATE PREPARE stmt;
@@ -258,7 +253,7 @@ BEGIN
     ' d.CategoryFullID, d.CategoryName, d.CategoryName AS ProductCategory, o.Status, o.Audited, o.Eligibility,',
     ' d.CreatedDate, d.ModifiedDate, d.Creator, d.Mender',
     ' FROM PurchaseDetailView d JOIN ', PurchaseOrderSelect(), ' o ON o.OrderID = d.OrderID) r',
-    ' WHERE CompanyID = ?', PurchaseCondition(`Condition`), ' ORDER BY OrderDate, OrderID, SerialNumber');
+    ' WHERE CompanyID = ?', ConditionClause(`Condition`), ' ORDER BY OrderDate, OrderID, SerialNumber');
   PREPARE stmt FROM @sql;
   EXECUTE stmt USING CompanyID;
   DEALLOCATE PREPARE stmt;

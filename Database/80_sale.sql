@@ -124,11 +124,6 @@ FROM SaleOrder o
 
 DELIMITER //
 
--- A @Condition fragment may compare bit columns with 'TRUE'/'FALSE' as SQL Server allows: those become TRUE/FALSE here.
-CREATE OR REPLACE FUNCTION SaleCondition(`Condition` VARCHAR(4000)) RETURNS VARCHAR(4000) DETERMINISTIC
-RETURN IF(IFNULL(`Condition`, '') = '', '',
-  CONCAT(' AND (', REPLACE(REPLACE(`Condition`, '''TRUE''', 'TRUE'), '''FALSE''', 'FALSE'), ')')) //
-
 CREATE OR REPLACE FUNCTION SaleOrderSelect() RETURNS VARCHAR(1000) DETERMINISTIC
 RETURN CONCAT('(SELECT o.*, pc.Name AS ParentName, c.Name AS CustomerName, c.Type AS CustomerType, ct.Name AS Contact,',
   ' r.Type AS RecommendType, r.Name AS Recommend FROM SaleOrderView o LEFT JOIN CustomerView pc ON pc.ID = o.ParentCustomerID',
@@ -137,7 +132,7 @@ RETURN CONCAT('(SELECT o.*, pc.Name AS ParentName, c.Name AS CustomerName, c.Typ
 
 CREATE OR REPLACE PROCEDURE GetSaleOrder(IN CompanyID INT, IN `Condition` VARCHAR(4000))
 BEGIN
-  SET @sql = CONCAT('SELECT * FROM ', SaleOrderSelect(), ' x WHERE CompanyID = ?', SaleCondition(`Condition`), ' ORDER BY OrderID');
+  SET @sql = CONCAT('SELECT * FROM ', SaleOrderSelect(), ' x WHERE CompanyID = ?', ConditionClause(`Condition`), ' ORDER BY OrderID');
   PREPARE stmt FROM @sql;
   EXECUTE stmt USING CompanyID;
   DEALLOCATE PREPARE stmt;
@@ -278,7 +273,7 @@ BEGIN
     ' o.Audited, o.Eligibility, d.CreatedDate, d.ModifiedDate, d.Creator, d.Mender',
     ' FROM SaleDetailView d JOIN ', SaleOrderSelect(), ' o ON o.OrderID = d.OrderID',
     ' LEFT JOIN CustomerView v ON v.ID = d.VendorID) r',
-    ' WHERE CompanyID = ?', SaleCondition(`Condition`), ' ORDER BY OrderDate, OrderID, SerialNumber');
+    ' WHERE CompanyID = ?', ConditionClause(`Condition`), ' ORDER BY OrderDate, OrderID, SerialNumber');
   PREPARE stmt FROM @sql;
   EXECUTE stmt USING CompanyID;
   DEALLOCATE PREPARE stmt;
