@@ -337,13 +337,22 @@ CREATE OR REPLACE PROCEDURE UpdateCategoryByID(IN ID INT, IN Number VARCHAR(20),
 	IN Mnemonic VARCHAR(256), IN Type VARCHAR(20), IN ParentID INT, IN Direction CHAR(2), IN Description VARCHAR(256),
 	IN Discontinued BOOLEAN, OUT `RowCount` INT)
 BEGIN
+	DECLARE vFullID VARCHAR(256);
+	DECLARE vFullName VARCHAR(1024);
+	SELECT c.FullID, c.FullName INTO vFullID, vFullName FROM Category c WHERE c.ID = ID;
 	UPDATE Category c LEFT JOIN Category p ON p.ID = ParentID
 		SET c.Number = Number, c.Name = Name, c.Alias = Alias, c.Mnemonic = Mnemonic, c.Type = Type, c.ParentID = ParentID,
 		c.ParentName = IFNULL(p.Name, ''), c.Direction = Direction, c.Description = Description,
+		c.FullID = IFNULL(CONCAT(p.FullID, '.', ID), ID), c.FullName = IFNULL(CONCAT(p.FullName, '.', Name), Name),
 		c.Discontinued = Discontinued, c.ModifiedDate = NOW()
 		WHERE c.ID = ID;
 	SET `RowCount` = ROW_COUNT();
 	UPDATE Category c SET c.ParentName = Name WHERE c.ParentID = ID;
+	-- 下级的 FullID、FullName 以本类别的新值为前缀
+	UPDATE Category c JOIN Category n ON n.ID = ID
+		SET c.FullID = CONCAT(n.FullID, SUBSTRING(c.FullID, CHAR_LENGTH(vFullID) + 1)),
+		c.FullName = CONCAT(n.FullName, SUBSTRING(c.FullName, CHAR_LENGTH(vFullName) + 1))
+		WHERE c.FullID LIKE CONCAT(vFullID, '.%');
 END //
 
 CREATE OR REPLACE PROCEDURE MoveCategory(IN ID INT, IN Serial INT)

@@ -85,6 +85,31 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
         }
 
         [Fact]
+        public void CategoryRenameUpdatesTheFullNameOfItsChildren()
+        {
+            int id = ControlTests.NewCategory(company, "区域", key, "区域" + key);
+            Category form = Open(new Category { Module = "区域" });
+            try
+            {
+                TreeView tree = UiTest.Get<TreeView>(form, "categoryTreeView");
+                UiTest.Run(() => tree.SelectedNode = tree.Nodes.Find(id.ToString(), true)[0]);
+                Click(form, "newButton_Click");
+                form.numberTextBox.Text = key;
+                UiTest.Find<TextBox>(form, "nameTextBox").Text = "上海";
+                Click(form, "saveButton_Click");
+                UiTest.Run(() => tree.SelectedNode = tree.Nodes.Find(id.ToString(), true)[0]);
+                UiTest.Find<TextBox>(form, "nameTextBox").Text = "大区" + key;
+                Assert.Equal(new[] { "保存区域 " + key + " 大区" + key + " 成功！" }, Click(form, "saveButton_Click"));
+                Assert.Equal("大区" + key + ".上海", Sql("SELECT FullName FROM Category WHERE ParentID = @p0", id));
+            }
+            finally
+            {
+                form.Dispose();
+                Sql("DELETE FROM Category WHERE Number = @p0", key);
+            }
+        }
+
+        [Fact]
         public void TitleSavesTheCallersTitle()
         {
             int titleID = Convert.ToInt32(Sql("INSERT INTO ApplicationTitle (CompanyID, SerialNumber, Category, Prefix, Name, Edition, VersionNumber, Title, Mender) " +
