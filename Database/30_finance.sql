@@ -278,7 +278,8 @@ BEGIN
   ORDER BY t.SubjectCode;
 END //
 
--- ReturnValue: the new DetailID, or -2 when the book already has this voucher word, number and sub-number.
+-- ReturnValue: the new DetailID, or -2 when a voucher number is given and the book already has this voucher word, number
+-- and sub-number.
 CREATE OR REPLACE PROCEDURE InsertAccountBook(IN CompanyID INT, IN AccountID INT, IN VoucherID INT, IN SerialNumber INT,
   IN VoucherDate DATETIME, IN VoucherWord VARCHAR(20), IN VoucherNumber VARCHAR(25), IN SubNumber VARCHAR(25), IN Period INT,
   IN `Type` VARCHAR(20), IN Category VARCHAR(20), IN RelationType VARCHAR(20), IN RelationID INT,
@@ -292,7 +293,7 @@ CREATE OR REPLACE PROCEDURE InsertAccountBook(IN CompanyID INT, IN AccountID INT
   IN VerificationDate DATETIME, IN Discontinued BOOLEAN, IN `Explain` VARCHAR(256), IN Remark VARCHAR(1024),
   IN Creator VARCHAR(20), OUT ReturnValue INT)
 BEGIN
-  IF EXISTS (SELECT 1 FROM AccountBook b WHERE b.CompanyID = CompanyID AND b.AccountID = AccountID
+  IF VoucherNumber <> '' AND EXISTS (SELECT 1 FROM AccountBook b WHERE b.CompanyID = CompanyID AND b.AccountID = AccountID
       AND b.Category <=> Category AND b.VoucherWord <=> VoucherWord AND b.VoucherNumber = VoucherNumber
       AND b.SubNumber <=> SubNumber) THEN
     SET ReturnValue = -2;
@@ -313,7 +314,8 @@ BEGIN
   END IF;
 END //
 
--- ReturnValue: 0 done, -1 no such line, -2 another line of the book has this voucher word, number and sub-number.
+-- ReturnValue: 0 done, -1 no such line, -2 a voucher number is given and another line of the book has this voucher word,
+-- number and sub-number.
 CREATE OR REPLACE PROCEDURE UpdateAccountBookByID(IN DetailID INT, IN SerialNumber INT,
   IN VoucherDate DATETIME, IN VoucherWord VARCHAR(20), IN VoucherNumber VARCHAR(25), IN SubNumber VARCHAR(25), IN Period INT,
   IN `Type` VARCHAR(20), IN Category VARCHAR(20), IN RelationType VARCHAR(20), IN RelationID INT,
@@ -329,7 +331,7 @@ CREATE OR REPLACE PROCEDURE UpdateAccountBookByID(IN DetailID INT, IN SerialNumb
 BEGIN
   IF NOT EXISTS (SELECT 1 FROM AccountBook b WHERE b.DetailID = DetailID) THEN
     SET ReturnValue = -1;
-  ELSEIF EXISTS (SELECT 1 FROM AccountBook b JOIN AccountBook o ON o.CompanyID = b.CompanyID AND o.AccountID = b.AccountID
+  ELSEIF VoucherNumber <> '' AND EXISTS (SELECT 1 FROM AccountBook b JOIN AccountBook o ON o.CompanyID = b.CompanyID AND o.AccountID = b.AccountID
       WHERE b.DetailID = DetailID AND o.DetailID <> DetailID AND o.Category <=> Category AND o.VoucherWord <=> VoucherWord
       AND o.VoucherNumber = VoucherNumber AND o.SubNumber <=> SubNumber) THEN
     SET ReturnValue = -2;

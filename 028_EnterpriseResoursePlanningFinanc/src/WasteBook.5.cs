@@ -474,6 +474,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                     suc.ID = "0";
                     suc.Number = "";
                     suc.Text = "";
+                    suc.typeComboBox.Text = "";
                 }
                 foreach (Control c in new Control[] { DirectionComboBox, DebitMoneyTextBox, BalanceTextBox, BalanceCompanyTextBox,
                     BalanceTypeComboBox, BalanceNumberTextBox, BillTypeComboBox, BillNumberTextBox, QuantityTextBox, UnitComboBox,

@@ -375,6 +375,22 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 				Assert.Equal(number, ((DataGridViewRow)Assert.Single(UiTest.Get<DataGridView>(list, "dataDataGridView").Rows)).Cells["Number"].Value);
 		}
 
+		[Fact]
+		public void NewWasteBookLineKeepsNoBusinessTypeOfThePreviousLine()
+		{
+			string number = "N" + stamp;
+			using (FinanceAccount.WinUI.WasteBook form = Open(new FinanceAccount.WinUI.WasteBook()))
+			{
+				SaveLine(form, "收入", "C" + stamp, 0, 0, "10");
+				Click(form, "newButton");
+				UiTest.Get<ComboBox>(form, "VoucherWordComboBox").Text = "收入";
+				UiTest.Get<TextBox>(form, "VoucherNumberTextBox").Text = number;
+				UiTest.Get<TextBox>(form, "DebitMoneyTextBox").Text = "10";
+				Assert.Contains("添加收支记账 收入记账第" + number + "号 成功。", Click(form, "saveButton"));
+			}
+			Assert.Equal("", ((DataRow)Assert.Single(Lines("VoucherNumber='" + number + "'").Rows))["BusinessType"].ToString());
+		}
+
 		/// <summary>The report's 收入/支出 sums of today; the report is closed.</summary>
 		static decimal[] Today(FinanceAccount.WinUI.WasteReport report)
 		{
@@ -425,6 +441,21 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 				Assert.Equal(code, Cell(sheet, row + 2, 1));
 				Assert.Equal(grid.Rows[row].Cells["Balance"].Value.ToString(), Cell(sheet, row + 2, 9));
 			}
+		}
+
+		[Fact]
+		public void TwoOpeningBalancesWithoutASubNumberAreBothSaved()
+		{
+			using (FinanceAccount.WinUI.OpeningBalance form = Open(new FinanceAccount.WinUI.OpeningBalance("期初余额", "分类账", 0, 0)))
+				foreach (string code in new[] { "2" + stamp + "1", "2" + stamp + "2" })
+				{
+					Click(form, "NewButton");
+					form.SubjectIDLabel.Text = NewSubject(code, "期初" + code, "借").ToString(); // as the subject picker sets it
+					form.SubjectCodeTextBox.Text = code;
+					UiTest.Get<ComboBox>(form, "DirectionComboBox").Text = "借";
+					form.BalanceTextBox.Text = "800";
+					Assert.Contains("添加期初余额成功！", Click(form, "SaveButton"));
+				}
 		}
 
 		[Fact]
