@@ -295,10 +295,34 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
             InitializeOrder();
         }
 
+        private void dtpDueDate_Enter(object sender, EventArgs e)
+        {
+            if (dtpDueDate.Text.Trim() == "")
+                dtpDueDate.Value = DateTime.Now;
+        }
+
+        private void dtpDueDate_CloseUp(object sender, EventArgs e)
+        {
+            dtpDueDate.Format = DateTimePickerFormat.Custom;
+            dtpDueDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
+        }
+
         private void btnClearDueDate_Click(object sender, EventArgs e)
         {
             dtpDueDate.Format = DateTimePickerFormat.Custom;
             dtpDueDate.CustomFormat = "''";//null for custom formats
+        }
+
+        private void dtpShipDate_Enter(object sender, EventArgs e)
+        {
+            if (dtpShipDate.Text.Trim() == "")
+                dtpShipDate.Value = DateTime.Now;
+        }
+
+        private void dtpShipDate_CloseUp(object sender, EventArgs e)
+        {
+            dtpShipDate.Format = DateTimePickerFormat.Custom;
+            dtpShipDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
         }
 
         private void btnClearShipDate_Click(object sender, EventArgs e)

@@ -171,6 +171,27 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 		}
 
 		[Fact]
+		public void PurchaseOrder_Payment_PickedDateShowsAndSaves()
+		{
+			string number = Rows.Unique("PO");
+			int id = Order(number, "采购入库");
+			Rows.Scalar("UPDATE PurchaseOrder SET Status = '已批准', DueDate = NULL WHERE OrderID = @p0", id);
+			using (PurchaseOrder form = Open("支付货款"))
+			{
+				Enter(Row(UiTest.Find<DataGridView>(form, "dgvPurchaseOrder"), "OrderNumber", number));
+				// the payment date picked in its calendar: the picker entered, a day chosen, the calendar closed
+				DateTimePicker due = UiTest.Find<DateTimePicker>(form, "dtpDueDate");
+				DateTime day = new DateTime(2024, 5, 6, 10, 30, 0);
+				UiTest.Run(() => { UiTest.Call(due, "OnEnter", EventArgs.Empty); due.Value = day; UiTest.Call(due, "OnCloseUp", EventArgs.Empty); });
+				Assert.Equal("2024-05-06 10:30:00", due.Text);
+				UiTest.Find<TextBox>(form, "tbPurchasePrice").Text = "133";
+				Assert.Contains("更新采购订单成功！", Click(form, "btnSave"));
+				Assert.Equal(133m, Convert.ToDecimal(Rows.Scalar("SELECT PurchasePrice FROM PurchaseOrder WHERE OrderID = @p0", id)));
+				Assert.Equal(day, Convert.ToDateTime(Rows.Scalar("SELECT DueDate FROM PurchaseOrder WHERE OrderID = @p0", id)));
+			}
+		}
+
+		[Fact]
 		public void PurchaseOrder_AddLine_FromTheProductPicker_DuplicateRefused()
 		{
 			string number = Rows.Unique("PO"), name = Rows.Unique("辛");
