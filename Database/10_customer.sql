@@ -403,10 +403,12 @@ WHERE NOT EXISTS (SELECT 1 FROM IntegralRule WHERE CompanyID = 1);
 DELIMITER //
 
 -- Reads: a CompanyID (or EmployeeID) of 0 and an empty Type/Category/Condition do not filter. A company's
--- personal (Personal) rows show only to their employee when an EmployeeID is given.
+-- personal (Personal) rows show only to their employee when an EmployeeID is given. A 联系单位 contact's ParentID
+-- is a Collective's ID (the Collective picker's), so its ParentName comes from Collective.
 CREATE OR REPLACE PROCEDURE GetContact(IN CompanyID INT, IN EmployeeID INT, IN Type VARCHAR(50))
 BEGIN
-	SELECT c.*, p.Name AS ParentName FROM Contact c LEFT JOIN Customer p ON p.ID = c.ParentID
+	SELECT c.*, IF(c.Type = '联系单位', o.CollectiveName, p.Name) AS ParentName FROM Contact c LEFT JOIN Customer p ON p.ID = c.ParentID
+		LEFT JOIN Collective o ON o.CollectiveID = c.ParentID
 	WHERE c.CompanyID = CompanyID AND (EmployeeID = 0 OR c.Personal = 0 OR c.EmployeeID = EmployeeID)
 		AND (IFNULL(Type, '') = '' OR c.Type = Type)
 	ORDER BY c.ContactID;

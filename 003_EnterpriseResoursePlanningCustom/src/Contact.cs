@@ -26,6 +26,7 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
 			ContactIDLabel.Text = ContactDataGridView.Rows[e.RowIndex].Cells["ContactID"].Value.ToString();
 			CompanyIDLabel.Text = ContactDataGridView.Rows[e.RowIndex].Cells["CompanyID"].Value.ToString();
 			EmployeeIDLabel.Text = ContactDataGridView.Rows[e.RowIndex].Cells["EmployeeID"].Value.ToString();
+			ContactNumberTextBox.Text = ContactDataGridView.Rows[e.RowIndex].Cells["ContactNumber"].Value.ToString();
 			TypeComboBox.Text = ContactDataGridView.Rows[e.RowIndex].Cells["Type"].Value.ToString();
 			ParentIDLabel.Text = ContactDataGridView.Rows[e.RowIndex].Cells["ParentID"].Value.ToString();
 			ParentTextBox.Text = ContactDataGridView.Rows[e.RowIndex].Cells["ParentName"].Value.ToString();

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using EnterpriseResoursePlanning.ControlLibrary;
 using EnterpriseResoursePlanning.CustomerService.WinUI;
+using EnterpriseResoursePlanning.OfficeAutomation.BusinessFacade;
+using EnterpriseResoursePlanning.OfficeAutomation.Common.Data;
 using Xunit;
 using static EnterpriseResoursePlanning.WinUI.Tests.Forms;
 
@@ -33,6 +35,56 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 				Pick(form, "ContactDataGridView", "ContactNumber", number);
 				Assert.Contains("删除联系人 联" + number + " 成功！", Click(form, "DeleteButton_Click"));
 				Assert.Null(Scalar("SELECT ContactID FROM Contact WHERE ContactNumber=@p0", number));
+			}
+		}
+
+		[Fact]
+		public void Contact_PickAnother_Modify_KeepsItsOwnNumber()
+		{
+			using (Contact form = Show(new Contact(0, 0, "企业客户")))
+			{
+				string first = Unique("L"), second = Unique("L");
+				foreach (string number in new[] { first, second })
+				{
+					Click(form, "NewButton_Click");
+					F<TextBox>(form, "ContactNumberTextBox").Text = number;
+					F<TextBox>(form, "FullNameTextBox").Text = "联" + number;
+					Click(form, "SaveButton_Click");
+				}
+				Assert.True(Pick(form, "ContactDataGridView", "ContactNumber", first));
+				Assert.Equal(first, F<TextBox>(form, "ContactNumberTextBox").Text);
+				Assert.Contains("修改联系人 联" + first + " 成功！", Click(form, "SaveButton_Click"));
+				Assert.Equal(first, Scalar("SELECT ContactNumber FROM Contact WHERE FullName=@p0", "联" + first));
+			}
+		}
+
+		[Fact]
+		public void Contact_OfCollectiveAndCorporation_ShowsTheirUnitNames()
+		{
+			string unit = Unique("K"), corporationNumber;
+			CollectiveData data = new CollectiveData();
+			data.ClearCollective();
+			data.SetInsertCollective(UiTest.CompanyID, 0, 0, unit, "单位" + unit, "", "", "", "", "", DateTime.Today, 0, 0m, "", "", "",
+				"", "", "", "", "", "", "", "", "", null, null, null, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+				0, "", "", "", false, DateTime.Today, DateTime.Today, "", "admin");
+			int collective = new CollectiveSystem().CreateCollective(data);
+			int corporation = NewCustomer(true, out corporationNumber);
+			using (Contact form = Show(new Contact(0, 0, "企业客户")))
+			{
+				string first = Unique("L"), second = Unique("L");
+				foreach (var contact in new[] { Tuple.Create(first, "联系单位", collective), Tuple.Create(second, "企业客户", corporation) })
+				{
+					Click(form, "NewButton_Click");
+					F<TextBox>(form, "ContactNumberTextBox").Text = contact.Item1;
+					F<TextBox>(form, "FullNameTextBox").Text = "联" + contact.Item1;
+					F<ComboBox>(form, "TypeComboBox").Text = contact.Item2;
+					F<Label>(form, "ParentIDLabel").Text = contact.Item3.ToString();
+					Click(form, "SaveButton_Click");
+				}
+				Assert.True(Pick(form, "ContactDataGridView", "ContactNumber", first));
+				Assert.Equal("单位" + unit, F<TextBox>(form, "ParentTextBox").Text);
+				Assert.True(Pick(form, "ContactDataGridView", "ContactNumber", second));
+				Assert.Equal("客" + corporationNumber, F<TextBox>(form, "ParentTextBox").Text);
 			}
 		}
 
