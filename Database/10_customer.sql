@@ -403,12 +403,12 @@ WHERE NOT EXISTS (SELECT 1 FROM IntegralRule WHERE CompanyID = 1);
 DELIMITER //
 
 -- Reads: a CompanyID (or EmployeeID) of 0 and an empty Type/Category/Condition do not filter. A company's
--- personal (Personal) rows show only to their employee when an EmployeeID is given. A 联系单位 contact's ParentID
--- is a Collective's ID (the Collective picker's), so its ParentName comes from Collective.
+-- personal (Personal) rows show only to their employee when an EmployeeID is given. A contact's ParentName comes from
+-- the table its type's picker chose ParentID from: Vendor for 供应商, Collective for 联系单位, else Customer.
 CREATE OR REPLACE PROCEDURE GetContact(IN CompanyID INT, IN EmployeeID INT, IN Type VARCHAR(50))
 BEGIN
-	SELECT c.*, IF(c.Type = '联系单位', o.CollectiveName, p.Name) AS ParentName FROM Contact c LEFT JOIN Customer p ON p.ID = c.ParentID
-		LEFT JOIN Collective o ON o.CollectiveID = c.ParentID
+	SELECT c.*, IF(c.Type IN ('供应商', '联系单位'), FinanceRelationName(c.Type, c.ParentID), p.Name) AS ParentName
+		FROM Contact c LEFT JOIN Customer p ON p.ID = c.ParentID
 	WHERE c.CompanyID = CompanyID AND (EmployeeID = 0 OR c.Personal = 0 OR c.EmployeeID = EmployeeID)
 		AND (IFNULL(Type, '') = '' OR c.Type = Type)
 	ORDER BY c.ContactID;
@@ -416,7 +416,8 @@ END //
 
 CREATE OR REPLACE PROCEDURE GetContactByID(IN ContactID INT)
 BEGIN
-	SELECT c.*, p.Name AS ParentName FROM Contact c LEFT JOIN Customer p ON p.ID = c.ParentID WHERE c.ContactID = ContactID;
+	SELECT c.*, IF(c.Type IN ('供应商', '联系单位'), FinanceRelationName(c.Type, c.ParentID), p.Name) AS ParentName
+		FROM Contact c LEFT JOIN Customer p ON p.ID = c.ParentID WHERE c.ContactID = ContactID;
 END //
 
 CREATE OR REPLACE PROCEDURE GetIndividual(IN CompanyID INT)
