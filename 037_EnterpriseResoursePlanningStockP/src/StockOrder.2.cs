@@ -392,7 +392,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                 || cbType.Text.Trim().IndexOf("完") >= 0
                 || cbType.Text.Trim().IndexOf("还") >= 0
                 || (cbCategory.Text.Trim() == "出库" && cbType.Text.Trim() == "调拨"))
-                && tbRelationNumber.Text.Trim() != "")
+                && relationSUC.Number.Trim() != "")
             {
                 //处理 采购退货、销售退货、采购换货、销售换货、生产换料、产品返工 等
                 string Operation = "入库出库";

@@ -570,7 +570,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             this.cbCategory.SelectedIndexChanged += new EventHandler(this.cbCategory_SelectedIndexChanged);
             this.cbType.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cbType.SelectedIndexChanged += new EventHandler(this.cbType_SelectedIndexChanged);
-            this.relationSUC.Mode = "ListDialog";
+            this.relationSUC.Mode = "NumberDialog";
             this.relationSUC.SelectForm = "StockOrder(入出库单)";
             this.lblParentID.TextChanged += new EventHandler(this.lblParentID_TextChanged);
             this.tbRelationNumber.Visible = false;

@@ -266,9 +266,9 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
 
             int intParentID = 0;
             // A parent ID that cannot be parsed is treated as 0, meaning no linked order.
-            if (lblParentID.Text.Trim() != "")
+            if (relationSUC.ID.Trim() != "")
             {
-                try { intParentID = int.Parse(lblParentID.Text.Trim()); }
+                try { intParentID = int.Parse(relationSUC.ID.Trim()); }
                 catch { intParentID = 0; }
             }
 

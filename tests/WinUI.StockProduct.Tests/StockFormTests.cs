@@ -457,6 +457,56 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			}
 		}
 
+		/// <summary>A 借用归还 order related (through relationSUC) to an outbound order: 添加 opens that order's lines, the ticked one is added.</summary>
+		[Fact]
+		public void StockOrder_Add_On_Related_Order_Copies_The_Ticked_Lines()
+		{
+			int location = NewLocation();
+			int first = Stocked("A", location), second = Stocked("B", location);
+			using (StockOrder source = Open(new StockOrder("出库", 0, 0)))
+			{
+				SaveNew(source, key + "S", location);
+				Enter(UiTest.Get<DataGridView>(source, "dgvStockOrder"), "OrderNumber", key + "S");
+				AddLine(source, first, 3);
+				AddLine(source, second, 4);
+			}
+			using (StockOrder form = Open(new StockOrder("入库", 0, 0)))
+			{
+				DataGridView orders = UiTest.Get<DataGridView>(form, "dgvStockOrder");
+				Call(form, "btnNew_Click");
+				form.tbOrderNumber.Text = key;
+				SelectUserControl locationSUC = UiTest.Get<SelectUserControl>(form, "locationSUC");
+				locationSUC.ID = location.ToString();
+				locationSUC.Text = "库" + location;
+				UiTest.Get<DateTimeUserControl>(form, "OrderDateDTUC").Checked = true;
+				UiTest.Get<ComboBox>(form, "cbType").SelectedItem = "借用归还";
+				SelectUserControl relationSUC = UiTest.Get<SelectUserControl>(form, "relationSUC");
+				Modal(f => f is StockOrder, f =>
+				{
+					Enter(UiTest.Get<DataGridView>(f, "dgvStockOrder"), "OrderNumber", key + "S");
+					UiTest.Call(f, "OKButton_Click", null, EventArgs.Empty);
+				}, () => UiTest.Call(relationSUC, "selectButton_Click", null, EventArgs.Empty));
+				Assert.Contains("成功", Call(form, "btnSave_Click"));
+				Assert.Equal(Convert.ToInt32(Sql("SELECT OrderID FROM StockOrder WHERE OrderNumber = @p0", key + "S")), Convert.ToInt32(Sql("SELECT ParentID FROM StockOrder WHERE OrderNumber = @p0", key)));
+
+				Enter(orders, "OrderNumber", key);
+				TextBox shown = UiTest.Get<TextBox>(relationSUC, "numberTextBox");
+				Assert.True(shown.Visible && shown.Text == key + "S", "关联单号 shown: " + shown.Visible + " '" + shown.Text + "'");
+
+				Modal(f => f is StockOrder || f is Inventory, f =>
+				{
+					StockOrder picker = Assert.IsType<StockOrder>(f);
+					Enter(UiTest.Get<DataGridView>(picker, "dgvStockOrder"), "OrderNumber", key + "S");
+					DataGridView lines = UiTest.Get<DataGridView>(picker, "dgvStockDetail");
+					Enter(lines, "ProductID", second);
+					lines.CurrentRow.Cells["isSelect"].Value = true;
+					UiTest.Get<Button>(picker, "OKButton").PerformClick();
+				}, () => UiTest.Call(form, "btnAdd_Click", null, EventArgs.Empty));
+				Assert.Equal(new[] { second.ToString() }, UiTest.Get<DataGridView>(form, "dgvStockDetail").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ProductID"].Value.ToString()));
+				Assert.Equal(4m, Convert.ToDecimal(Sql("SELECT d.OrderQty FROM StockDetail d JOIN StockOrder o ON o.OrderID = d.OrderID WHERE o.OrderNumber = @p0", key)));
+			}
+		}
+
 		[Fact]
 		public void StockOrder_Picker_OK_Returns_Order()
 		{
