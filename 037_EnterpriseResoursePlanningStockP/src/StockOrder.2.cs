@@ -397,8 +397,8 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                 //处理 采购退货、销售退货、采购换货、销售换货、生产换料、产品返工 等
                 string Operation = "入库出库";
                 int intOrderID = (int)dgvStockOrder.CurrentRow.Cells["OrderID"].Value;
-                // Opens this same form in selection mode on the current order; the callback passed
-                // is the empty label handler.
+                // Opens this same form in selection mode on the current order; the callback
+                // (lblDetailID_Click) copies the ticked lines.
                 StockOrder stockorder = new StockOrder(new EventHandler(this.lblDetailID_Click), Operation, intOrderID, intWarehouseID);
                 stockorder.Text = "选择入出库商品";
                 stockorder.ShowDialog(this);
