@@ -337,22 +337,31 @@ CREATE OR REPLACE PROCEDURE UpdateCategoryByID(IN ID INT, IN Number VARCHAR(20),
 	IN Mnemonic VARCHAR(256), IN Type VARCHAR(20), IN ParentID INT, IN Direction CHAR(2), IN Description VARCHAR(256),
 	IN Discontinued BOOLEAN, OUT `RowCount` INT)
 BEGIN
-	DECLARE vFullID VARCHAR(256);
-	DECLARE vFullName VARCHAR(1024);
-	SELECT c.FullID, c.FullName INTO vFullID, vFullName FROM Category c WHERE c.ID = ID;
 	UPDATE Category c LEFT JOIN Category p ON p.ID = ParentID
 		SET c.Number = Number, c.Name = Name, c.Alias = Alias, c.Mnemonic = Mnemonic, c.Type = Type, c.ParentID = ParentID,
 		c.ParentName = IFNULL(p.Name, ''), c.Direction = Direction, c.Description = Description,
-		c.FullID = IFNULL(CONCAT(p.FullID, '.', ID), ID), c.FullName = IFNULL(CONCAT(p.FullName, '.', Name), Name),
 		c.Discontinued = Discontinued, c.ModifiedDate = NOW()
 		WHERE c.ID = ID;
 	SET `RowCount` = ROW_COUNT();
-	UPDATE Category c SET c.ParentName = Name WHERE c.ParentID = ID;
-	-- 下级的 FullID、FullName 以本类别的新值为前缀
-	UPDATE Category c JOIN Category n ON n.ID = ID
+	CALL CategoryPath(ID);
+END //
+
+-- 由上级重算类别的 ParentName、FullID、FullName（如 InsertCategory 所建），其下各级的 FullID、FullName 以新值为前缀，
+-- 直属下级的 ParentName 随之更新。调用时本行仍是原 FullID、FullName（更名、改上级之后调用）。
+CREATE OR REPLACE PROCEDURE CategoryPath(IN CategoryID INT)
+BEGIN
+	DECLARE vFullID VARCHAR(256);
+	DECLARE vFullName VARCHAR(1024);
+	SELECT c.FullID, c.FullName INTO vFullID, vFullName FROM Category c WHERE c.ID = CategoryID;
+	UPDATE Category c LEFT JOIN Category p ON p.ID = c.ParentID
+		SET c.ParentName = IFNULL(p.Name, ''), c.FullID = IF(p.ID IS NULL, CONCAT(c.ID), CONCAT(p.FullID, '.', c.ID)),
+		c.FullName = IF(p.ID IS NULL, c.Name, CONCAT(p.FullName, '.', c.Name))
+		WHERE c.ID = CategoryID;
+	UPDATE Category c JOIN Category n ON n.ID = CategoryID
 		SET c.FullID = CONCAT(n.FullID, SUBSTRING(c.FullID, CHAR_LENGTH(vFullID) + 1)),
 		c.FullName = CONCAT(n.FullName, SUBSTRING(c.FullName, CHAR_LENGTH(vFullName) + 1))
 		WHERE c.FullID LIKE CONCAT(vFullID, '.%');
+	UPDATE Category c JOIN Category p ON p.ID = c.ParentID SET c.ParentName = p.Name WHERE p.ID = CategoryID;
 END //
 
 CREATE OR REPLACE PROCEDURE MoveCategory(IN ID INT, IN Serial INT)

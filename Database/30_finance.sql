@@ -422,7 +422,7 @@ BEGIN
     VALUES (CompanyID, vAccountID, vKind, SerialNumber, CategoryNumber, CategoryName, Mark, `Type`, ParentID, `Level`,
       Description, Discontinued, NOW());
     SET ReturnValue = LAST_INSERT_ID();
-    CALL FinanceCategoryPath(ReturnValue);
+    CALL CategoryPath(ReturnValue);
   END IF;
 END //
 
@@ -448,18 +448,9 @@ BEGIN
       c.Number = CategoryNumber, c.Name = CategoryName, c.Mark = Mark, c.`Type` = `Type`,
       c.`Level` = `Level`, c.Description = Description, c.Discontinued = Discontinued, c.ModifiedDate = NOW()
     WHERE c.ID = CategoryID;
-    CALL FinanceCategoryPath(CategoryID);
+    CALL CategoryPath(CategoryID);
     SET ReturnValue = 0;
   END IF;
-END //
-
--- Sets FullID (IDNumber), FullName and ParentName of a category from its parent's, as base's InsertCategory does.
-CREATE OR REPLACE PROCEDURE FinanceCategoryPath(IN CategoryID INT)
-BEGIN
-  UPDATE Category c LEFT JOIN Category p ON p.ID = c.ParentID
-    SET c.FullID = IF(p.ID IS NULL, CONCAT(c.ID), CONCAT(p.FullID, '.', c.ID)),
-      c.FullName = IF(p.ID IS NULL, c.Name, CONCAT(p.FullName, '.', c.Name)), c.ParentName = IFNULL(p.Name, '')
-    WHERE c.ID = CategoryID;
 END //
 
 -- Moves a category to position SerialNumber among its siblings; ReturnValue 0 done, -1 no such category.

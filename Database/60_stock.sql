@@ -94,15 +94,12 @@ CREATE TABLE IF NOT EXISTS StockDetail (
 DELIMITER //
 
 -- ---------- product categories, locations, units (SerialNumber of a Move is the target position) ----------
--- Sets ParentName, Level, FullID and FullName of a category from its parent's, as base's InsertCategory does.
+-- Sets Level of a category from its parent's, as base's InsertCategory does, then its path (base's CategoryPath).
 CREATE OR REPLACE PROCEDURE StockCategoryPath(IN CategoryID INT)
 BEGIN
-  UPDATE Category c LEFT JOIN Category p ON p.ID = c.ParentID
-    SET c.ParentName = IFNULL(p.Name, ''), c.`Level` = IFNULL(p.`Level`, 0) + 1,
-      c.FullID = IF(p.ID IS NULL, CONCAT(c.ID), CONCAT(p.FullID, '.', c.ID)),
-      c.FullName = IF(p.ID IS NULL, c.Name, CONCAT(p.FullName, '.', c.Name))
+  UPDATE Category c LEFT JOIN Category p ON p.ID = c.ParentID SET c.`Level` = IFNULL(p.`Level`, 0) + 1
     WHERE c.ID = CategoryID;
-  UPDATE Category c JOIN Category p ON p.ID = c.ParentID SET c.ParentName = p.Name WHERE p.ID = CategoryID;
+  CALL CategoryPath(CategoryID);
 END//
 -- Swaps a category (product category or location) with its sibling at position SerialNumber.
 CREATE OR REPLACE PROCEDURE StockCategoryMove(IN CategoryID INT, IN SerialNumber INT)

@@ -200,6 +200,22 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 				Assert.True(HasRow(grid, "CategoryName", name + "甲"));
 			}
 		}
+		[Fact]
+		public void CategoryRenameRenamesTheFullNameOfItsChildren()
+		{
+			string name = "账户" + stamp + "丙";
+			CategoryData data = new CategoryData();
+			data.SetInsertCategory(company, Main.intAccountID, NewCategory("Account", name), 1, "Account", "", "子", "", "用户自定义", 2, "", false);
+			int child = new CategorySystem().CreateCategory(data);
+			using (Category form = Open(new Category("账户", "账户", 0, "Account")))
+			{
+				Select(UiTest.Get<DataGridView>(form, "CategoryDataGridView"), "CategoryName", name);
+				UiTest.Get<TextBox>(form, "CategoryNameTextBox").Text = name + "改";
+				Assert.Contains("更新账户成功！", Click(form, "SaveButton"));
+			}
+			data.SetLoadCategory(company, Main.intAccountID, 0, "Account");
+			Assert.EndsWith(name + "改.子", (string)new CategorySystem().GetCategory(data).Tables["Category"].Select("CategoryID=" + child)[0]["FullName"]);
+		}
 			/// <summary>A line of the book today, as a voucher's 明细 (Category 明细账) or the journal (日记账) enters it.</summary>
 		static int NewLine(int voucher, string number, string category, int subject, decimal debit, decimal credit)
 		{
