@@ -778,6 +778,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
             InitializeSelectOrder(new EventHandler(lblParentID_Click),strMethod);
             selectOrder.Text = "选择销售订单";
             selectOrder.ShowDialog(this);
+            selectOrder.Dispose();
 		}
 
 		private void lblParentID_Click(object sender, System.EventArgs e)
@@ -792,10 +793,6 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
             {
                 lblParentID.Text = selectOrder.orddata.OrderID.ToString();
                 tbParentOrderNumber.Text = selectOrder.orddata.OrderNumber.ToString();
-
-                // The picker is disposed only after a valid choice. On the self-selection error it
-                // stays alive and is reused by the next click.
-                selectOrder.Dispose();
             }
 		}
 		#endregion

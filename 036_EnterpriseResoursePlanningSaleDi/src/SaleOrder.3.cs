@@ -126,9 +126,8 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
             int territoryID = int.Parse(territorySUC.ID);
             int contactID = int.Parse(contactSUC.ID);
             int recommendID = int.Parse(recommendSUC.ID);
-            // This compares the label texts, not customerID and recommendID. A zero customer skips
-            // the check.
-            if (customerID != 0 && lblCustomerID.Text.Trim() == lblRecommendID.Text.Trim())
+            // A zero customer skips the check.
+            if (customerID != 0 && customerID == recommendID)
             {
                 MessageBox.Show("当前订单客户与推荐客户不能是是同一客户！", "错误提示：");
                 return;
@@ -316,6 +315,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
             parentOrderSUC.ID = this.dgvSaleOrder.Rows[e.RowIndex].Cells["ParentID"].Value.ToString();
             parentOrderSUC.Number = this.dgvSaleOrder.Rows[e.RowIndex].Cells["ParentOrderNumber"].Value.ToString();
             parentOrderSUC.Text = this.dgvSaleOrder.Rows[e.RowIndex].Cells["ParentName"].Value.ToString();
+            lblParentID.Text = parentOrderSUC.ID;
             customerSUC.ID = this.dgvSaleOrder.Rows[e.RowIndex].Cells["CustomerID"].Value.ToString();
             customerSUC.Text = this.dgvSaleOrder.Rows[e.RowIndex].Cells["CustomerName"].Value.ToString();
             cbCategory.Text = this.dgvSaleOrder.Rows[e.RowIndex].Cells["Category"].Value.ToString();

@@ -166,6 +166,67 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			}
 		}
 
+		[Fact]
+		public void SaleOrder_CustomerFromThePicker_Saves_RecommenderItselfRefused()
+		{
+			string number = Rows.Unique("SO");
+			int customer = Rows.Customer(Rows.Unique("客"), "个人"), other = Rows.Customer(Rows.Unique("客"), "个人");
+			using (SaleOrder form = Open("销售订单"))
+			{
+				SelectUserControl customerSUC = UiTest.Get<SelectUserControl>(form, "customerSUC"), recommendSUC = UiTest.Get<SelectUserControl>(form, "recommendSUC");
+				Click(form, "btnNew");
+				form.tbOrderNumber.Text = number;
+				customerSUC.ID = customer.ToString();
+				recommendSUC.ID = other.ToString();
+				Assert.Contains("添加销售订单成功！", Click(form, "btnSave"));
+				Assert.Equal(customer, Convert.ToInt32(Rows.Scalar("SELECT CustomerID FROM SaleOrder WHERE OrderNumber = @p0", number)));
+
+				Click(form, "btnNew");
+				form.tbOrderNumber.Text = Rows.Unique("SO");
+				customerSUC.ID = recommendSUC.ID = customer.ToString();
+				Assert.Contains("当前订单客户与推荐客户不能是是同一客户！", Click(form, "btnSave"));
+			}
+		}
+
+		[Fact]
+		public void SaleOrder_ReturnWithASourceOrder_AddsTheTickedLinesOfThatOrder()
+		{
+			string number = Rows.Unique("SO"), refund = Rows.Unique("SR");
+			int first = Rows.Product(Rows.Unique("癸"), 1), second = Rows.Product(Rows.Unique("癸"), 1);
+			int source = Order(number, "销售出库", first, second);
+			using (SaleOrder form = Open("销售退货"))
+			{
+				Click(form, "btnNew");
+				form.tbOrderNumber.Text = refund;
+				UiTest.Get<SelectUserControl>(form, "parentOrderSUC").ID = source.ToString();
+				Assert.Contains("添加销售退单成功！", Click(form, "btnSave"));
+				Enter(Row(UiTest.Get<DataGridView>(form, "dgvSaleOrder"), "OrderNumber", refund));
+				// the order picker (a second SaleOrder): the source order's lines, the first ticked, 确定;
+				// a product picker, opened instead, is closed
+				Rows.Picking("Product", f => f.Close(), () => Rows.Picking("SaleOrder", delegate(Form f)
+				{
+					if (f == form) return;
+					Enter(Row(UiTest.Get<DataGridView>(f, "dgvSaleOrder"), "OrderNumber", number));
+					DataGridView picked = UiTest.Get<DataGridView>(f, "dgvSaleDetail");
+					Row(picked, "ProductID", first).Cells["isSelect"].Value = "true";
+					UiTest.Get<Button>(f, "OKButton2").PerformClick();
+				}, () => UiTest.Get<Button>(form, "btnAdd").PerformClick()));
+				DataGridView lines = UiTest.Get<DataGridView>(form, "dgvSaleDetail");
+				Assert.Equal(1, lines.RowCount);
+				Assert.Equal(first, (int)lines.Rows[0].Cells["ProductID"].Value);
+
+				// the older 选择 beside 原始单号: its picker's 确定 comes back with the order
+				Rows.Picking("SaleOrder", delegate(Form f)
+				{
+					if (f == form) return;
+					Enter(Row(UiTest.Get<DataGridView>(f, "dgvSaleOrder"), "OrderNumber", number));
+					UiTest.Get<Button>(f, "OKButton").PerformClick();
+				}, () => UiTest.Get<Button>(form, "btnSelectParent").PerformClick());
+				Assert.Equal(number, UiTest.Get<TextBox>(form, "tbParentOrderNumber").Text);
+				Assert.True(UiTest.Get<SaleOrder>(form, "selectOrder").IsDisposed);
+			}
+		}
+
 		static IEnumerable<Button> AllButtons(Control control)
 		{
 			foreach (Control child in control.Controls)
