@@ -295,34 +295,28 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
             InitializeOrder();
         }
 
-        private void dtpDueDate_Enter(object sender, EventArgs e)
+        /// <summary>
+        /// The due and ship date pickers, as SaleOrder's: entering a blank one sets the current time, and a
+        /// picked date shows in full.
+        /// </summary>
+        private void dtpDate_Enter(object sender, EventArgs e)
         {
-            if (dtpDueDate.Text.Trim() == "")
-                dtpDueDate.Value = DateTime.Now;
+            DateTimePicker dtp = (DateTimePicker)sender;
+            if (dtp.Text.Trim() == "")
+                dtp.Value = DateTime.Now;
         }
 
-        private void dtpDueDate_CloseUp(object sender, EventArgs e)
+        private void dtpDate_CloseUp(object sender, EventArgs e)
         {
-            dtpDueDate.Format = DateTimePickerFormat.Custom;
-            dtpDueDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
+            DateTimePicker dtp = (DateTimePicker)sender;
+            dtp.Format = DateTimePickerFormat.Custom;
+            dtp.CustomFormat = "yyyy-MM-dd HH:mm:ss";
         }
 
         private void btnClearDueDate_Click(object sender, EventArgs e)
         {
             dtpDueDate.Format = DateTimePickerFormat.Custom;
             dtpDueDate.CustomFormat = "''";//null for custom formats
-        }
-
-        private void dtpShipDate_Enter(object sender, EventArgs e)
-        {
-            if (dtpShipDate.Text.Trim() == "")
-                dtpShipDate.Value = DateTime.Now;
-        }
-
-        private void dtpShipDate_CloseUp(object sender, EventArgs e)
-        {
-            dtpShipDate.Format = DateTimePickerFormat.Custom;
-            dtpShipDate.CustomFormat = "yyyy-MM-dd HH:mm:ss";
         }
 
         private void btnClearShipDate_Click(object sender, EventArgs e)
