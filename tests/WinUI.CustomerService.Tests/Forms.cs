@@ -4,6 +4,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using EnterpriseResoursePlanning.CustomerService.WinUI;
 using EnterpriseResoursePlanning.IntegrateControl.WinUI.Method;
+using EnterpriseResoursePlanning.OfficeAutomation.BusinessFacade;
+using EnterpriseResoursePlanning.OfficeAutomation.Common.Data;
 
 namespace EnterpriseResoursePlanning.WinUI.Tests
 {
@@ -70,6 +72,17 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			using (Customer form = Show(new Customer { Module = "客户" }))
 				number = AddCustomer(form, corporation, new List<string>());
 			return Convert.ToInt32(Scalar("SELECT ID FROM Customer WHERE Number=@p0", number));
+		}
+
+		/// <summary>A new 联系单位 (OfficeAutomation Collective) named 单位 + its number: its ID.</summary>
+		public static int NewCollective(string number)
+		{
+			CollectiveData data = new CollectiveData();
+			data.ClearCollective();
+			data.SetInsertCollective(UiTest.CompanyID, 0, 0, number, "单位" + number, "", "", "", "", "", DateTime.Today, 0, 0m, "", "", "",
+				"", "", "", "", "", "", "", "", "", null, null, null, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+				0, "", "", "", false, DateTime.Today, DateTime.Today, "", "admin");
+			return new CollectiveSystem().CreateCollective(data);
 		}
 
 		/// <summary>First column of the first row of a parameterized query (@p0, @p1 ...), or null.</summary>

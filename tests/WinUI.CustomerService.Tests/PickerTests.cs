@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using EnterpriseResoursePlanning.HumanResource.BusinessFacade;
 using EnterpriseResoursePlanning.HumanResource.Common.Data;
 using EnterpriseResoursePlanning.HumanResource.WinUI;
-using EnterpriseResoursePlanning.OfficeAutomation.BusinessFacade;
-using EnterpriseResoursePlanning.OfficeAutomation.Common.Data;
 using EnterpriseResoursePlanning.OfficeAutomation.WinUI;
 using Xunit;
 using static EnterpriseResoursePlanning.WinUI.Tests.Forms;
@@ -64,12 +62,7 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 		public void Collective_Filter_Ok_ReturnsIdAndName()
 		{
 			string number = Unique("K");
-			CollectiveData data = new CollectiveData();
-			data.ClearCollective();
-			data.SetInsertCollective(UiTest.CompanyID, 0, 0, number, "单位" + number, "", "", "", "", "", DateTime.Today, 0, 0m, "", "", "",
-				"", "", "", "", "", "", "", "", "", null, null, null, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
-				0, "", "", "", false, DateTime.Today, DateTime.Today, "", "admin");
-			int id = new CollectiveSystem().CreateCollective(data);
+			int id = NewCollective(number);
 			using (Collective form = Show(new Collective("选择联系单位", 0)))
 			{
 				F<TextBox>(form, "keyTextBox").Text = number;

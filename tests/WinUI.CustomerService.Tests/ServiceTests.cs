@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using EnterpriseResoursePlanning.ControlLibrary;
 using EnterpriseResoursePlanning.CustomerService.WinUI;
-using EnterpriseResoursePlanning.OfficeAutomation.BusinessFacade;
-using EnterpriseResoursePlanning.OfficeAutomation.Common.Data;
 using Xunit;
 using static EnterpriseResoursePlanning.WinUI.Tests.Forms;
 
@@ -62,12 +60,7 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 		public void Contact_OfCollectiveAndCorporation_ShowsTheirUnitNames()
 		{
 			string unit = Unique("K"), corporationNumber;
-			CollectiveData data = new CollectiveData();
-			data.ClearCollective();
-			data.SetInsertCollective(UiTest.CompanyID, 0, 0, unit, "单位" + unit, "", "", "", "", "", DateTime.Today, 0, 0m, "", "", "",
-				"", "", "", "", "", "", "", "", "", null, null, null, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
-				0, "", "", "", false, DateTime.Today, DateTime.Today, "", "admin");
-			int collective = new CollectiveSystem().CreateCollective(data);
+			int collective = NewCollective(unit);
 			int corporation = NewCustomer(true, out corporationNumber);
 			using (Contact form = Show(new Contact(0, 0, "企业客户")))
 			{

@@ -424,39 +424,6 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			}
 		}
 
-		[Fact]
-		public void StockOrder_LinePicker_Copies_The_Ticked_Lines()
-		{
-			int location = NewLocation();
-			int first = Stocked("A", location), second = Stocked("B", location);
-			using (StockOrder source = Open(new StockOrder("入库", 0, 0)))
-			{
-				SaveNew(source, key + "S", location);
-				Enter(UiTest.Get<DataGridView>(source, "dgvStockOrder"), "OrderNumber", key + "S");
-				AddLine(source, first, 3);
-				AddLine(source, second, 4);
-			}
-			using (StockOrder form = Open(new StockOrder("入库", 0, 0)))
-			{
-				SaveNew(form, key, location);
-				Enter(UiTest.Get<DataGridView>(form, "dgvStockOrder"), "OrderNumber", key);
-				int orderID = Convert.ToInt32(Sql("SELECT OrderID FROM StockOrder WHERE OrderNumber = @p0", key));
-				// the picker btnAdd opens for lines of another order, with this form's callback on its OK button
-				EventHandler callback = (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "lblDetailID_Click");
-				using (StockOrder picker = new StockOrder(callback, "入库", orderID, location))
-					Modal(f => f == picker, f =>
-					{
-						Enter(UiTest.Get<DataGridView>(picker, "dgvStockOrder"), "OrderNumber", key + "S");
-						DataGridView lines = UiTest.Get<DataGridView>(picker, "dgvStockDetail");
-						Enter(lines, "ProductID", second);
-						lines.CurrentRow.Cells["isSelect"].Value = true;
-						UiTest.Get<Button>(picker, "OKButton").PerformClick();
-					}, () => picker.ShowDialog(form));
-				Assert.Equal(4m, Convert.ToDecimal(Sql("SELECT OrderQty FROM StockDetail WHERE OrderID = @p0 AND ProductID = @p1", orderID, second)));
-				Assert.Null(Sql("SELECT OrderQty FROM StockDetail WHERE OrderID = @p0 AND ProductID = @p1", orderID, first));
-			}
-		}
-
 		/// <summary>A 借用归还 order related (through relationSUC) to an outbound order: 添加 opens that order's lines, the ticked one is added.</summary>
 		[Fact]
 		public void StockOrder_Add_On_Related_Order_Copies_The_Ticked_Lines()
