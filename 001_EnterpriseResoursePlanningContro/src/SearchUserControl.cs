@@ -238,7 +238,7 @@ namespace EnterpriseResoursePlanning.ControlLibrary
                     if (ValueComboBox.Text.Trim() == "")
                         sValue = "";
                     else
-                        sValue = ValueComboBox.SelectedValue.ToString();
+                        sValue = Convert.ToString(ValueComboBox.SelectedItem);
                     break;
                 case "ListText":
                     sValue = ValueComboBox.Text;
