@@ -404,7 +404,7 @@ namespace EnterpriseResoursePlanning.ControlLibrary
             {
                 pointScreen.Y = pointScreen.Y - (listDataGridView.Height + 21 + 2);
             }
-            this.listDataGridView.Location = pointScreen;
+            this.listDataGridView.Location = this.listDataGridView.TopLevelControl.PointToClient(pointScreen);
 
             this.listDataGridView.Size = new Size(iWidth, iHeight);
             this.listDataGridView.BringToFront();
@@ -717,13 +717,20 @@ namespace EnterpriseResoursePlanning.ControlLibrary
             // The whole result is loaded once into the DataSet. Typing then filters this in-memory
             // view through FindList without querying again. ds.Clear drops the rows of the
             // previous table first.
-            conn.Open();
-            cmd.CommandText = strQuery;
-            da.SelectCommand = cmd;
-            ds.Clear();
-            da.Fill(ds, "List");
-            dv = ds.Tables[0].DefaultView;
-            conn.Close();
+            try
+            {
+                conn.Open();
+                cmd.CommandText = strQuery;
+                da.SelectCommand = cmd;
+                ds.Clear();
+                da.Fill(ds, "List");
+                dv = ds.Tables[0].DefaultView;
+                dv.RowFilter = "";
+            }
+            finally
+            {
+                conn.Close();
+            }
 
             this.listDataGridView.DataSource = dv;
 
@@ -737,7 +744,7 @@ namespace EnterpriseResoursePlanning.ControlLibrary
                 this.listDataGridView.Height = this.ListHeight;
 
             Point pointScreen = new Point();
-            pointScreen = PointToScreen(new Point(0, 0));
+            pointScreen = this.listDataGridView.TopLevelControl.PointToClient(PointToScreen(new Point(0, 0)));
             // A list already flipped above the control is moved up again so its bottom edge stays
             // just above the control once its height shrinks.
             if (this.listDataGridView.Location.Y < pointScreen.Y)
@@ -790,7 +797,7 @@ namespace EnterpriseResoursePlanning.ControlLibrary
                 this.listDataGridView.Height = this.ListHeight;
 
             Point pointScreen = new Point();
-            pointScreen = PointToScreen(new Point(0, 0));
+            pointScreen = this.listDataGridView.TopLevelControl.PointToClient(PointToScreen(new Point(0, 0)));
             if (this.listDataGridView.Location.Y < pointScreen.Y)
             {
                 int iPointX = this.listDataGridView.Location.X;
