@@ -51,11 +51,12 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
                 case 4:
                 case 7:
                 case 8:
-                    this.strCondition = this.strColumnName + " like '%" + this.tbSearchKey.Text.Trim().Replace("'", "''") + "%'";
-                    // A text containing " and " (for instance a name list joined by " and ") is
-                    // widened so each part becomes its own "like" test joined by "or"; with one
-                    // term the replace does nothing.
-                    this.strCondition = this.strCondition.Replace(" and ", " like '%" + this.tbSearchKey.Text.Trim().Replace("'", "''") + "%' or ");
+                    // strColumnName lists its columns joined by " and ", and a text containing
+                    // " and " (for instance a name list joined by " and ") holds several parts:
+                    // each column gets its own "like" test per part, all joined by "or".
+                    this.strCondition = "";
+                    foreach (string strColumn in this.strColumnName.Split(new string[] { " and " }, StringSplitOptions.None))
+                        this.strCondition += (this.strCondition == "" ? "" : " or ") + strColumn + " like '%" + this.tbSearchKey.Text.Trim().Replace("'", "''").Replace(" and ", "%' or " + strColumn + " like '%") + "%'";
                     break;
 
                 case 6:
