@@ -825,7 +825,7 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
         private void 客户ToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            if (!(auth.CheckIsAllowPopedom(strUserName, 1117) && auth.CheckIsAllowPopedom(strUserName, 1118)))
+            if (!(auth.CheckIsAllowPopedom(strUserName, 1103) && auth.CheckIsAllowPopedom(strUserName, 1104)))
             {
                 MessageBox.Show("您没有权限浏览客户。",
                     "无权浏览", MessageBoxButtons.OK, MessageBoxIcon.Warning);
