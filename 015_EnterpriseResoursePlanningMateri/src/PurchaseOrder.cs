@@ -99,7 +99,7 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.BusinessRules
 			bool valid = IsValidOrderNumber(orderdata.OrderNumber);
 			valid &= IsValidField(orderdata.OrderNumber,25);
 
-			return true;
+			return valid;
 		}
 		/// <summary>
 		/// 检查字段
