@@ -81,7 +81,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.BusinessRules
 			// is rejected.
 			bool isValid = this.IsValidOrderNumber(orderdata.OrderNumber);
 			isValid = isValid && this.IsValidField(orderdata.OrderNumber, 25);
-			return true;
+			return isValid;
 		}
 
 		

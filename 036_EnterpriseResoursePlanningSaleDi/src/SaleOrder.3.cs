@@ -167,14 +167,14 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
                     salesPersonID, welcomeID, handlerID, payeeID, explain, remark, strCreator);
 
                 int retorderid = ordsys.CreateOrder(orddata);
-                // -2 from CreateOrder means the order number is already taken. Any other negative
-                // value is a general failure.
+                // -2 from CreateOrder means the order number is already taken. 0 or any other
+                // negative value is a general failure.
                 if (retorderid == -2)
                 {
                     MessageBox.Show("销售" + strCategoryKey + "单编号已经存在。", "错误提示：");
                     return;
                 }
-                if (retorderid < 0)
+                if (retorderid <= 0)
                 {
                     MessageBox.Show("添加销售" + strCategoryKey + "单失败！", "错误提示：");
                     return;
@@ -267,7 +267,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
                 MessageBox.Show("销售" + strCategoryKey + "单编号已经存在。", "错误提示：");
                 return;
             }
-            if (retordernumber < 0)
+            if (retordernumber <= 0)
             {
                 MessageBox.Show("更新销售" + strCategoryKey + "单失败！", "错误提示：");
             }
