@@ -80,7 +80,7 @@ namespace EnterpriseResoursePlanning.StockProduct.BusinessRules
 				
 			}
 
-			return true;
+			return retVal;
 		}
 
         /// <summary>

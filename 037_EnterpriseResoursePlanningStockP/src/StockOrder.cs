@@ -340,11 +340,11 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                     if (!OrderDateDTUC.Checked) dtOrderDate = DateTime.Parse("1900-1-1");
                     orddata.SetInsertOrder(intEventCompanyID, intParentID, sOrderNumber, dtOrderDate, dtCheckDate, dtShipDate, intLocationID, intWarehouseID, sCategory, sType, sRelationNumber, intSubTotal, intCurrencyID, decPrice, sStatus, sSource, sDepartmentName, sHandler, sDirector, sVerify, sConsiger, sExplain, sRemark, sCreator);
                     int intResult = ordsys.CreateOrder(orddata);
-                    // A result of -2 means the order number is already taken. Any other negative
-                    // result means the insert failed.
+                    // A result of -2 means the order number is already taken. 0 or any other
+                    // negative result means the insert failed.
                     if (intResult == -2)
                         MessageBox.Show(strCategoryKey + "单编号已经存在。", "错误提示：");
-                    else if (intResult < 0)
+                    else if (intResult <= 0)
                     {
                         MessageBox.Show(strCategoryKey + "单新建失败！", "错误提示：");
                         return;
@@ -394,7 +394,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                         MessageBox.Show(strCategoryKey + "单编号已经存在。", "错误提示：");
                         return;
                     }
-                    else if (intResult < 0)
+                    else if (intResult <= 0)
                     {
                         MessageBox.Show("更新" + strCategoryKey + "单失败！", "错误提示：");
                     }
