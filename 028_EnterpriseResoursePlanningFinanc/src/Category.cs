@@ -254,7 +254,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 currencyManager1.ResumeBinding();
             }
 
-            if (CategoryTreeView.SelectedNode != null) CategoryTreeView.SelectedNode = CategoryTreeView.Nodes[0];
+            if (CategoryTreeView.SelectedNode == null && CategoryTreeView.Nodes.Count > 0) CategoryTreeView.SelectedNode = CategoryTreeView.Nodes[0];
 
             // Opens in add mode. The insert-right check inside still applies and shows its message
             // when the right is missing.
