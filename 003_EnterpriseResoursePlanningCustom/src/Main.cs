@@ -81,13 +81,13 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
 
         private void LoadBackground()
         {
-            // The relative file names resolve against the current directory, not
-            // ApplicationStartupPath. defaultbg.jpg must exist when background.jpg does not, or
-            // the Bitmap constructor throws.
-            if (File.Exists("background.jpg"))
-                this.BackgroundImage = new Bitmap("background.jpg", true);
+            // The file names resolve against Application.StartupPath, not the current directory.
+            // defaultbg.jpg must exist when background.jpg does not, or the Bitmap constructor
+            // throws.
+            if (File.Exists(Path.Combine(Application.StartupPath, "background.jpg")))
+                this.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "background.jpg"), true);
             else
-                this.BackgroundImage = new Bitmap("defaultbg.jpg", true);
+                this.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "defaultbg.jpg"), true);
         }
 
         private void LoadAssemblyInfo()

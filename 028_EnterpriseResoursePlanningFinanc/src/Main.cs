@@ -51,6 +51,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
             strUserName = currentEvent.GetUserName();
             strFullName = currentEvent.GetFullName();
             intEventID = currentEvent.GetEventID();
+            LoadAccount();  //加载当前账套信息
             // This must run before the next two lines and the status-bar text, which read the
             // fields it fills.
             LoadAssemblyInfo();  //加载程序集信息
@@ -88,14 +89,14 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
         //加载背景图像
         private void LoadBackground()
         {
-            // Relative file names resolve against the current working directory, which need not be
-            // Application.StartupPath. If neither file exists, the Bitmap constructor throws. The
+            // File names are resolved against Application.StartupPath, not the current working
+            // directory. If neither file exists, the Bitmap constructor throws. The
             // loaded file stays locked while the bitmap is in use.
-            if (File.Exists("background.jpg"))
-                this.BackgroundImage = new Bitmap("background.jpg", true);
+            if (File.Exists(Path.Combine(Application.StartupPath, "background.jpg")))
+                this.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "background.jpg"), true);
             else
                 //在主窗体显示默认背景图像
-                this.BackgroundImage = new Bitmap("defaultbg.jpg", true);
+                this.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "defaultbg.jpg"), true);
 
         }
         private void LoadAccount()  //加载当前账套信息
@@ -410,6 +411,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                     childForm.Close();
             }
             int intTitleMenuID = 19; //财务记账的菜单ID为19。
+            LoadAccount();  //加载当前账套信息
             // The caption is rebuilt from the stored title plus the account name held in
             // strAccountName.
             this.Text = IntegrateControl.WinUI.Method.Common.LoadTitle(intCompanyID, intTitleMenuID)

@@ -113,14 +113,14 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
         #region 加载方法
         private void LoadBackground()
         {
-            // Relative names resolve against the current working directory, not
-            // Application.StartupPath. Bitmap keeps its file locked until the image is disposed,
-            // and it throws if the fallback file is missing.
-            FileInfo fil = new FileInfo("background.jpg");
+            // The names resolve against Application.StartupPath, not the current working
+            // directory. Bitmap keeps its file locked until the image is disposed, and it throws
+            // if the fallback file is missing.
+            FileInfo fil = new FileInfo(Path.Combine(Application.StartupPath, "background.jpg"));
             if (fil.Exists)
-                this.BackgroundImage = new Bitmap("background.jpg", true);
+                this.BackgroundImage = new Bitmap(fil.FullName, true);
             else
-                this.BackgroundImage = new Bitmap("defaultbg.jpg", true);
+                this.BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "defaultbg.jpg"), true);
         }
         private void LoadAssemblyInfo()
         {

@@ -181,11 +181,11 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
         }
         private void LoadBackground()
         {
-            // Relative paths are resolved against the current working directory, not
-            // ApplicationStartupPath. If neither file exists there, the Bitmap constructor throws
-            // while the form is loading.
-            if (System.IO.File.Exists("background.jpg")) this.BackgroundImage = new System.Drawing.Bitmap("background.jpg", true);
-            else this.BackgroundImage = new System.Drawing.Bitmap("defaultbg.jpg", true);
+            // The paths are resolved against Application.StartupPath, not the current working
+            // directory. If neither file exists there, the Bitmap constructor throws while the
+            // form is loading.
+            if (System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "background.jpg"))) this.BackgroundImage = new System.Drawing.Bitmap(System.IO.Path.Combine(Application.StartupPath, "background.jpg"), true);
+            else this.BackgroundImage = new System.Drawing.Bitmap(System.IO.Path.Combine(Application.StartupPath, "defaultbg.jpg"), true);
         }
         private void LoadAccount()
         {

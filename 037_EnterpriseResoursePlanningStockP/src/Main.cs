@@ -71,12 +71,12 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
 
         private void LoadBackground()
         {
-            // Relative paths resolve against the current directory, not ApplicationStartupPath. If
+            // The paths resolve against Application.StartupPath, not the current directory. If
             // neither file exists, the Bitmap constructor throws.
-            if (System.IO.File.Exists("background.jpg"))
-                this.BackgroundImage = new Bitmap("background.jpg", true);
+            if (System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "background.jpg")))
+                this.BackgroundImage = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "background.jpg"), true);
             else
-                this.BackgroundImage = new Bitmap("defaultbg.jpg", true);
+                this.BackgroundImage = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "defaultbg.jpg"), true);
         }
 
         private void LoadAssemblyInfo()
