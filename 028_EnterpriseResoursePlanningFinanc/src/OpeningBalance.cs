@@ -390,7 +390,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 // must be filled in by hand after every reload. It starts at 0 so rows with an
                 // unknown direction still hold a decimal, because later code casts this cell to
                 // decimal.
-                AccountBookDataGridView.Rows[dataGridViewRow.Index].Cells["BeginBalance"].Value = 0;
+                AccountBookDataGridView.Rows[dataGridViewRow.Index].Cells["BeginBalance"].Value = 0m;
                 // Derives the year-opening balance from the stored figures by undoing this row's
                 // accumulated movement in the direction of its balance. For a debit-side row with
                 // Balance 1,000, DebitMoney 300 and CreditMoney 100, the result is 1,000 − (300 −
