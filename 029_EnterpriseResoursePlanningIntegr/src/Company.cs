@@ -270,9 +270,12 @@ namespace EnterpriseResoursePlanning.IntegrateControl.WinUI.Method
 				Remark = myReader["Remark"].ToString().Trim();
 				Audited = (bool)myReader["Audited"];
 				Eligibility = (bool)myReader["Eligibility"];
-				// AuditedDate, CreatedDate, ModifiedDate and AccessDate are not read from the row.
-				// They keep the DateTime.Now defaults above, so their getters return the load
-				// time, not stored values.
+				// AuditedDate, CreatedDate, ModifiedDate and AccessDate are read from the row; a
+				// DBNull keeps the DateTime.Now default above.
+				if( myReader["AuditedDate"] != System.DBNull.Value ) AuditedDate = (DateTime)myReader["AuditedDate"];
+				if( myReader["CreatedDate"] != System.DBNull.Value ) CreatedDate = (DateTime)myReader["CreatedDate"];
+				if( myReader["ModifiedDate"] != System.DBNull.Value ) ModifiedDate = (DateTime)myReader["ModifiedDate"];
+				if( myReader["AccessDate"] != System.DBNull.Value ) AccessDate = (DateTime)myReader["AccessDate"];
 				Auditor = myReader["Auditor"].ToString().Trim();
 				Creator = myReader["Creator"].ToString().Trim();
 				Mender = myReader["Mender"].ToString().Trim();
