@@ -356,15 +356,16 @@ namespace EnterpriseResoursePlanning.IntegrateControl.WinUI.Method
             // InitializtionDatabase has run.
             string strSelect = "select * from DatabaseUpdate Order by UpdateID DESC";
             SqlCommand cmdSelect = new SqlCommand(strSelect, myConn);
-            // CloseConnection ties the shared connection to this reader. The reader is never
-            // closed here, so the connection stays open until the reader is collected, and this
-            // instance cannot be reused meanwhile.
-            SqlDataReader drResult = cmdSelect.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
-            // The result of Read is ignored. On an empty DatabaseUpdate table the column access
-            // below throws instead of returning empty.
-            drResult.Read();
-            // Trim removes the padding a fixed-length char column would add.
-            return drResult["VersionNumber"].ToString().Trim();
+            // CloseConnection ties the shared connection to this reader. The reader is closed
+            // when this method leaves, which also closes the connection.
+            using (SqlDataReader drResult = cmdSelect.ExecuteReader(System.Data.CommandBehavior.CloseConnection))
+            {
+                // The result of Read is ignored. On an empty DatabaseUpdate table the column access
+                // below throws instead of returning empty.
+                drResult.Read();
+                // Trim removes the padding a fixed-length char column would add.
+                return drResult["VersionNumber"].ToString().Trim();
+            }
         }
 	}
 }
