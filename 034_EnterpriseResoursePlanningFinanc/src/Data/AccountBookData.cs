@@ -433,9 +433,8 @@ namespace EnterpriseResoursePlanning.FinanceGain.Common.Data
 
         private void BuildDataTables()
         {
-            // Building the table here means every instance, including one created on
-            // deserialization through this constructor, has exactly one table under
-            // AccountBook_TABLE.
+            // Building the table here means every instance created through this constructor has
+            // exactly one table under AccountBook_TABLE.
             System.Data.DataTable table = new System.Data.DataTable(AccountBook_TABLE);
             Tables.Add(table);
         }
