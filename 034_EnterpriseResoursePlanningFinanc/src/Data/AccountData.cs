@@ -403,13 +403,12 @@ namespace EnterpriseResoursePlanning.FinanceGain.Common.Data
 		}
 
 		/// <summary>
-		/// Fills every field from a loaded row except companyID, which keeps whatever value it held
-		/// before this call. If the object is reused across companies, call ClearAccount or
-		/// SetLoadAccount first so the company does not carry over.
+		/// Fills every field from a loaded row, including companyID.
 		/// </summary>
 		public void SetAccount(int nAccountID, int nCompanyID, String sAccountNumber, String sAccountName, DateTime dFiscalYear, DateTime dBeginDate, DateTime dEndDate, String sFilePath, DateTime dOpenDate, bool bDefaulted, bool bCurrent, String sCorporationName, String sForShort, String sType, String sIndustry, String sRatepayingCharacter, String sDirector, String sMoneyCode, String sStandardMoney, byte tSubjectLevel, byte tLevel1Length, byte tLevel2Length, byte tLevel3Length, byte tLevel4Length, byte tLevel5Length, byte tLevel6Length, byte tLevel7Length, byte tLevel8Length, byte tLevel9Length, byte tLevel10Length, String sPreset1, bool bPreset2, bool bPreset3, bool bPreset4, bool bPreset5, String sComment, DateTime dModifiedDate)
 		{
 			accountID = nAccountID;
+			companyID = nCompanyID;
 			accountNumber = sAccountNumber;
 			accountName = sAccountName;
 			fiscalYear = dFiscalYear;
