@@ -106,12 +106,11 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 
 			decBeginBalance=GetBeginBalabce(dt,strFilter,strFilter4,strDirection);
 
-			// An empty type is treated as '记账' only on the credit side. With an empty type and a
-			// debit-direction subject, the debit branch below is skipped and the method returns
-			// without updating the balance.
+			// An empty type is treated as '记账' on both sides, matching how SaveButton_Click
+			// stores it.
 			if (TypeComboBox.Text.Trim()=="记账" || TypeComboBox.Text.Trim()=="")
 			{
-				if (TypeComboBox.Text.Trim()=="记账" && strDirection=="借")
+				if (strDirection=="借")
 				{
 					// For a debit-direction subject the balance is prior + debit - credit. For
 					// example, 1,000 + 200 - 50 gives 1,150.00.
