@@ -490,6 +490,14 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                     break;
                 case 13:
                     strOtherColumnName = "";
+
+                    lblEqual.Visible = true;
+                    lblEqual.Text = "等于";
+                    lblID.Text = "";
+                    tbOtherColumnValue.Visible = true;
+                    tbOtherColumnValue.Text = "";
+                    cbOtherColumnValue.Visible = false;
+                    cbOtherColumnValue.Text = "";
                     break;
                 case 14:
                     strOtherColumnName = "";
@@ -1009,7 +1017,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                     lblID.Text = strID;
                     tbOtherColumnValue.Text = strValue;
                     break;
-                case 12://对应编号
+                case 13://对应科目
                     strTitle = "选择科目";
 
                     Subject subject = new Subject(strTitle, 0, 0);
