@@ -175,7 +175,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 
             // Selecting the root raises AfterSelect, which filters the grid to the root and its
             // children.
-            if (this.CategoryTreeView.SelectedNode != null) this.CategoryTreeView.SelectedNode = this.CategoryTreeView.Nodes[0];
+            if (this.CategoryTreeView.Nodes.Count > 0) this.CategoryTreeView.SelectedNode = this.CategoryTreeView.Nodes[0];
 
             //新增状态
             this.NewButton_Click(this,e);
