@@ -183,7 +183,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             this.TypeComboBox.Text = this.AccountBookDataGridView.Rows[e.RowIndex].Cells["Type"].Value.ToString();
             this.CategoryComboBox.Text = this.AccountBookDataGridView.Rows[e.RowIndex].Cells["Category"].Value.ToString();
             // The level byte is used directly as an index into LevelComboBox. That list holds a
-            // blank entry plus six levels, so only levels 0 to 6 map to an entry.
+            // blank entry plus ten levels, so levels 0 to 10 map to an entry.
             this.LevelComboBox.SelectedIndex = (int) ((byte) this.AccountBookDataGridView.Rows[e.RowIndex].Cells["Level"].Value);
             this.EndLevelCheckBox.Checked = (bool) this.AccountBookDataGridView.Rows[e.RowIndex].Cells["EndLevel"].Value;
             this.DirectionComboBox.Text = this.AccountBookDataGridView.Rows[e.RowIndex].Cells["Direction"].Value.ToString();
@@ -323,8 +323,8 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                             // more than once.
                             if (current.Cells["Level"].Value.ToString() == "1")
                             {
-                                num += (decimal) current.Cells["BeginDebit"].Value;
-                                num2 += (decimal) current.Cells["BeginCredit"].Value;
+                                num += Convert.IsDBNull(current.Cells["BeginDebit"].Value) ? 0M : (decimal) current.Cells["BeginDebit"].Value;
+                                num2 += Convert.IsDBNull(current.Cells["BeginCredit"].Value) ? 0M : (decimal) current.Cells["BeginCredit"].Value;
                             }
                         }
                         break;
@@ -334,8 +334,8 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                         {
                             if (row2.Cells["Level"].Value.ToString() == "1")
                             {
-                                num += (decimal) row2.Cells["DebitMoney"].Value;
-                                num2 += (decimal) row2.Cells["CreditMoney"].Value;
+                                num += Convert.IsDBNull(row2.Cells["DebitMoney"].Value) ? 0M : (decimal) row2.Cells["DebitMoney"].Value;
+                                num2 += Convert.IsDBNull(row2.Cells["CreditMoney"].Value) ? 0M : (decimal) row2.Cells["CreditMoney"].Value;
                             }
                         }
                         break;
@@ -345,8 +345,8 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                         {
                             if (row3.Cells["Level"].Value.ToString() == "1")
                             {
-                                num += (decimal) row3.Cells["EndDebit"].Value;
-                                num2 += (decimal) row3.Cells["EndCredit"].Value;
+                                num += Convert.IsDBNull(row3.Cells["EndDebit"].Value) ? 0M : (decimal) row3.Cells["EndDebit"].Value;
+                                num2 += Convert.IsDBNull(row3.Cells["EndCredit"].Value) ? 0M : (decimal) row3.Cells["EndCredit"].Value;
                             }
                         }
                         break;
@@ -1299,7 +1299,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             this.label18.Text = "类型：";
             this.LevelComboBox.FormattingEnabled = true;
             ComboBox.ObjectCollection objects4 = this.LevelComboBox.Items;
-            object[] objArray4 = new object[] { "", "一级", "二级", "三级", "四级", "五级", "六级" };
+            object[] objArray4 = new object[] { "", "一级", "二级", "三级", "四级", "五级", "六级", "七级", "八级", "九级", "十级" };
             objects4.AddRange(objArray4);
             this.LevelComboBox.Location = new Point(0x4d, 0xa5);
             this.LevelComboBox.Name = "LevelComboBox";
