@@ -669,6 +669,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 catch
                 {
                     MessageBox.Show("数量格式输入不正确！", "错误提示");
+                    return;
                 }
 
             }
@@ -683,12 +684,12 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 catch
                 {
                     MessageBox.Show("价格格式输入不正确！", "错误提示");
+                    return;
                 }
 
             }
-            // A bad amount, debit, credit or balance stops the save. A bad quantity, price or rate
-            // only shows a message and keeps the value parsed so far, which is 0 or, for the rate,
-            // 1.
+            // A bad quantity, price, amount, rate, debit, credit or balance shows a message and
+            // stops the save.
             decimal dMoney = 0;
             if (MoneyQtyTextBox.Text.Trim() != "")
             {
@@ -713,6 +714,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 catch
                 {
                     MessageBox.Show("外币汇率格式输入不正确！", "错误提示");
+                    return;
                 }
 
             }

@@ -75,15 +75,15 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
             string strBillTypeValue = BillTypeComboBox.Text.Trim();
             string strBillNumberValue = BillNumberTextBox.Text.Trim();
             decimal decQuantityValue = 0;
-            // A bad quantity shows a message but does not return, so the save goes on with
-            // quantity 0. Price and currency rate behave the same way. Settlement amount, debit
-            // and balance return instead.
+            // A quantity, price, settlement amount, currency rate, debit or balance that does not
+            // parse shows a message and stops the save.
             if (QuantityTextBox.Text.Trim() != "")
             {
                 try{
                     decQuantityValue = decimal.Parse(QuantityTextBox.Text.Trim());
                 } catch {
                     MessageBox.Show("数量格式输入不正确。", "格式错误", MessageBoxButtons.OK,MessageBoxIcon.Hand);
+                    return;
                 }
             }
             string strUnitValue = UnitComboBox.Text.Trim();
@@ -94,6 +94,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                     decPriceValue = decimal.Parse(PriceTextBox.Text.Trim());
                 } catch {
                     MessageBox.Show("价格格式输入不正确。", "格式错误", MessageBoxButtons.OK,MessageBoxIcon.Hand);
+                    return;
                 }
             }
             decimal decMoneyQtyValue = 0;
@@ -116,6 +117,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                     decCurrencyRateValue = decimal.Parse(CurrencyRateTextBox.Text.Trim());
                 } catch {
                     MessageBox.Show("外币汇率格式输入不正确。", "格式错误", MessageBoxButtons.OK,MessageBoxIcon.Hand);
+                    return;
                 }
             }
             string strSummaryValue = summarySUC.Text.Trim();

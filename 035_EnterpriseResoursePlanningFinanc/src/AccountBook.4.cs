@@ -208,9 +208,8 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             string strSubNumber = SubNumberTextBox.Text.Trim();
 
             int intPeriod = 0;
-            // The period, quantity, price and currency-rate parse failures show a message but do
-            // not return. The value stays at its default (0, or 1 for the rate) and the save goes
-            // on.
+            // A period, quantity, price or currency rate that does not parse shows a message and
+            // stops the save.
             if (PeriodTextBox.Text.Trim() != "")
             {
                 try
@@ -220,6 +219,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 catch
                 {
                     MessageBox.Show("会计期间格式输入不正确！", "错误提示");
+                    return;
                 }
             }
             string strType = "";
@@ -275,6 +275,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 catch
                 {
                     MessageBox.Show("数量格式输入不正确！", "错误提示");
+                    return;
                 }
             }
             string strUnit = UnitComboBox.Text.Trim();
@@ -288,6 +289,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 catch
                 {
                     MessageBox.Show("价格格式输入不正确！", "错误提示");
+                    return;
                 }
             }
             decimal decMoneyQty = 0;
@@ -314,6 +316,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 catch
                 {
                     MessageBox.Show("外币汇率格式输入不正确！", "错误提示");
+                    return;
                 }
             }
             string strSummary = SummaryTextBox.Text.Trim();

@@ -500,6 +500,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 				catch
 				{
 					System.Windows.Forms.MessageBox.Show("会计期间格式输入不正确！", "错误提示：");
+					return;
 				}
 			}
 			string strType = "";
@@ -557,6 +558,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 				catch
 				{
 					System.Windows.Forms.MessageBox.Show("数量格式输入不正确！", "错误提示：");
+					return;
 				}
 			}
 			string strUnit = UnitComboBox.Text.Trim();
@@ -570,6 +572,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 				catch
 				{
 					System.Windows.Forms.MessageBox.Show("价格格式输入不正确！", "错误提示：");
+					return;
 				}
 			}
 			decimal decMoneyQty = 0;
@@ -582,6 +585,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 				catch
 				{
 					System.Windows.Forms.MessageBox.Show("结算金额格式输入不正确！", "错误提示：");
+					return;
 				}
 			}
 			string strCurrency = CurrencyComboBox.Text.Trim();
@@ -596,6 +600,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 				catch
 				{
 					System.Windows.Forms.MessageBox.Show("外币汇率格式输入不正确！", "错误提示：");
+					return;
 				}
 			}
 			int intAccessory = (int)AccessoryNumericUpDown.Value;
