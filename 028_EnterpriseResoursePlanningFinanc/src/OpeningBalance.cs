@@ -1100,6 +1100,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 if (intRowIndex >= AccountBookDataGridView.RowCount) return;
                 AccountBookDataGridView.Rows[intRowIndex].Selected = true;
                 AccountBookDataGridView.Rows[intRowIndex].Cells["SubNumber"].Selected = true;
+                AccountBookDataGridView.CurrentCell = null;
                 AccountBookDataGridView.CurrentCell = AccountBookDataGridView.Rows[intRowIndex].Cells["SubNumber"];
             }
         }

@@ -140,6 +140,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 
                 AccountBookDataGridView.Rows[intRowIndex].Selected = true;
                 AccountBookDataGridView.Rows[intRowIndex].Cells[2].Selected = true;
+                AccountBookDataGridView.CurrentCell = null;
                 AccountBookDataGridView.CurrentCell = AccountBookDataGridView.Rows[intRowIndex].Cells["VoucherNumber"];
             }
         }

@@ -663,6 +663,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 					if ((int)VoucherDataGridView.Rows[intRowIndex].Cells["VoucherID"].Value != intReturnValue) return;
 					VoucherDataGridView.Rows[intRowIndex].Selected = true;
 					VoucherDataGridView.Rows[intRowIndex].Cells["VoucherDate"].Selected = true;
+					VoucherDataGridView.CurrentCell = null;
 					VoucherDataGridView.CurrentCell = VoucherDataGridView.Rows[intRowIndex].Cells["VoucherDate"];
 				}
 				else System.Windows.Forms.MessageBox.Show("添加记账凭证失败！", "错误提示：");

@@ -238,6 +238,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                     if (intRowIndex >= this.VoucherDataGridView.RowCount) return;
                     this.VoucherDataGridView.Rows[intRowIndex].Selected = true;
                     this.VoucherDataGridView.Rows[intRowIndex].Cells[2].Selected = true;
+                    this.VoucherDataGridView.CurrentCell = null;
                     this.VoucherDataGridView.CurrentCell = this.VoucherDataGridView.Rows[intRowIndex].Cells["VoucherNumber"];
                 }
             }

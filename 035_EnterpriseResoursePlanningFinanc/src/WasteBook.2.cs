@@ -123,6 +123,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                     AccountBookDataGridView.Rows[intRowIndex].Cells[2].Selected = true;
                     // Setting CurrentCell moves the grid's focus to the VoucherNumber cell of that
                     // row, and the grid scrolls to show it.
+                    AccountBookDataGridView.CurrentCell = null;
                     AccountBookDataGridView.CurrentCell = AccountBookDataGridView.Rows[intRowIndex].Cells["VoucherNumber"];
                 }
             }
