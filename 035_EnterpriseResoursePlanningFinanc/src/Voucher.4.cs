@@ -743,6 +743,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 
             // Summaries of opening-balance and accumulation lines are fixed, so double-click does
             // nothing on them.
+            if (e.RowIndex < 0) return;
             if (DetailDataGridView.Rows[e.RowIndex].Cells["dType"].Value.ToString() == "年初余额" || DetailDataGridView.Rows[e.RowIndex].Cells["dType"].Value.ToString() == "期初累计") return;
             #region "通过单元格双击事件选择摘要"
 
