@@ -137,13 +137,12 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 		}
 
 		/// <summary>
-		/// The handler is named after the check box, but it reads the date picker's own Checked
-		/// state. A checked picker is stamped with the current time. An unchecked one shows a blank
-		/// custom format.
+		/// The handler reads the Checked state of VerificationCheckBox. When it is checked the picker
+		/// is stamped with the current time; when unchecked the picker shows a blank custom format.
 		/// </summary>
 		private void VerificationCheckBox_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (VerificationDateTimePicker.Checked)
+			if (VerificationCheckBox.Checked)
 			{
 				VerificationDateTimePicker.Value=System.DateTime.Now;
 				VerificationDateTimePicker.CustomFormat="yyyy-MM-dd HH:mm:ss";

@@ -182,12 +182,11 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 
         #region 事件——选择核销(VerificationCheckBox_CheckedChanged)
         /// <summary>
-        /// The checkbox handler reads the date picker's own Checked state rather than
-        /// VerificationCheckBox.
+        /// The checkbox handler reads the Checked state of VerificationCheckBox.
         /// </summary>
         private void VerificationCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            if (VerificationDateTimePicker.Checked)
+            if (VerificationCheckBox.Checked)
             {
                 // When checked, the picker is set to now and shows date and time to the second.
                 VerificationDateTimePicker.Value = System.DateTime.Now;
