@@ -241,9 +241,12 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
             catch (Exception err)
             {
                 MessageBox.Show("文件不能读取：" + err.Message);
+                for (int j = 0; j < strConfigurations.Length; j++)
+                    if (strConfigurations[j] == null) strConfigurations[j] = "0";
             }
-            // If the file cannot be read, or holds fewer key lines, the missing slots stay null
-            // and LoadConfiguration's int.Parse on them throws.
+            // If the file cannot be read, the slots not yet filled are set to "0" so that
+            // LoadConfiguration's int.Parse on them succeeds. If the file holds fewer key lines,
+            // the missing slots stay null and int.Parse on them throws.
             return strConfigurations;
         }
 
@@ -262,10 +265,11 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
             }
             #endregion
             string strLocationID = locationSUC.ID;
-            // Falls back to "0" when the combo text is blank, so the written value always parses
-            // back as an integer on the next load.
-            string strPurchasesPersonID = PurchasesPersonComboBox.Text.Trim() == "" ? "0" : PurchasesPersonComboBox.SelectedValue.ToString();
-            string strPayerID = PayerComboBox.Text.Trim() == "" ? "0" : PayerComboBox.SelectedValue.ToString();
+            // Falls back to "0" when the combo text is blank or selects no value (the combos have
+            // no data source, so typed text leaves SelectedValue null), so the written value
+            // always parses back as an integer on the next load.
+            string strPurchasesPersonID = PurchasesPersonComboBox.Text.Trim() == "" || PurchasesPersonComboBox.SelectedValue == null ? "0" : PurchasesPersonComboBox.SelectedValue.ToString();
+            string strPayerID = PayerComboBox.Text.Trim() == "" || PayerComboBox.SelectedValue == null ? "0" : PayerComboBox.SelectedValue.ToString();
             string strStockOrder = StockOrderCheckBox.Checked ? "true" : "false";
             string strStockOrderAudit = StockOrderAuditCheckBox.Checked ? "true" : "false";
             string strMoneyAccount = MoneyAccountCheckBox.Checked ? "true" : "false";

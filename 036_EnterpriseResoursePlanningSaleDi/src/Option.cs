@@ -208,6 +208,13 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
             catch (System.Exception ex)
             {
                 MessageBox.Show("文件不能读取：" + ex.Message);
+                for (int j = 0; j < stra.Length; j++)
+                {
+                    if (stra[j] == null)
+                    {
+                        stra[j] = "0";
+                    }
+                }
             }
 
             return stra;
@@ -229,7 +236,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 
 
                 strLocationID = locationSUC.ID;
-                if (SalesPersonComboBox.Text.Trim() == "")
+                if (SalesPersonComboBox.Text.Trim() == "" || SalesPersonComboBox.SelectedValue == null)
                 {
                     strSalesPersonID = "0";
                 }
@@ -237,7 +244,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
                 {
                     strSalesPersonID = SalesPersonComboBox.SelectedValue.ToString();
                 }
-                if (PayeeComboBox.Text.Trim() == "")
+                if (PayeeComboBox.Text.Trim() == "" || PayeeComboBox.SelectedValue == null)
                 {
                     strPayeeID = "0";
                 }
