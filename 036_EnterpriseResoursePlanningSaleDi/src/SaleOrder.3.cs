@@ -526,6 +526,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
             bool audited = cbAudited.Checked;
             bool eligibility = cbEligibility.Checked;
             string strAuditor = strFullName;
+            int auditOrderID = intOrderID;
 
             orddata.SetAuditingOrder(intOrderID, audited, eligibility, strAuditor);
 
@@ -540,7 +541,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
                     return;
                 // If the reloaded row at this index is a different order, the method returns here
                 // and the event record below is not written.
-                if ((int)this.dgvSaleOrder.Rows[intRowIndex].Cells["OrderID"].Value != intOrderID)
+                if ((int)this.dgvSaleOrder.Rows[intRowIndex].Cells["OrderID"].Value != auditOrderID)
                     return;
 
                 this.dgvSaleOrder.Rows[intRowIndex].Selected = true;

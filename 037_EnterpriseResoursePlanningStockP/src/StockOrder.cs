@@ -595,6 +595,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             bool bolAudited = cbAudited.Checked;
             bool bolEligibility = cbEligibility.Checked;
             string strAuditor = strFullName;
+            int intAuditOrderID = intOrderID;
             // Uses intOrderID from the last row entered, not lblOrderID, so a grid row must have
             // been entered.
             orddata.SetAuditingOrder(intOrderID, bolAudited, bolEligibility, strAuditor);
@@ -607,7 +608,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                 // search moved it, the method returns before the log entry.
                 if (intRowIndex < 0) return;
                 if (intRowIndex >= dgvStockOrder.RowCount) return;
-                if ((int)dgvStockOrder.Rows[intRowIndex].Cells["OrderID"].Value != intOrderID) return;
+                if ((int)dgvStockOrder.Rows[intRowIndex].Cells["OrderID"].Value != intAuditOrderID) return;
 
                 dgvStockOrder.Rows[intRowIndex].Selected = true;
                 dgvStockOrder.Rows[intRowIndex].Cells[2].Selected = true;
