@@ -107,11 +107,12 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
             }
             LoadPurchaseDetail2();//重新加载当前订单商品
 
-            // LoadPurchaseDetail2 rebinds the grid, so StockedQty and LineTotal are copied back
-            // from opdv by e.RowIndex; this assumes the reload keeps the row order and count so
-            // the same index still points at the edited line.
-            dgvPurchaseDetail.CurrentRow.Cells["StockedQty"].Value = (decimal)opdv.Table.Rows[e.RowIndex]["StockedQty"];
-            dgvPurchaseDetail.CurrentRow.Cells["LineTotal"].Value = (decimal)opdv.Table.Rows[e.RowIndex]["LineTotal"];
+            // LoadPurchaseDetail2 does not rebind the grid, so StockedQty and LineTotal are copied
+            // back from the reloaded table row with the edited line's DetailID, so sorting the
+            // grid does not matter.
+            System.Data.DataRow drSaved = opdv.Table.Select("DetailID=" + intDetailID)[0];
+            dgvPurchaseDetail.CurrentRow.Cells["StockedQty"].Value = (decimal)drSaved["StockedQty"];
+            dgvPurchaseDetail.CurrentRow.Cells["LineTotal"].Value = (decimal)drSaved["LineTotal"];
         }
 
         /// <summary>

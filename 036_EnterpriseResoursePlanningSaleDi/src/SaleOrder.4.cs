@@ -221,6 +221,16 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 			return strValue.Replace("'", "''");
 		}
 
+		private DataRow FindDetailRow(int intID)
+		{
+			foreach(DataRow drv in opdv.Table.Rows)
+			{
+				if((int)drv["DetailID"] == intID)
+					return drv;
+			}
+			return null;
+		}
+
 		private void InitializeSaleDetail()
 		{
 			intDetailID = 0;
@@ -683,9 +693,10 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 			
 			//--比较数据变化有无
 			decimal decValueOld;
-			// This reads the old value by grid row index, so it relies on grid rows staying in the
-			// same order as the underlying table rows.
-			decValueOld=(decimal)opdv.Table.Rows[e.RowIndex]["Discount"];
+			// This reads the old value from the table row with the same DetailID, so sorting the
+			// grid does not matter.
+			int intEditDetailID=(int)dgvSaleDetail.Rows[e.RowIndex].Cells["DetailID"].Value;
+			decValueOld=(decimal)FindDetailRow(intEditDetailID)["Discount"];
 			if(decDiscount != decValueOld)
 			{
 				// The discount is on a ten-point scale, and a changed discount overrides any typed
@@ -732,11 +743,12 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 			}
 			LoadSaleDetail2();
 			// Copies values computed from the saved line into the current row, matched to the
-			// reloaded table by row index.
-			dgvSaleDetail.CurrentRow.Cells["DiscountUnitPrice"].Value=(decimal)opdv.Table.Rows[e.RowIndex]["DiscountUnitPrice"];
-			dgvSaleDetail.CurrentRow.Cells["UnitPriceDiscount"].Value=(decimal)opdv.Table.Rows[e.RowIndex]["UnitPriceDiscount"];
-			dgvSaleDetail.CurrentRow.Cells["LineTotal"].Value=(decimal)opdv.Table.Rows[e.RowIndex]["LineTotal"];
-			dgvSaleDetail.CurrentRow.Cells["IntegralTotal"].Value=(decimal)opdv.Table.Rows[e.RowIndex]["IntegralTotal"];
+			// reloaded table by DetailID.
+			DataRow drSaved=FindDetailRow(intEditDetailID);
+			dgvSaleDetail.CurrentRow.Cells["DiscountUnitPrice"].Value=(decimal)drSaved["DiscountUnitPrice"];
+			dgvSaleDetail.CurrentRow.Cells["UnitPriceDiscount"].Value=(decimal)drSaved["UnitPriceDiscount"];
+			dgvSaleDetail.CurrentRow.Cells["LineTotal"].Value=(decimal)drSaved["LineTotal"];
+			dgvSaleDetail.CurrentRow.Cells["IntegralTotal"].Value=(decimal)drSaved["IntegralTotal"];
 			return;
 		}
 
@@ -753,8 +765,8 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 				MessageBox.Show("此销售"+strCategoryKey+"单已经通过审核，不能修改！","错误提示：");
 				return;
 			}
-			// An empty detail label means no line is chosen.
-			if(lblDetailID.Text.Trim()=="")
+			// An empty detail label or no current row means no line is chosen.
+			if(lblDetailID.Text.Trim()=="" || dgvSaleDetail.CurrentRow == null)
 			{
 				MessageBox.Show("请选择一个"+strCategoryKey+"单商品。","错误提示：");
 				return;

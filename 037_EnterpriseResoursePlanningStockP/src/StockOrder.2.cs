@@ -598,10 +598,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                 MessageBox.Show("更新" + strCategoryKey + "单商品成功！", "成功提示：");
             }
             // After saving, only the totals are reloaded, and this row's LineTotal is copied from
-            // the fresh table by e.RowIndex; this depends on the table rows and grid rows being in
-            // the same order.
+            // the fresh table row with the edited line's DetailID, so sorting the grid does not
+            // matter.
             LoadStockDetail2();
-            dgvStockDetail.CurrentRow.Cells["LineTotal"].Value = (decimal)opdv.Table.Rows[e.RowIndex]["LineTotal"];
+            dgvStockDetail.CurrentRow.Cells["LineTotal"].Value = (decimal)opdv.Table.Select("DetailID=" + intDetailID)[0]["LineTotal"];
         }
 
         private void btnDel_Click(object sender, EventArgs e)
