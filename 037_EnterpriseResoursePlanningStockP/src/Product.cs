@@ -857,7 +857,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
 				// there to find. The suffix keeps the dot, for example ".png".
 				int intStart = strPhotoFileName.LastIndexOf(".");
 				string suffix = strPhotoFileName.Substring(intStart);
-				FileStream Obj_FileStream = new FileStream(strPhotoFileName, System.IO.FileMode.Open);
+				FileStream Obj_FileStream = new FileStream(strPhotoFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
 				bSmallPhoto = new Byte[Convert.ToInt32(Obj_FileStream.Length)];
 				Obj_FileStream.Read(bSmallPhoto, 0, Convert.ToInt32(Obj_FileStream.Length));
 				Obj_FileStream.Close(); 
@@ -981,7 +981,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
 			{
 				int intStart = strPhotoFileName.LastIndexOf(".");
 				string suffix = strPhotoFileName.Substring(intStart);
-				FileStream Obj_FileStream = new FileStream(strPhotoFileName, System.IO.FileMode.Open);
+				FileStream Obj_FileStream = new FileStream(strPhotoFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
 				bSmallPhoto = new Byte[Convert.ToInt32(Obj_FileStream.Length)];
 				Obj_FileStream.Read(bSmallPhoto, 0, Convert.ToInt32(Obj_FileStream.Length));
 				Obj_FileStream.Close(); 
