@@ -121,6 +121,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                 // Every exception, from open, execute or cast, ends here as 0.
                 return (0);
             }
+            finally
+            {
+                conn.Close();                             //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -166,6 +170,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -198,6 +206,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -224,6 +236,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             catch
             {
                 return (0);
+            }
+            finally
+            {
+                conn.Close();                             //关闭数据库连接
             }
         }
         /// <summary>
@@ -323,6 +339,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -375,6 +395,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -405,6 +429,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -430,6 +458,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             catch
             {
                 return (0);
+            }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
             }
         }
 
@@ -517,6 +549,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -559,6 +595,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -589,6 +629,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -613,6 +657,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             catch
             {
                 return (0);
+            }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
             }
         }
         /// <summary>
@@ -814,6 +862,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -968,6 +1020,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -993,6 +1049,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             catch
             {
                 return (0);
+            }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
             }
         }
         /// <summary>
@@ -1200,11 +1260,17 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             parameterProductID.Direction = ParameterDirection.Output;
             cmd.Parameters.Add(parameterProductID);
 
-            // With no try block, an exception here leaves this method at once and reaches the
+            // With no catch block, an exception here leaves this method at once and reaches the
             // caller.
-            conn.Open();
-            cmd.ExecuteNonQuery();  //调用ExecuteNonQuery方法执行cmd存储过程
-            conn.Close();   //关闭数据库连接
+            try
+            {
+                conn.Open();
+                cmd.ExecuteNonQuery();  //调用ExecuteNonQuery方法执行cmd存储过程
+            }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
             // If the procedure leaves @ID as NULL, this cast throws to the caller.
             int result = (int)parameterProductID.Value;
             return (result);            
@@ -1363,6 +1429,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();  //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -1405,6 +1475,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -1434,6 +1508,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             catch
             {
                 return (0);
+            }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
             }
         }
 
@@ -1471,6 +1549,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         public int DeleteProductByID(int ProductID) //删除产品信息
@@ -1493,6 +1575,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             catch
             {
                 return (0);
+            }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
             }
 
         }
@@ -1536,7 +1622,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
         }
 
         /// <summary>
-        /// Inserts a product photo and returns the new PhotoID. This method has no try/catch, so
+        /// Inserts a product photo and returns the new PhotoID. This method has no catch block, so
         /// database errors and a NULL output are thrown to the caller instead of returning 0.
         /// </summary>
         public int AddProductPhoto(int CompanyID,int SerialNumber, int ProductID,byte[] ThumbNailPhoto,string ThumbnailPhotoFileName,byte[] LargePhoto,string LargePhotoFileName,bool Primary,string Explain)  //增加产品照片
@@ -1588,10 +1674,16 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             parameterPhotoID.Direction = ParameterDirection.Output;
             cmd.Parameters.Add(parameterPhotoID);
             
-            // No try block: exceptions from here on reach the caller directly.
-            conn.Open();
-            cmd.ExecuteNonQuery();  //调用ExecuteNonQuery方法执行cmd存储过程
-            conn.Close();   //关闭数据库连接
+            // No catch block: exceptions from here on reach the caller directly.
+            try
+            {
+                conn.Open();
+                cmd.ExecuteNonQuery();  //调用ExecuteNonQuery方法执行cmd存储过程
+            }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
             // A NULL output value makes this cast throw to the caller.
             int result = (int)parameterPhotoID.Value;
             return (result);
@@ -1655,6 +1747,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -1685,6 +1781,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -1709,6 +1809,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             catch
             {
                 return (0);
+            }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
             }
         }
 
@@ -1820,10 +1924,16 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             parameterCheckResult.Direction = ParameterDirection.Output;
             cmd.Parameters.Add(parameterCheckResult);
 
-            // No try block: any exception reaches the caller directly.
-            conn.Open();
-            cmd.ExecuteNonQuery();  //调用ExecuteNonQuery方法执行cmd存储过程
-            conn.Close();   //关闭数据库连接
+            // No catch block: any exception reaches the caller directly.
+            try
+            {
+                conn.Open();
+                cmd.ExecuteNonQuery();  //调用ExecuteNonQuery方法执行cmd存储过程
+            }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
+            }
             // If the procedure leaves @CheckResult as NULL, this cast throws to the caller.
             int result = (int)parameterCheckResult.Value;
             return (result);
@@ -1909,6 +2019,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 return (0);
             }
+            finally
+            {
+                conn.Close();  //关闭数据库连接
+            }
         }
 
         /// <summary>
@@ -1938,6 +2052,10 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             catch
             {
                 return (0);
+            }
+            finally
+            {
+                conn.Close();   //关闭数据库连接
             }
         }        
     }
