@@ -118,9 +118,9 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             // Net quantity is incoming minus outgoing. For example, 120.00 in and 45.50 out give a
             // net of 74.50.
             QtyTotal = QtyTotal1 - QtyTotal2;
-            // Net value is taken the other way round, outgoing minus incoming. For example, 3,000
-            // in and 1,200 out show -1,800 in the summary line.
-            OrderQtyTotal = OrderQtyTotal2 - OrderQtyTotal1;
+            // Net value is taken the same way, incoming minus outgoing. For example, 3,000
+            // in and 1,200 out show 1,800 in the summary line.
+            OrderQtyTotal = OrderQtyTotal1 - OrderQtyTotal2;
             // "N2" gives grouped digits with two decimals, and "C2" adds the currency symbol of
             // the current culture, so the text depends on the machine's regional settings.
             string strQtyTotal1 = QtyTotal1.ToString("N2");
