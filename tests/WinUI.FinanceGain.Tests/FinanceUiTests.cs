@@ -272,6 +272,24 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 		}
 
 		[Fact]
+		public void ASavedVoucherStaysCurrentInTheForm()
+		{
+			string number = "V" + stamp;
+			System.Threading.Thread.Sleep(1100); // CreatedDate holds seconds; the list puts the newest first
+			using (Voucher form = Open(new Voucher("记账凭证", 0)))
+			{
+				Click(form, "NewButton");
+				UiTest.Get<ComboBox>(form, "VoucherWordComboBox").Text = "记";
+				UiTest.Get<TextBox>(form, "VoucherNumberTextBox").Text = number;
+				Assert.Contains("添加记账凭证成功！", Click(form, "SaveButton"));
+				DataGridView grid = UiTest.Get<DataGridView>(form, "VoucherDataGridView");
+				Assert.Equal(number, grid.CurrentRow.Cells["VoucherNumber"].Value);
+				Assert.Equal(grid.CurrentRow.Cells["VoucherID"].Value.ToString(), UiTest.Get<Label>(form, "VoucherIDLabel").Text);
+				Assert.Equal(number, UiTest.Get<TextBox>(form, "VoucherNumberTextBox").Text);
+			}
+		}
+
+		[Fact]
 		public void AccountBooksListTheirLinesAndExportTheBook()
 		{
 			string number = "5" + stamp;
