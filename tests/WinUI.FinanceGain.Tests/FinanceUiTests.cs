@@ -217,11 +217,11 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			Assert.EndsWith(name + "改.子", (string)new CategorySystem().GetCategory(data).Tables["Category"].Select("CategoryID=" + child)[0]["FullName"]);
 		}
 			/// <summary>A line of the book today, as a voucher's 明细 (Category 明细账) or the journal (日记账) enters it.</summary>
-		static int NewLine(int voucher, string number, string category, int subject, decimal debit, decimal credit)
+		static int NewLine(int voucher, string number, string category, int subject, decimal debit, decimal credit, int subject2 = 0)
 		{
 			AccountBookData data = new AccountBookData();
 			data.SetInsertAccountBook(company, Main.intAccountID, voucher, 1, DateTime.Now, "记", number, "1", 0, "记账", category,
-				"", 0, "", "", "", "", "", DateTime.Now, "", "", 0, "", 0, 0, "", 1, "摘要" + number, subject, 0, debit > 0 ? "借" : "贷",
+				"", 0, "", "", "", "", "", DateTime.Now, "", "", 0, "", 0, 0, "", 1, "摘要" + number, subject, subject2, debit > 0 ? "借" : "贷",
 				debit, credit, debit - credit, "", "", "", "", "", "", "", "admin", "", "", false, DateTime.Now, false, "", "", "admin");
 			return new AccountBookSystem().CreateAccountBook(data);
 		}
@@ -312,6 +312,28 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 				Assert.Equal(grid.Rows[row].Cells["DebitMoney"].Value.ToString(), Cell(sheet, row + 2, 7));
 			}
 		}
+		[Fact]
+		public void AccountBookIsFilteredByTheChosenOppositeSubject()
+		{
+			string number = "D" + stamp;
+			int subject = NewSubject("D" + stamp, "对方" + stamp, "借");
+			int opposite = NewSubject("E" + stamp, "对方科目" + stamp, "贷");
+			NewLine(0, number, "明细账", subject, 60, 0, opposite);
+			NewLine(0, number + "X", "明细账", subject, 70, 0);
+			using (AccountBook form = Open(new AccountBook("浏览账簿", "账簿", 0, 0)))
+			{
+				UiTest.Get<ComboBox>(form, "cbOtherColumn").SelectedIndex = 13; // 对方科目
+				TextBox value = UiTest.Get<TextBox>(form, "tbOtherColumnValue");
+				Assert.True(value.Visible);
+				UiTest.Get<Label>(form, "lblID").Text = opposite.ToString(); // as the subject picker sets them
+				value.Text = "E" + stamp + " 对方科目" + stamp;
+				Assert.Empty(Click(form, "btnSearch"));
+				DataGridView grid = UiTest.Get<DataGridView>(form, "AccountBookDataGridView");
+				Assert.True(HasRow(grid, "VoucherNumber", number));
+				Assert.False(HasRow(grid, "VoucherNumber", number + "X"));
+			}
+		}
+
 			/// <summary>A finance category under the root of its kind (账户: Account, 收支类别: IncomeExpense).</summary>
 		static int NewCategory(string code, string name)
 		{
