@@ -101,6 +101,39 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 		}
 
 		[Fact]
+		public void SaleOrder_AuditBelowTheFirstRow_ReselectsTheOrderAndLogsTheEvent()
+		{
+			string number = Rows.Unique("SO");
+			Order(Rows.Unique("SO"), "销售出库");
+			Order(number, "销售出库");
+			using (SaleOrder form = Open("销售订单"))
+			{
+				DataGridView grid = UiTest.Get<DataGridView>(form, "dgvSaleOrder");
+				int index = Row(grid, "OrderNumber", number).Index;
+				Enter(grid.Rows[index]);
+				UiTest.Get<CheckBox>(form, "cbAudited").Checked = true;
+				Assert.Contains("审核销售订单成功！", Click(form, "btnAuditing"));
+				Assert.Equal(number, grid.CurrentRow.Cells["OrderNumber"].Value);
+				Assert.Contains(" 审核 销售订单 " + number + "。", (string)Rows.Scalar("SELECT Description FROM Event WHERE EventID = @p0",
+					IntegrateControl.WinUI.Method.Common.currentEvent.GetEventID()));
+			}
+		}
+
+		[Fact]
+		public void SaleOrder_NewWithAnEmptyNumber_ReportedAsFailed_NothingSaved()
+		{
+			string count = "SELECT COUNT(*) FROM SaleOrder WHERE CompanyID = @p0 AND OrderNumber = ''";
+			object before = Rows.Scalar(count, UiTest.CompanyID);
+			using (SaleOrder form = Open("销售订单"))
+			{
+				Click(form, "btnNew");
+				form.tbOrderNumber.Text = "";
+				Assert.Contains("添加销售订单失败！", Click(form, "btnSave"));
+			}
+			Assert.Equal(before, Rows.Scalar(count, UiTest.CompanyID));
+		}
+
+		[Fact]
 		public void SaleOrder_Lines_AddEditMoveDelete_Export()
 		{
 			string number = Rows.Unique("SO"), name = Rows.Unique("己");
