@@ -598,5 +598,33 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			Assert.Equal("商品" + key, Cell(sheet, 3, 5));
 			Assert.Equal("行数：1", Cell(sheet, 1, 2));
 		}
+
+		[Fact]
+		public void StockProduct_Summary_Net_Amount_Is_In_Minus_Out()
+		{
+			int location = NewLocation();
+			int product = Stocked("", location);
+			using (StockOrder form = Open(new StockOrder("入库", 0, 0)))
+			{
+				SaveNew(form, key, location);
+				Enter(UiTest.Get<DataGridView>(form, "dgvStockOrder"), "OrderNumber", key);
+				AddLine(form, product, 6);
+			}
+			using (StockOrder form = Open(new StockOrder("出库", 0, 0)))
+			{
+				SaveNew(form, key + "O", location);
+				Enter(UiTest.Get<DataGridView>(form, "dgvStockOrder"), "OrderNumber", key + "O");
+				AddLine(form, product, 2);
+			}
+			Sql("UPDATE StockDetail SET UnitPrice = 10 WHERE ProductID = @p0", product);
+			using (StockProduct.WinUI.StockProduct report = Open(new StockProduct.WinUI.StockProduct()))
+			{
+				SelectUserControl sucProduct = UiTest.Get<SelectUserControl>(report, "sucProduct");
+				sucProduct.Checked = true;
+				sucProduct.ID = product.ToString();
+				Call(report, "btnSearch_Click");
+				Assert.EndsWith("合计：数量4.00，金额" + 40m.ToString("C2") + "元。", UiTest.Find<TextBox>(report, "StatisticsTextBox").Text);
+			}
+		}
 	}
 }
