@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -72,6 +73,26 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
         {
             // 035 Main's own expiry check stays in force: the voucher menu opens nothing, the start page still opens.
             Assert.Equal(new[] { "Start" }, OpenChildren("FinanceGain", "voucherMenu", "StartToolStripMenuItem"));
+        }
+
+        [Fact]
+        public void MainLoadsItsBackgroundWhenStartedFromAnotherDirectory()
+        {
+            Assert.NotEqual(0, UiTest.CompanyID);
+            string directory = Environment.CurrentDirectory;
+            Form main = Program.CreateMain("CustomerService");
+            try
+            {
+                Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+                UiTest.Run(delegate { main.Show(); });
+                Assert.NotNull(main.BackgroundImage);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = directory;
+                foreach (Form child in main.MdiChildren) child.Dispose();
+                main.Dispose();
+            }
         }
 
         [Fact]
