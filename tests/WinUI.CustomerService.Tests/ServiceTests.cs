@@ -57,6 +57,28 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 		}
 
 		[Fact]
+		public void Contact_TextSearchWithAnd_FindsEitherPart()
+		{
+			using (Contact form = Show(new Contact(0, 0, "企业客户")))
+			{
+				string first = Unique("L"), second = Unique("L");
+				foreach (string number in new[] { first, second })
+				{
+					Click(form, "NewButton_Click");
+					F<TextBox>(form, "ContactNumberTextBox").Text = number;
+					F<TextBox>(form, "FullNameTextBox").Text = "联" + number;
+					Click(form, "SaveButton_Click");
+				}
+				F<ComboBox>(form, "cbSearchColumn").SelectedIndex = 4;
+				F<TextBox>(form, "tbSearchKey").Text = first + " and " + second;
+				Click(form, "btnSearch_Click");
+				Assert.Equal(2, F<DataGridView>(form, "ContactDataGridView").RowCount);
+				Assert.True(Pick(form, "ContactDataGridView", "ContactNumber", first));
+				Assert.True(Pick(form, "ContactDataGridView", "ContactNumber", second));
+			}
+		}
+
+		[Fact]
 		public void Contact_OfCollectiveAndCorporation_ShowsTheirUnitNames()
 		{
 			string unit = Unique("K"), corporationNumber;
