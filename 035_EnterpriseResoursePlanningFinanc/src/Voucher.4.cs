@@ -73,12 +73,12 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                             try { Period = int.Parse(this.PeriodTextBox.Text.Trim()); }
                             catch { }
                         }
-                        string dSerialNumber;
-                        dSerialNumber = SerialNumber.ToString();
-                        string dType = "明细账";
+                        string dSubNumber;
+                        dSubNumber = SerialNumber.ToString();
+                        string dCategory = "明细账";
                         string dRelationType = "";
                         int dRelationID = 0;
-                        string dRelationName = "";
+                        string dBusinessType = "";
                         string dBusinessNumber = "";
                         string dBalanceCompany = "";
                         string dBalanceType = "";
@@ -93,29 +93,29 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                         decimal dCurrencyRate = 0;
                         string dCurrency = "";
 
-                        string Summary = "";
+                        string Type = "";
                         string Direction = "";
-                        string SubjectName = "";
+                        string Summary = "";
                         // Opening-balance and accumulation lines take their summary and name from
                         // the type, and their direction from the subject dialog; ordinary lines
                         // use the subject's own name.
                         if (this.TypeComboBox.Text.Trim() == "年初余额")
                         {
+                            Type = "年初余额";
                             Summary = "年初余额";
-                            SubjectName = "年初余额";
                             Direction = dialog.DirectionComboBox.Text.Trim();
                         }
                         else if (this.TypeComboBox.Text.Trim() == "期初累计")
                         {
+                            Type = "期初累计";
                             Summary = "期初累计";
-                            SubjectName = "期初累计";
                             Direction = dialog.DirectionComboBox.Text.Trim();
 
                         }
                         else
                         {
-                            Summary = "记账";
-                            SubjectName = dialog.SubjectNameTextBox.Text.Trim();
+                            Type = "记账";
+                            Summary = dialog.SubjectNameTextBox.Text.Trim();
 
                             // Only the first ordinary line of a voucher gets a default debit
                             // direction; later lines are created with an empty direction and must
@@ -149,7 +149,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                         string dRemark = "";
                         string LastModifiedUserID = this.strFullName;
 
-                        voucherDetaildata.SetInsertAccountBook(CompanyID, AccountID, VoucherID, SerialNumber, VoucherDate, VoucherWord, VoucherNumber, dSerialNumber, Period, Summary, dType, dRelationType, dRelationID, dRelationName, dBusinessNumber, dBalanceCompany, dBalanceType, dBalanceNumber, dBalanceDate, dBillType, dBillNumber, dQuantity, dUnit, dPrice, dMoneyQty, dCurrency, dCurrencyRate, SubjectName, SubjectID, Subject2ID, Direction, DebitMoney, CreditMoney, Balance, Department, Handler, Director, Bursar, Treasurer, Fillin, Check, Tally, Post, Checkup, Verification, VerificationDate, dDiscontinued, dExplain, dRemark, LastModifiedUserID);
+                        voucherDetaildata.SetInsertAccountBook(CompanyID, AccountID, VoucherID, SerialNumber, VoucherDate, VoucherWord, VoucherNumber, dSubNumber, Period, Type, dCategory, dRelationType, dRelationID, dBusinessType, dBusinessNumber, dBalanceCompany, dBalanceType, dBalanceNumber, dBalanceDate, dBillType, dBillNumber, dQuantity, dUnit, dPrice, dMoneyQty, dCurrency, dCurrencyRate, Summary, SubjectID, Subject2ID, Direction, DebitMoney, CreditMoney, Balance, Department, Handler, Director, Bursar, Treasurer, Fillin, Check, Tally, Post, Checkup, Verification, VerificationDate, dDiscontinued, dExplain, dRemark, LastModifiedUserID);
                         int AccountBookID = voucherDetailsys.CreateAccountBook(voucherDetaildata);
                         // The business layer returns -2 for a duplicate entry number and another
                         // non-positive value for other failures; any positive value is the new
@@ -260,22 +260,22 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                     try { Period = int.Parse(this.PeriodTextBox.Text.Trim()); }
                     catch { }
                 }
-                string dSerialNumber = SerialNumber.ToString();
+                string dSubNumber = SerialNumber.ToString();
                 string dType = DetailDataGridView.Rows[rowIndex].Cells["dType"].Value.ToString();
-                string dRelationType = "明细账";
+                string dCategory = "明细账";
 
-                string dRelationName = DetailDataGridView.Rows[rowIndex].Cells["dRelationType"].Value.ToString();
+                string dRelationType = DetailDataGridView.Rows[rowIndex].Cells["dRelationType"].Value.ToString();
                 int dRelationID = (int)DetailDataGridView.Rows[rowIndex].Cells["dRelationID"].Value;
 
-                string dBusinessNumber = DetailDataGridView.Rows[rowIndex].Cells["BusinessType"].Value.ToString();
-                string dBalanceCompany = DetailDataGridView.Rows[rowIndex].Cells["dBusinessNumber"].Value.ToString();
+                string dBusinessType = DetailDataGridView.Rows[rowIndex].Cells["BusinessType"].Value.ToString();
+                string dBusinessNumber = DetailDataGridView.Rows[rowIndex].Cells["dBusinessNumber"].Value.ToString();
 
-                string dBalanceType = DetailDataGridView.Rows[rowIndex].Cells["dBalanceCompany"].Value.ToString();
-                string dBalanceNumber = DetailDataGridView.Rows[rowIndex].Cells["dBalanceType"].Value.ToString();
+                string dBalanceCompany = DetailDataGridView.Rows[rowIndex].Cells["dBalanceCompany"].Value.ToString();
+                string dBalanceType = DetailDataGridView.Rows[rowIndex].Cells["dBalanceType"].Value.ToString();
                 // The grid is read by column name, so the update call depends on these columns
                 // existing in the loaded detail table; a missing name throws before anything is
                 // saved.
-                string dBalanceNo = DetailDataGridView.Rows[rowIndex].Cells["dBalanceNumber"].Value.ToString();
+                string dBalanceNumber = DetailDataGridView.Rows[rowIndex].Cells["dBalanceNumber"].Value.ToString();
 
                 DateTime dBalanceDate = DateTime.Parse(DetailDataGridView.Rows[rowIndex].Cells["dBalanceDate"].Value.ToString());
 
@@ -361,7 +361,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 string LastModifiedUserID = this.strFullName;
                 #endregion
 
-                voucherDetaildata.SetUpdateAccountBook(DetailID, SerialNumber, VoucherDate, VoucherWord, VoucherNumber, dSerialNumber, Period, dType, dRelationType, dRelationName, dRelationID, dBusinessNumber, dBalanceCompany, dBalanceType, dBalanceNumber, dBalanceNo, dBalanceDate, dBillType, dBillNumber, dQuantity, dUnit, dPrice, dMoneyQty, dCurrency, dCurrencyRate, Summary, SubjectID, Subject2ID, Direction, DebitMoney, CreditMoney, Balance, Department, Handler, Director, Bursar, Treasurer, Fillin, Check, Tally, Post, Checkup, Verification, VerificationDate, dDiscontinued, dExplain, dRemark, LastModifiedUserID);
+                voucherDetaildata.SetUpdateAccountBook(DetailID, SerialNumber, VoucherDate, VoucherWord, VoucherNumber, dSubNumber, Period, dType, dCategory, dRelationType, dRelationID, dBusinessType, dBusinessNumber, dBalanceCompany, dBalanceType, dBalanceNumber, dBalanceDate, dBillType, dBillNumber, dQuantity, dUnit, dPrice, dMoneyQty, dCurrency, dCurrencyRate, Summary, SubjectID, Subject2ID, Direction, DebitMoney, CreditMoney, Balance, Department, Handler, Director, Bursar, Treasurer, Fillin, Check, Tally, Post, Checkup, Verification, VerificationDate, dDiscontinued, dExplain, dRemark, LastModifiedUserID);
                 int flag = voucherDetailsys.UpdateAccountBook(voucherDetaildata);
                 if (flag < 0)
                 {
