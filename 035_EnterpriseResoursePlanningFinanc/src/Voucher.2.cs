@@ -526,8 +526,8 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 				cbSearchOperator.SelectedIndex = 0;
 				dtVoucherDate = Main.dtOpenDate.AddSeconds(-1);
 			}
-			string strRelationType = "";
-			string strRelationType0 = RelationTypeComboBox.Text.Trim();
+			string strCategory = "";
+			string strRelationType = RelationTypeComboBox.Text.Trim();
 			int intRelationID = 0;
 			// An unparseable relation ID is saved as 0.
 			if (RelationIDLabel.Text.Trim() != "")
@@ -629,7 +629,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 					System.Windows.Forms.MessageBox.Show("您没有权限添加记账凭证！", "错误提示：");
 					return;
 				}
-				voucherdata.SetInsertVoucher(intCompanyID0, intAccountID0, dtVoucherDate, strVoucherWord, strVoucherNumber, intPeriod, strType, strRelationType, strRelationType0, intRelationID, strBusinessNumber, strBalanceCompany, strBalanceType, strBalanceNumber, dtBalanceDate, strBillType, strBillNumber, decQuantity, strUnit, decPrice, decMoneyQty, strCurrency, decCurrencyRate, intAccessory, strDepartment, strHandler, strDirector, strBursar, strTreasurer, strFillin, strCheck, strTally, strPost, boolDiscontinued, strExplain, strRemark, strCreator);
+				voucherdata.SetInsertVoucher(intCompanyID0, intAccountID0, dtVoucherDate, strVoucherWord, strVoucherNumber, intPeriod, strType, strCategory, strRelationType, intRelationID, strBusinessNumber, strBalanceCompany, strBalanceType, strBalanceNumber, dtBalanceDate, strBillType, strBillNumber, decQuantity, strUnit, decPrice, decMoneyQty, strCurrency, decCurrencyRate, intAccessory, strDepartment, strHandler, strDirector, strBursar, strTreasurer, strFillin, strCheck, strTally, strPost, boolDiscontinued, strExplain, strRemark, strCreator);
 				int intReturnValue = vouchersys.CreateVoucher(voucherdata);
 				// CreateVoucher returns -2 for a duplicate voucher number and a positive new
 				// VoucherID on success. Anything else is reported as a failure.
@@ -687,7 +687,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 
 				strPost = PostComboBox.Text.Trim();
 
-				voucherdata.SetUpdateVoucher(intVoucherID0, dtVoucherDate, strVoucherWord, strVoucherNumber, intPeriod, strType, strRelationType, strRelationType0, intRelationID, strBusinessNumber, strBalanceCompany, strBalanceType, strBalanceNumber, dtBalanceDate, strBillType, strBillNumber, decQuantity, strUnit, decPrice, decMoneyQty, strCurrency, decCurrencyRate, intAccessory, strDepartment, strHandler, strDirector, strBursar, strTreasurer, strFillin, strCheck, strTally, strPost, boolDiscontinued, strExplain, strRemark, strMender);
+				voucherdata.SetUpdateVoucher(intVoucherID0, dtVoucherDate, strVoucherWord, strVoucherNumber, intPeriod, strType, strCategory, strRelationType, intRelationID, strBusinessNumber, strBalanceCompany, strBalanceType, strBalanceNumber, dtBalanceDate, strBillType, strBillNumber, decQuantity, strUnit, decPrice, decMoneyQty, strCurrency, decCurrencyRate, intAccessory, strDepartment, strHandler, strDirector, strBursar, strTreasurer, strFillin, strCheck, strTally, strPost, boolDiscontinued, strExplain, strRemark, strMender);
 				// The row position is captured before the update and refresh, so the same position
 				// can be reselected. That happens only if the voucher at that index is still the
 				// one just updated.
