@@ -659,12 +659,12 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
             DateTime dateBalance = System.DateTime.Now;
             string strBillType = "";
             string strBillNumber = "";
-            decimal intQuantity = 0;
+            decimal decQuantity = 0;
             if (QuantityTextBox.Text.Trim() != "")
             {
                 try
                 {
-                    intQuantity = decimal.Parse(QuantityTextBox.Text.Trim());
+                    decQuantity = decimal.Parse(QuantityTextBox.Text.Trim());
                 }
                 catch
                 {
@@ -719,9 +719,9 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
 
             }
 
-            // The explain field is always saved as "期初余额". The text typed in ExplainTextBox goes
-            // into strRemark, and RemarkTextBox goes into strRemark0.
-            string strExplain = "期初余额";
+            // The summary is always saved as "期初余额". The text typed in ExplainTextBox goes
+            // into strExplain, and RemarkTextBox goes into strRemark.
+            string strSummary = "期初余额";
 
             if (SubjectIDLabel.Text.Trim() == "")
             {
@@ -793,8 +793,8 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
             bool bVerification = false;
             DateTime dateVerification = System.DateTime.Parse("1900-1-1 00:00:00");
             bool bDiscontinued = DiscontinuedCheckBox.Checked;
-            string strRemark = ExplainTextBox.Text.Trim();
-            string strRemark0 = RemarkTextBox.Text.Trim();
+            string strExplain = ExplainTextBox.Text.Trim();
+            string strRemark = RemarkTextBox.Text.Trim();
             string strCreator = strFullName;
             string strMender = strFullName;
             // An empty DetailIDLabel means the panel holds a new, unsaved entry. New, initialize
@@ -808,7 +808,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                     MessageBox.Show("您没有权限添加" + strTitle + "！", "错误提示");
                     return;
                 }
-                accountBookdata.SetInsertAccountBook(intCompanyID, intAccountID, intVoucherID, intSerialNumber, dateVoucher, strVoucherWord, strVoucherNumber, strSubNumber, intPeriod, strType, strCategory, strRelationType, intRelationID, strBusinessType, strBusinessNumber, strBalanceCompany, strBalanceType, strBalanceNumber, dateBalance, strBillType, strBillNumber, intQuantity, strUnit, dPrice, dMoney, strCurrency, dExchangeRate, strExplain, intSubjectID,intSubject2ID, strDirection, dDebitMoney, dCreditMoney, dBalance, strDepartment, strHandler, strDirector, strBursar, strTreasurer, strFillin, strCheck, strTally, strPost, strCheckup, bVerification, dateVerification, bDiscontinued, strRemark, strRemark0, strCreator);
+                accountBookdata.SetInsertAccountBook(intCompanyID, intAccountID, intVoucherID, intSerialNumber, dateVoucher, strVoucherWord, strVoucherNumber, strSubNumber, intPeriod, strType, strCategory, strRelationType, intRelationID, strBusinessType, strBusinessNumber, strBalanceCompany, strBalanceType, strBalanceNumber, dateBalance, strBillType, strBillNumber, decQuantity, strUnit, dPrice, dMoney, strCurrency, dExchangeRate, strSummary, intSubjectID,intSubject2ID, strDirection, dDebitMoney, dCreditMoney, dBalance, strDepartment, strHandler, strDirector, strBursar, strTreasurer, strFillin, strCheck, strTally, strPost, strCheckup, bVerification, dateVerification, bDiscontinued, strExplain, strRemark, strCreator);
                 
                 int nCount = accountBooksys.CreateAccountBook(accountBookdata);
 
@@ -849,7 +849,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 }
                  
                 int intDetailID = this.intDetailID;
-                accountBookdata.SetUpdateAccountBook(intDetailID, intSerialNumber, dateVoucher, strVoucherWord, strVoucherNumber, strSubNumber, intPeriod, strType, strCategory, strRelationType, intRelationID, strBusinessType, strBusinessNumber, strBalanceCompany, strBalanceType, strBalanceNumber, dateBalance, strBillType, strBillNumber, intQuantity, strUnit, dPrice, dMoney, strCurrency, dExchangeRate, strExplain, intSubjectID, intSubject2ID, strDirection, dDebitMoney, dCreditMoney, dBalance, strDepartment, strHandler, strDirector, strBursar, strTreasurer, strFillin, strCheck, strTally, strPost, strCheckup, bVerification, dateVerification, bDiscontinued, strRemark, strRemark0, strMender);
+                accountBookdata.SetUpdateAccountBook(intDetailID, intSerialNumber, dateVoucher, strVoucherWord, strVoucherNumber, strSubNumber, intPeriod, strType, strCategory, strRelationType, intRelationID, strBusinessType, strBusinessNumber, strBalanceCompany, strBalanceType, strBalanceNumber, dateBalance, strBillType, strBillNumber, decQuantity, strUnit, dPrice, dMoney, strCurrency, dExchangeRate, strSummary, intSubjectID, intSubject2ID, strDirection, dDebitMoney, dCreditMoney, dBalance, strDepartment, strHandler, strDirector, strBursar, strTreasurer, strFillin, strCheck, strTally, strPost, strCheckup, bVerification, dateVerification, bDiscontinued, strExplain, strRemark, strMender);
                 // The current index is captured before the update and the reload, because
                 // reloading rebinds the grid and resets the current row.
                 intRowIndex = AccountBookDataGridView.CurrentRow.Index; 
