@@ -30,9 +30,9 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 intAccountIDValue = this.intAccountID;
             else
                 intAccountIDValue = int.Parse(accountIDLabel.Text.Trim());
-            int intReceiptIDValue = 0;
-            string strModuleCodeValue = "流水账";
-            int intMenuIDValue = 0;
+            int intVoucherIDValue = 0;
+            string strCategoryValue = "流水账";
+            int intSerialNumberValue = 0;
             // DateTime.Parse throws on text it cannot read, and this runs before any of the
             // validation below.
             DateTime dateVoucherDateValue = DateTime.Parse(VoucherDateDTUC.Value);
@@ -45,8 +45,8 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
             }
             string strVoucherWord = VoucherWordComboBox.Text.Trim();
             string strVoucherNumber = VoucherNumberTextBox.Text.Trim();
-            string strVoucherNumberValue = "";
-            int intVoucherItemValue = 0;
+            string strSubNumberValue = "";
+            int intPeriodValue = 0;
             string strTypeValue = "";
             // A blank type defaults to "记账", so strNumber and the saved record always carry a
             // type.
@@ -121,8 +121,8 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 }
             }
             string strSummaryValue = summarySUC.Text.Trim();
-            int intAccountIDValue2 = int.Parse(accountSUC.ID);
-            int intCategoryIDValue = int.Parse(categorySUC.ID);
+            int intSubjectIDValue = int.Parse(accountSUC.ID);
+            int intSubject2IDValue = int.Parse(categorySUC.ID);
             string strDirectionValue = "";
             strDirectionValue = DirectionComboBox.Text.Trim();
             decimal decDebitMoneyValue = 0;
@@ -158,7 +158,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
             string strFillinValue = fillinSUC.Text;
             string strCheckValue = checkSUC.Text;
             string strTallyValue = tallySUC.Text;
-            string strAuthorityValue = PostComboBox.Text.Trim();
+            string strPostValue = PostComboBox.Text.Trim();
             string strCheckupValue = checkupSUC.Text;
             bool bolVerificationValue = VerificationCheckBox.Checked;
             // An unverified entry gets the fixed date 1900-01-01 instead of a real date. Anything
@@ -192,7 +192,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 if(VoucherDateDTUC.Checked == false)
                     dateVoucherDateValue = DateTime.Parse("1900-1-1");
 
-                dataModel.SetInsertAccountBook(intCompanyIDValue, intAccountIDValue, intReceiptIDValue, intMenuIDValue, dateVoucherDateValue, strVoucherWord, strVoucherNumber, strVoucherNumberValue, intVoucherItemValue, strTypeValue, strModuleCodeValue, strRelationTypeValue, intRelationIDValue, strBusinessTypeValue, strBusinessNumberValue, strBalanceCompanyValue, strBalanceTypeValue, strBalanceNumberValue, dateBalanceDateTimeValue, strBillTypeValue, strBillNumberValue, decQuantityValue, strUnitValue, decPriceValue, decMoneyQtyValue, strCurrencyValue, decCurrencyRateValue, strSummaryValue, intAccountIDValue2, intCategoryIDValue, strDirectionValue, decDebitMoneyValue, decCreditMoneyValue, decBalanceValue, strDepartmentValue, strHandlerValue, strDirectorValue, strBursarValue, strTreasurerValue, strFillinValue, strCheckValue, strTallyValue, strAuthorityValue, strCheckupValue, bolVerificationValue, dateVerificationDateValue, bolDiscontinuedValue, strExplainValue, strRemarkValue, strCreatorName);
+                dataModel.SetInsertAccountBook(intCompanyIDValue, intAccountIDValue, intVoucherIDValue, intSerialNumberValue, dateVoucherDateValue, strVoucherWord, strVoucherNumber, strSubNumberValue, intPeriodValue, strTypeValue, strCategoryValue, strRelationTypeValue, intRelationIDValue, strBusinessTypeValue, strBusinessNumberValue, strBalanceCompanyValue, strBalanceTypeValue, strBalanceNumberValue, dateBalanceDateTimeValue, strBillTypeValue, strBillNumberValue, decQuantityValue, strUnitValue, decPriceValue, decMoneyQtyValue, strCurrencyValue, decCurrencyRateValue, strSummaryValue, intSubjectIDValue, intSubject2IDValue, strDirectionValue, decDebitMoneyValue, decCreditMoneyValue, decBalanceValue, strDepartmentValue, strHandlerValue, strDirectorValue, strBursarValue, strTreasurerValue, strFillinValue, strCheckValue, strTallyValue, strPostValue, strCheckupValue, bolVerificationValue, dateVerificationDateValue, bolDiscontinuedValue, strExplainValue, strRemarkValue, strCreatorName);
                 // CreateAccountBook returns the new id on success, -2 for a duplicate voucher
                 // number, and other values of 0 or less for any other failure.
                 int intNewID = businessObject.CreateAccountBook(dataModel);
@@ -251,7 +251,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 // after LoadData. CurrentRow must not be null here.
                 intRowIndex = dataDataGridView.CurrentRow.Index;
                 intChangedID = intID;
-                dataModel.SetUpdateAccountBook(intChangedID, intMenuIDValue, dateVoucherDateValue, strVoucherWord, strVoucherNumber, strVoucherNumberValue, intVoucherItemValue, strTypeValue, strModuleCodeValue, strRelationTypeValue, intRelationIDValue, strBusinessTypeValue, strBusinessNumberValue, strBalanceCompanyValue, strBalanceTypeValue, strBalanceNumberValue, dateBalanceDateTimeValue, strBillTypeValue, strBillNumberValue, decQuantityValue, strUnitValue, decPriceValue, decMoneyQtyValue, strCurrencyValue, decCurrencyRateValue, strSummaryValue, intAccountIDValue2, intCategoryIDValue, strDirectionValue, decDebitMoneyValue, decCreditMoneyValue, decBalanceValue, strDepartmentValue, strHandlerValue, strDirectorValue, strBursarValue, strTreasurerValue, strFillinValue, strCheckValue, strTallyValue, strAuthorityValue, strCheckupValue, bolVerificationValue, dateVerificationDateValue, bolDiscontinuedValue, strExplainValue, strRemarkValue, strModifierName);
+                dataModel.SetUpdateAccountBook(intChangedID, intSerialNumberValue, dateVoucherDateValue, strVoucherWord, strVoucherNumber, strSubNumberValue, intPeriodValue, strTypeValue, strCategoryValue, strRelationTypeValue, intRelationIDValue, strBusinessTypeValue, strBusinessNumberValue, strBalanceCompanyValue, strBalanceTypeValue, strBalanceNumberValue, dateBalanceDateTimeValue, strBillTypeValue, strBillNumberValue, decQuantityValue, strUnitValue, decPriceValue, decMoneyQtyValue, strCurrencyValue, decCurrencyRateValue, strSummaryValue, intSubjectIDValue, intSubject2IDValue, strDirectionValue, decDebitMoneyValue, decCreditMoneyValue, decBalanceValue, strDepartmentValue, strHandlerValue, strDirectorValue, strBursarValue, strTreasurerValue, strFillinValue, strCheckValue, strTallyValue, strPostValue, strCheckupValue, bolVerificationValue, dateVerificationDateValue, bolDiscontinuedValue, strExplainValue, strRemarkValue, strModifierName);
                 int intNewID = businessObject.UpdateAccountBook(dataModel);
                 // UpdateAccountBook uses -2 for a duplicate voucher number and other negatives for
                 // failure. 0 counts as success here, unlike the insert path.
