@@ -419,10 +419,10 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
                 // The return line copies the stocked quantity as both received and ordered
                 // quantity, and rejected is zero, so only goods actually put into stock can be
                 // returned.
-                decimal decReceivedQty = (decimal)dgvPurchaseDetail.Rows[i].Cells["StockedQty"].Value;
-                decimal decOrderQty = decReceivedQty;
+                decimal decOrderQty = (decimal)dgvPurchaseDetail.Rows[i].Cells["StockedQty"].Value;
+                decimal decReceivedQty = decOrderQty;
                 decimal decRejectedQty = 0;
-                int intLocationID = 0;
+                int intSerialNumber = 0;
                 int pLocationID = (int)dgvPurchaseDetail.Rows[i].Cells["pLocationID"].Value;
 
                 // intOLocationID sets the location rule for the target order: -1 means no
@@ -457,7 +457,7 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
                 string strComment = "";
                 string strModifiedBy = strFullName;
 
-                opdata.SetInsertPurchaseDetail(intCompanyID, intOOrderID, intLocationID, (int)dgvPurchaseDetail.Rows[i].Cells["ProductID"].Value, decUnitPrice, decReceivedQty, decOrderQty, decRejectedQty, pLocationID, strCarrierTrackingNumber, strComment, strModifiedBy);
+                opdata.SetInsertPurchaseDetail(intCompanyID, intOOrderID, intSerialNumber, (int)dgvPurchaseDetail.Rows[i].Cells["ProductID"].Value, decUnitPrice, decOrderQty, decReceivedQty, decRejectedQty, pLocationID, strCarrierTrackingNumber, strComment, strModifiedBy);
 
                 // CreatePurchaseDetail returns a new ID greater than 0 on success, -2 when the
                 // stock location does not exist, and -3 when the product is already on the order.
