@@ -297,13 +297,13 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             {
                 // locationSUC.ID must hold an integer here, or int.Parse throws.
                 int intLocationID = int.Parse(locationSUC.ID);
-                // Warehouse, subtotal and currency are always saved as 0 from this form.
-                int intWarehouseID = 0;
+                // The second location, collective and contact IDs are always saved as 0 from this form.
+                int intLocation2ID = 0;
                 sCategory = cbCategory.Text.Trim();
                 string sType = cbType.Text.Trim();
                 string sRelationNumber = relationSUC.Number;
-                int intSubTotal = 0;
-                int intCurrencyID = 0;
+                int intCollectiveID = 0;
+                int intContactID = 0;
                 decimal decPrice = 0;
                 if (tbPrice.Text.Trim() != "")
                 {
@@ -318,7 +318,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                 string sHandler = handlerSUC.Text.Trim();
                 string sDirector = directorSUC.Text.Trim();
                 string sVerify = verifySUC.Text.Trim();
-                string sConsiger = consignerSUC.Text.Trim();
+                string sConsigner = consignerSUC.Text.Trim();
                 string sExplain = tbExplain.Text.Trim();
                 string sRemark = tbRemark.Text.Trim();
                 string sCreator = strFullName;
@@ -338,7 +338,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                     // An unchecked order date becomes the 1900-1-1 "no date" value, but only for
                     // new orders.
                     if (!OrderDateDTUC.Checked) dtOrderDate = DateTime.Parse("1900-1-1");
-                    orddata.SetInsertOrder(intEventCompanyID, intParentID, sOrderNumber, dtOrderDate, dtCheckDate, dtShipDate, intLocationID, intWarehouseID, sCategory, sType, sRelationNumber, intSubTotal, intCurrencyID, decPrice, sStatus, sSource, sDepartmentName, sHandler, sDirector, sVerify, sConsiger, sExplain, sRemark, sCreator);
+                    orddata.SetInsertOrder(intEventCompanyID, intParentID, sOrderNumber, dtOrderDate, dtCheckDate, dtShipDate, intLocationID, intLocation2ID, sCategory, sType, sRelationNumber, intCollectiveID, intContactID, decPrice, sStatus, sSource, sDepartmentName, sHandler, sDirector, sVerify, sConsigner, sExplain, sRemark, sCreator);
                     int intResult = ordsys.CreateOrder(orddata);
                     // A result of -2 means the order number is already taken. 0 or any other
                     // negative result means the insert failed.
@@ -387,7 +387,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
 
                     int intOrderID = int.Parse(lblOrderID.Text.Trim());
 
-                    orddata.SetUpdateOrder(intOrderID, intParentID, sOrderNumber, dtOrderDate, dtCheckDate, dtShipDate, intLocationID, intWarehouseID, sCategory, sType, sRelationNumber, intSubTotal, intCurrencyID, decPrice, sStatus, sSource, sDepartmentName, sHandler, sDirector, sVerify, sConsiger, sExplain, sRemark, sMender);
+                    orddata.SetUpdateOrder(intOrderID, intParentID, sOrderNumber, dtOrderDate, dtCheckDate, dtShipDate, intLocationID, intLocation2ID, sCategory, sType, sRelationNumber, intCollectiveID, intContactID, decPrice, sStatus, sSource, sDepartmentName, sHandler, sDirector, sVerify, sConsigner, sExplain, sRemark, sMender);
                     int intResult = ordsys.UpdateOrder(orddata);
                     if (intResult == -2)
                     {
