@@ -110,9 +110,9 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
 		//积分规则 -- OKButton
 		private void OKButton_Click(object sender, EventArgs e)
 		{
-			// RuleID, RuleName, Payment, Executor and PaymentRemark are fixed values written on
-			// every save; the record itself is picked by the loaded intRuleID, not by RuleID.
-			int RuleID = 1;
+			// SerialNumber, RuleName, Accumulate, Defaulted and Remark are fixed values written on
+			// every save; the record itself is picked by the loaded intRuleID, not by SerialNumber.
+			int SerialNumber = 1;
 			string RuleName = "默认规则";
 			bool Executed = ExecutedCheckBox.Checked;
 			decimal StartMoney = 0;
@@ -143,7 +143,7 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
 					return;
 				}
 			}
-			string Payment = "消费";
+			string Accumulate = "消费";
 			bool Commended = CommendedCheckBox.Checked;
 			decimal Commend = 0;
 			if (CommendTextBox.Text.Trim() != "")
@@ -173,9 +173,9 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
 				}
 			}
 			bool Multilevel = MultilevelCheckBox.Checked;
-			bool Executor = false;
-			string ExecutorLevel = strFullName;
-			string PaymentRemark = "";
+			bool Defaulted = false;
+			string Mender = strFullName;
+			string Remark = "";
 			
 			// Saving happens only when a rule row was loaded; if RuleIDLabel is still empty, OK
 			// does nothing and gives no message.
@@ -191,7 +191,7 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
 				{
 					// This local shadows the field of the same name and holds the same value.
 					int intRuleID = this.intRuleID;
-					integralruledata.SetUpdateIntegralRule(intRuleID, RuleID, RuleName, Executed, StartMoney, Consume, Payment, Commended, Commend, Introduced, Introducer, Multilevel, Executor, ExecutorLevel, PaymentRemark);
+					integralruledata.SetUpdateIntegralRule(intRuleID, SerialNumber, RuleName, Executed, StartMoney, Consume, Accumulate, Commended, Commend, Introduced, Introducer, Multilevel, Defaulted, Mender, Remark);
 					if (!integralrulesys.UpdateIntegralRule(integralruledata))
 						MessageBox.Show("修改积分规则失败！", "错误提示：");
 					else
