@@ -25,13 +25,13 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             // can be reselected afterwards.
             intRowIndex = AccountBookDataGridView.CurrentRow.Index;
 
-            bool condfirm = AuditedCheckBox.Checked;
-            bool success = EligibilityCheckBox.Checked;
+            bool bAudited = AuditedCheckBox.Checked;
+            bool bEligibility = EligibilityCheckBox.Checked;
 
-            string autholname = strFullName;
+            string strAuditor = strFullName;
 
 
-            accountBookdata.SetAuditingAccountBook(intDetailID, condfirm, success, autholname);
+            accountBookdata.SetAuditingAccountBook(intDetailID, bAudited, bEligibility, strAuditor);
 
             if (accountBooksys.AuditingAccountBook(accountBookdata) == true)
             {
