@@ -759,12 +759,12 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
 			Image myImage;
 			try
 			{
-				FileStream lonny;
+				FileStream fileStream;
 				// The file is opened read-only, and only while the Bitmap is built.
-				lonny = new FileStream(enteredName,FileMode.Open,FileAccess.Read);
-				Bitmap bpm = new Bitmap(lonny);
+				fileStream = new FileStream(enteredName,FileMode.Open,FileAccess.Read);
+				Bitmap bpm = new Bitmap(fileStream);
 				myImage = bpm;
-				lonny.Close();
+				fileStream.Close();
 			}
 			catch
 			{
