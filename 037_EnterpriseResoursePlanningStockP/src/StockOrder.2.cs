@@ -421,41 +421,41 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                 strTitle = "选择销售出货商品";
             }
 
-            Inventory your_form = new Inventory();
-            your_form.Mode = "Select";
-            your_form.Title = strTitle;
+            Inventory inventory = new Inventory();
+            inventory.Mode = "Select";
+            inventory.Title = strTitle;
             if (intWarehouseID > 0)
             {
-                your_form.sucLocation.Checked = true;
-                your_form.sucLocation.ID = intWarehouseID.ToString();
-                your_form.sucLocation.FullID = locationSUC.FullID;
-                your_form.sucLocation.Text = locationSUC.Text.Trim();
-                ((Control)your_form.sucLocation).Enabled = false;
+                inventory.sucLocation.Checked = true;
+                inventory.sucLocation.ID = intWarehouseID.ToString();
+                inventory.sucLocation.FullID = locationSUC.FullID;
+                inventory.sucLocation.Text = locationSUC.Text.Trim();
+                ((Control)inventory.sucLocation).Enabled = false;
             }
-            your_form.ShowDialog(this);
-            if (!your_form.Selected)
+            inventory.ShowDialog(this);
+            if (!inventory.Selected)
             {
-                your_form.Dispose();
+                inventory.Dispose();
                 return;
             }
-            lblDetailID.Text = your_form.productIDLabel.Text;
-            int intGoodID = int.Parse(your_form.productIDLabel.Text);
-            if (intGoodID == 0) return;
-            string strGoodName = your_form.productSUC.Text;
+            lblDetailID.Text = inventory.productIDLabel.Text;
+            int intProductID = int.Parse(inventory.productIDLabel.Text);
+            if (intProductID == 0) return;
+            string strProductName = inventory.productSUC.Text;
             decimal decUnitPrice = 0;
             // Purchase titles use the purchase price and all other titles use the sale price.
-            if (strTitle.IndexOf("采购") >= 0) decUnitPrice = your_form.purchasePriceNUC.Value;
-            else decUnitPrice = your_form.priceNUC.Value;
+            if (strTitle.IndexOf("采购") >= 0) decUnitPrice = inventory.purchasePriceNUC.Value;
+            else decUnitPrice = inventory.priceNUC.Value;
             // The quantity is truncated to a whole number by the int cast, so 2.7 becomes 2.
-            decimal decOrderQty = (int)your_form.quantityNumericUpDown.Value;
+            decimal decOrderQty = (int)inventory.quantityNumericUpDown.Value;
 
             // Each product may appear only once per order; the check runs against the loaded view
             // before the insert, and the server's -3 result covers the same case.
             foreach (DataRow dr in opdv.Table.Rows)
             {
-                if ((int)dr["ProductID"] == intGoodID)
+                if ((int)dr["ProductID"] == intProductID)
                 {
-                    MessageBox.Show("该商品服务 " + strGoodName + " 在列表中已经存在。", "错误提示");
+                    MessageBox.Show("该商品服务 " + strProductName + " 在列表中已经存在。", "错误提示");
                     return;
                 }
             }
@@ -465,11 +465,11 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             int intSerialNumber = dgvStockDetail.RowCount + 1;
 
             int intLocationID = 0;
-            intLocationID = int.Parse(your_form.locationIDLabel.Text);
+            intLocationID = int.Parse(inventory.locationIDLabel.Text);
             string strCarrierTrackingNumber = "";
             string strComment = "";
             string strAuthor = strFullName;
-            opdata.SetInsertStockDetail(intCompanyID, this.intOrderID, intSerialNumber, intGoodID, decUnitPrice, decOrderQty,
+            opdata.SetInsertStockDetail(intCompanyID, this.intOrderID, intSerialNumber, intProductID, decUnitPrice, decOrderQty,
                 intLocationID, strCarrierTrackingNumber, strComment, strAuthor);
             int intRowAffected = opsys.CreateStockDetail(opdata);
             // -2 and -3 are specific failures from CreateStockDetail; each shows its own message
@@ -477,16 +477,16 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             // greater than 0.
             if (intRowAffected == -2)
             {
-                MessageBox.Show("商品服务 " + strGoodName + " 库存货位不存在。", "错误提示");
+                MessageBox.Show("商品服务 " + strProductName + " 库存货位不存在。", "错误提示");
             }
             if (intRowAffected == -3)
             {
-                MessageBox.Show("商品服务 " + strGoodName + " 在当前库存单中已经存在。", "错误提示");
+                MessageBox.Show("商品服务 " + strProductName + " 在当前库存单中已经存在。", "错误提示");
             }
             if (intRowAffected > 0)
             {
                 strEventDescription = "\r\n" + System.DateTime.Now.ToString("HH:mm:ss")
-                    + " 添加 商品服务 " + strGoodName + "。";
+                    + " 添加 商品服务 " + strProductName + "。";
 
                 //---------------Update Current Working Event-----------------
                 CurrentEvent.SetUpdateEvent(intEventID, strEventDescription);
@@ -496,16 +496,16 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                     MessageBox.Show("不能追加事件描述！", "错误提示：");
                 }
 
-                MessageBox.Show("添加商品服务 " + strGoodName + " 成功！", "成功提示：");
+                MessageBox.Show("添加商品服务 " + strProductName + " 成功！", "成功提示：");
                 LoadStockDetail();
                 ((Control)locationSUC).Enabled = false;
             }
             else
             {
-                MessageBox.Show("添加商品服务 " + strGoodName + " 失败！", "错误提示：");
+                MessageBox.Show("添加商品服务 " + strProductName + " 失败！", "错误提示：");
             }
                 
-            your_form.Dispose();
+            inventory.Dispose();
         }
 
         private void dgvStockDetail_RowEnter(object sender, DataGridViewCellEventArgs e)
