@@ -677,12 +677,12 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                     }
                     else
                     {
-                        int index2;
-                        index2 = this.CategoryTreeView.SelectedNode.Index;
-                        object thisobject;
-                        thisobject = this.CategoryTreeView.SelectedNode.Parent.Nodes[index2];
+                        int intIndex;
+                        intIndex = this.CategoryTreeView.SelectedNode.Index;
+                        TreeNode selectedNode;
+                        selectedNode = this.CategoryTreeView.SelectedNode.Parent.Nodes[intIndex];
                         TreeNode Node;
-                        Node = MoveTo(((TreeNode)thisobject).Index - 1, (TreeNode)thisobject);
+                        Node = MoveTo(selectedNode.Index - 1, selectedNode);
                         this.CategoryTreeView.SelectedNode = Node;
                         this.CategoryTreeView.Focus();
                     }
@@ -768,12 +768,12 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                     }
                     else
                     {
-                        int index2;
-                        index2 = this.CategoryTreeView.SelectedNode.Index;
-                        object thisobject;
-                        thisobject = this.CategoryTreeView.SelectedNode.Parent.Nodes[index2];
+                        int intIndex;
+                        intIndex = this.CategoryTreeView.SelectedNode.Index;
+                        TreeNode selectedNode;
+                        selectedNode = this.CategoryTreeView.SelectedNode.Parent.Nodes[intIndex];
                         TreeNode Node;
-                        Node = MoveTo(((TreeNode)thisobject).Index + 2, (TreeNode)thisobject);
+                        Node = MoveTo(selectedNode.Index + 2, selectedNode);
                         this.CategoryTreeView.SelectedNode = Node;
                         this.CategoryTreeView.Focus();
                     }
