@@ -159,8 +159,8 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
             // The names are resolved against Application.StartupPath, not the current working
             // directory. If defaultbg.jpg is also missing, the Bitmap constructor throws. The
             // Bitmap holds its image file open for as long as the image is in use.
-            if (File.Exists(Path.Combine(Application.StartupPath, "background.jpg"))) this.BackgroundImage = (System.Drawing.Image)new System.Drawing.Bitmap(Path.Combine(Application.StartupPath, "background.jpg"), true);
-            else this.BackgroundImage = (System.Drawing.Image)new System.Drawing.Bitmap(Path.Combine(Application.StartupPath, "defaultbg.jpg"), true);
+            if (File.Exists(Path.Combine(Application.StartupPath, "background.jpg"))) this.BackgroundImage = new System.Drawing.Bitmap(Path.Combine(Application.StartupPath, "background.jpg"), true);
+            else this.BackgroundImage = new System.Drawing.Bitmap(Path.Combine(Application.StartupPath, "defaultbg.jpg"), true);
         }
 
         /// <summary>
