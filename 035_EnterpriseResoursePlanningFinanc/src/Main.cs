@@ -173,8 +173,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             // no account name.
             if (ap.GetApplicationTitle(ref ds))
             {
-                DataView dv = new DataView();
-                dv = ds.Tables["ApplicationTitleList"].DefaultView;
+                DataView dv = ds.Tables["ApplicationTitleList"].DefaultView;
                 dv.RowFilter = "SerialNumber=19";
                 this.Text = dv.Table.Rows[39]["Title"].ToString()+" - "+strAccountName;
             }
