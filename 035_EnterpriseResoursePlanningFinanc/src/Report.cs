@@ -406,8 +406,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             }
             if (((this.lblID.Text.Trim() != "") && (this.lblID.Tag != null)) && (this.tbSearchKey.Text.Trim() != ""))
             {
-                string str4;
-                str4 = this.lblID.Tag.ToString().Trim();
+                string str4 = this.lblID.Tag.ToString().Trim();
                 // The filter is a prefix match on the chosen subject's code, so the subject and
                 // all of its child codes are kept. Single quotes are doubled so that a quote
                 // inside a code does not end the RowFilter string literal.
@@ -603,11 +602,10 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 // An empty list still leaves the copied, unfilled template in the chosen folder.
                 if (this.AccountBookDataGridView.RowCount != 0)
                 {
-                    string str5 = str3;
                     object missing = Missing.Value;
                     Microsoft.Office.Interop.Excel._Application application = new Microsoft.Office.Interop.Excel.ApplicationClass();
                     application.Visible = true;
-                    Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(str5, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
+                    Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(str3, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
                     Microsoft.Office.Interop.Excel._Worksheet worksheet = workbook.Worksheets[1] as Microsoft.Office.Interop.Excel._Worksheet;
                     worksheet.Cells[1, "A"] = this.strMode;
                     worksheet.Cells[1, "C"] = "日期：" + this.dtpSearchDate.Value.ToString("yyyy-MM-dd HH:mm:ss") + " 至 " + this.dtpEndDate.Value.ToString("yyyy-MM-dd HH:mm:ss");
@@ -1690,10 +1688,9 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 
         private void LoadLevel()
         {
-            DataTable table = new DataTable();
             // The grid's Level column displays "Name" for each stored "Number", taken from the
             // shared level table.
-            table = Common.Data.LevelData.LevelDataTable();
+            DataTable table = Common.Data.LevelData.LevelDataTable();
             this.Level.DataSource = table;
             this.Level.DisplayMember = "Name";
             this.Level.ValueMember = "Number";
