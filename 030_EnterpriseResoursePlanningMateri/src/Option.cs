@@ -69,12 +69,11 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
         {
             EnterpriseResoursePlanning.IntegrateControl.WinUI.Category category = new EnterpriseResoursePlanning.IntegrateControl.WinUI.Category();
 
-            string[] strConfigurations = new string[18];
             // Slot order must match the order of the key lines written in OKButton_Click: 0
             // location, 1 buyer, 2 payer, 3 to 5 stock order, stock audit and money account flags,
             // 6 cash, 7 bank, 8 and 9 categories, 10 money audit, 11 voucher flag, 12 to 16 ledger
             // accounts, 17 voucher audit.
-            strConfigurations = GetConfiguration();
+            string[] strConfigurations = GetConfiguration();
 
             locationSUC.ID = strConfigurations[0];
             locationSUC.Text = category.GetName(int.Parse(strConfigurations[0]));
