@@ -99,42 +99,41 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
         private void LoadConfiguration()
         {
             EnterpriseResoursePlanning.IntegrateControl.WinUI.Category WinUI_Category = new EnterpriseResoursePlanning.IntegrateControl.WinUI.Category();
-            string[] stra = new string[18];
 
-            stra = GetConfiguration();
+            string[] strConfigurations = GetConfiguration();
 
-            locationSUC.ID = stra[0];
-            locationSUC.Text = GetCategory("存放位置", int.Parse(stra[0]))[1];
-            SalesPersonComboBox.SelectedValue = int.Parse(stra[1]);
-            PayeeComboBox.SelectedValue = int.Parse(stra[2]);
-            StockOrderCheckBox.Checked = stra[3] == "true" ? true : false;
-            StockOrderAuditCheckBox.Checked = stra[4] == "true" ? true : false;
-            MoneyAccountCheckBox.Checked = stra[5] == "true" ? true : false;
-            cashSUC.ID = stra[6];
-            cashSUC.Number = GetCategory("账户", int.Parse(stra[6]))[0];
-            cashSUC.Text = GetCategory("账户", int.Parse(stra[6]))[1];
-            bankSUC.ID = stra[7];
-            bankSUC.Number = GetCategory("账户", int.Parse(stra[7]))[0];
-            bankSUC.Text = GetCategory("账户", int.Parse(stra[7]))[1];
-            category1SUC.ID = stra[8];
-            category1SUC.Number = GetCategory("收支类别", int.Parse(stra[8]))[0];
-            category1SUC.Text = GetCategory("收支类别", int.Parse(stra[8]))[1];
-            category2SUC.ID = stra[9];
-            category2SUC.Number = GetCategory("收支类别", int.Parse(stra[9]))[0];
-            category2SUC.Text = GetCategory("收支类别", int.Parse(stra[9]))[1];
-            MoneyAccountAuditCheckBox.Checked = stra[10] == "true" ? true : false;
-            VoucherCheckBox.Checked = stra[11] == "true" ? true : false;
-            sucSubject1001.ID = stra[12];
-            sucSubject1001.Text = WinUI_Category.GetNumber(int.Parse(stra[12])) + " " + WinUI_Category.GetName(int.Parse(stra[12]));
-            sucSubject1002.ID = stra[13];
-            sucSubject1002.Text = WinUI_Category.GetNumber(int.Parse(stra[13])) + " " + WinUI_Category.GetName(int.Parse(stra[13]));
-            sucSubject1122.ID = stra[14];
-            sucSubject1122.Text = WinUI_Category.GetNumber(int.Parse(stra[14])) + " " + WinUI_Category.GetName(int.Parse(stra[14]));
-            sucSubject2205.ID = stra[15];
-            sucSubject2205.Text = WinUI_Category.GetNumber(int.Parse(stra[15])) + " " + WinUI_Category.GetName(int.Parse(stra[15]));
-            sucSubject6001.ID = stra[16];
-            sucSubject6001.Text = WinUI_Category.GetNumber(int.Parse(stra[16])) + " " + WinUI_Category.GetName(int.Parse(stra[16]));
-            VoucherAuditCheckBox.Checked = stra[17] == "true" ? true : false;
+            locationSUC.ID = strConfigurations[0];
+            locationSUC.Text = GetCategory("存放位置", int.Parse(strConfigurations[0]))[1];
+            SalesPersonComboBox.SelectedValue = int.Parse(strConfigurations[1]);
+            PayeeComboBox.SelectedValue = int.Parse(strConfigurations[2]);
+            StockOrderCheckBox.Checked = strConfigurations[3] == "true" ? true : false;
+            StockOrderAuditCheckBox.Checked = strConfigurations[4] == "true" ? true : false;
+            MoneyAccountCheckBox.Checked = strConfigurations[5] == "true" ? true : false;
+            cashSUC.ID = strConfigurations[6];
+            cashSUC.Number = GetCategory("账户", int.Parse(strConfigurations[6]))[0];
+            cashSUC.Text = GetCategory("账户", int.Parse(strConfigurations[6]))[1];
+            bankSUC.ID = strConfigurations[7];
+            bankSUC.Number = GetCategory("账户", int.Parse(strConfigurations[7]))[0];
+            bankSUC.Text = GetCategory("账户", int.Parse(strConfigurations[7]))[1];
+            category1SUC.ID = strConfigurations[8];
+            category1SUC.Number = GetCategory("收支类别", int.Parse(strConfigurations[8]))[0];
+            category1SUC.Text = GetCategory("收支类别", int.Parse(strConfigurations[8]))[1];
+            category2SUC.ID = strConfigurations[9];
+            category2SUC.Number = GetCategory("收支类别", int.Parse(strConfigurations[9]))[0];
+            category2SUC.Text = GetCategory("收支类别", int.Parse(strConfigurations[9]))[1];
+            MoneyAccountAuditCheckBox.Checked = strConfigurations[10] == "true" ? true : false;
+            VoucherCheckBox.Checked = strConfigurations[11] == "true" ? true : false;
+            sucSubject1001.ID = strConfigurations[12];
+            sucSubject1001.Text = WinUI_Category.GetNumber(int.Parse(strConfigurations[12])) + " " + WinUI_Category.GetName(int.Parse(strConfigurations[12]));
+            sucSubject1002.ID = strConfigurations[13];
+            sucSubject1002.Text = WinUI_Category.GetNumber(int.Parse(strConfigurations[13])) + " " + WinUI_Category.GetName(int.Parse(strConfigurations[13]));
+            sucSubject1122.ID = strConfigurations[14];
+            sucSubject1122.Text = WinUI_Category.GetNumber(int.Parse(strConfigurations[14])) + " " + WinUI_Category.GetName(int.Parse(strConfigurations[14]));
+            sucSubject2205.ID = strConfigurations[15];
+            sucSubject2205.Text = WinUI_Category.GetNumber(int.Parse(strConfigurations[15])) + " " + WinUI_Category.GetName(int.Parse(strConfigurations[15]));
+            sucSubject6001.ID = strConfigurations[16];
+            sucSubject6001.Text = WinUI_Category.GetNumber(int.Parse(strConfigurations[16])) + " " + WinUI_Category.GetName(int.Parse(strConfigurations[16]));
+            VoucherAuditCheckBox.Checked = strConfigurations[17] == "true" ? true : false;
         }
 
 
