@@ -97,10 +97,9 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 					cbOtherColumnValue.Items.Clear();
 
 					//--取得当前地区
-					DataTable dtbTerritory=new DataTable();
 					// Binds to a copy, so a selection here does not move the current row of other
 					// bindings on the shared Territory table.
-					dtbTerritory=galvevanDataSet.Tables["Territory"].DefaultView.Table.Copy();
+					DataTable dtbTerritory=galvevanDataSet.Tables["Territory"].DefaultView.Table.Copy();
 					cbOtherColumnValue.DataSource=dtbTerritory;
 					cbOtherColumnValue.DisplayMember="TerritoryName";
 					cbOtherColumnValue.ValueMember="TerritoryID";
