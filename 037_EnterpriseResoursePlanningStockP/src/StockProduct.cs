@@ -138,8 +138,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
         // 加载存放位置列表
         private void SLoadLocation()
         {
-            DataSet ds = new DataSet();
-            ds = stockdbo.GetLocation(intCompanyID);
+            DataSet ds = stockdbo.GetLocation(intCompanyID);
             DataView dv = new DataView();
             // A "全部仓库" entry with ID 0 and serial 0 is added to the list, and sorting by
             // SerialNumber puts it ahead of the real locations, assuming their serial numbers sort
