@@ -58,11 +58,10 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                         int CompanyID = this.intCompanyID;
                         int AccountID = int.Parse(this.AccountIDLabel.Text.Trim());
                         int VoucherID = int.Parse(this.VoucherIDLabel.Text.Trim());
-                        int SerialNumber;
                         // The new line is numbered after the last row shown: with 4 rows on screen
                         // it gets serial 5. This assumes the grid holds every line of the selected
                         // voucher.
-                        SerialNumber = this.DetailDataGridView.RowCount + 1;
+                        int SerialNumber = this.DetailDataGridView.RowCount + 1;
                         DateTime VoucherDate = this.VoucherDateTimePicker.Value;
                         string VoucherWord = this.VoucherWordComboBox.Text.Trim();
                         string VoucherNumber = this.VoucherNumberTextBox.Text.Trim();
@@ -73,8 +72,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                             try { Period = int.Parse(this.PeriodTextBox.Text.Trim()); }
                             catch { }
                         }
-                        string dSubNumber;
-                        dSubNumber = SerialNumber.ToString();
+                        string dSubNumber = SerialNumber.ToString();
                         string dCategory = "明细账";
                         string dRelationType = "";
                         int dRelationID = 0;
@@ -239,8 +237,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 
                 // CurrentRow is null when the grid has no rows, so these bounds checks only cover
                 // an index outside the current row count.
-                int rowIndex = -1;
-                rowIndex = DetailDataGridView.CurrentRow.Index;
+                int rowIndex = DetailDataGridView.CurrentRow.Index;
                 if (rowIndex < 0)
                     return;
                 if (rowIndex >= DetailDataGridView.RowCount)
@@ -303,8 +300,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 }
                 else Direction = DetailDataGridView.Rows[rowIndex].Cells["Direction"].Value.ToString();
 
-                decimal DebitMoney = 0;
-                DebitMoney = (decimal)DetailDataGridView.Rows[rowIndex].Cells["DebitMoney"].Value;
+                decimal DebitMoney = (decimal)DetailDataGridView.Rows[rowIndex].Cells["DebitMoney"].Value;
                 // For ordinary lines the chosen side must carry a positive amount; opening-balance
                 // and period-accumulation lines may carry zero or a negative figure on either
                 // side.
@@ -313,8 +309,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                     MessageBox.Show("借方金额格式错误。", "错误提示：");
                     return;
                 }
-                decimal CreditMoney = 0;
-                CreditMoney = (decimal)DetailDataGridView.Rows[rowIndex].Cells["CreditMoney"].Value;
+                decimal CreditMoney = (decimal)DetailDataGridView.Rows[rowIndex].Cells["CreditMoney"].Value;
                 if (Direction == "贷" && CreditMoney <= 0 && dType != "年初余额" && dType != "期初累计")
                 {
                     MessageBox.Show("贷方金额格式错误。", "错误提示：");
