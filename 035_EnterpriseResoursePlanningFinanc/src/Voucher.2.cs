@@ -503,8 +503,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 					return;
 				}
 			}
-			string strType = "";
-			strType = TypeComboBox.Text.Trim();
+			string strType = TypeComboBox.Text.Trim();
 			// A blank type is saved as "记账".
 			if (TypeComboBox.Text.Trim() == "")
 			{
