@@ -221,8 +221,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                     return;
                 }
             }
-            string strType = "";
-            strType = TypeComboBox.Text.Trim();
+            string strType = TypeComboBox.Text.Trim();
             if (TypeComboBox.Text.Trim() == "")
             {
                 strType = "记账";
