@@ -485,8 +485,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
             else
                 strTemp = CategoryNumberTextBox.Text.Trim() + " " + CategoryNameTextBox.Text.Trim();
 
-            int intParentID = 0;
-            intParentID = this.intParentID;
+            int intParentID = this.intParentID;
             // New entries take the grid row count, hidden root row included. With the parent and
             // three children shown, the new entry gets 4 and lands last.
             int intSerialNumber = CategoryDataGridView.RowCount;
