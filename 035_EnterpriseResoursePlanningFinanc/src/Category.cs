@@ -381,14 +381,11 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
         //保存类别
         private void SaveButton_Click(object sender, EventArgs e)
         {
-            int iCompanyID;
-            iCompanyID = this.intCompanyID;
+            int iCompanyID = this.intCompanyID;
 
-            int iAccountID;
-			iAccountID = this.intAccountID;
+            int iAccountID = this.intAccountID;
 
-            string strCategoryNumber;
-            strCategoryNumber = this.CategoryNumberTextBox.Text.Trim();
+            string strCategoryNumber = this.CategoryNumberTextBox.Text.Trim();
 
             // The name is required except in 摘要 mode.
             if (this.strMode != "摘要")
@@ -400,11 +397,9 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 }
             }
             
-            string strCategoryName;
-            strCategoryName = this.CategoryNameTextBox.Text.Trim();
+            string strCategoryName = this.CategoryNameTextBox.Text.Trim();
 
-            string strFind;
-            strFind = "";
+            string strFind = "";
             // Builds the display text used for tree nodes and the event log, in the same form
             // InitTree uses. Number "101" and name "Cash" give "101 Cash", and a name alone stands
             // as is.
@@ -413,33 +408,24 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             else
                 strFind = this.CategoryNumberTextBox.Text.Trim() + " " + this.CategoryNameTextBox.Text.Trim();
             
-            int iParentID;
-            iParentID = this.intParentID;
+            int iParentID = this.intParentID;
 
-            int iSerialNumber;
-            int iRowCount;
-            iRowCount = this.CategoryDataGridView.RowCount;
+            int iRowCount = this.CategoryDataGridView.RowCount;
             // A new entry's serial number is the grid row count, parent row included. With the
             // parent and three children shown it gets 4 and lands after them.
-            iSerialNumber = iRowCount;
+            int iSerialNumber = iRowCount;
 
-            string strIDCode;
-            strIDCode = this.strIDCode;
+            string strIDCode = this.strIDCode;
 
-            string strMark;
-            strMark = this.MarkTextBox.Text.Trim();
+            string strMark = this.MarkTextBox.Text.Trim();
 
-            string strType;
-            strType = this.TypeComboBox.Text.Trim();
+            string strType = this.TypeComboBox.Text.Trim();
 
-            byte bLevel;
-            bLevel = (byte)this.LevelNumericUpDown.Value;
+            byte bLevel = (byte)this.LevelNumericUpDown.Value;
             
-            string strDescription;
-            strDescription = this.DescriptionTextBox.Text.Trim();
+            string strDescription = this.DescriptionTextBox.Text.Trim();
             
-            bool bDiscontinued;
-            bDiscontinued = this.DiscontinuedCheckBox.Checked;
+            bool bDiscontinued = this.DiscontinuedCheckBox.Checked;
 
 
             // InitializeCategory clears this label, so empty means a new entry and anything else
@@ -662,8 +648,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 // tree in place; otherwise the grid and tree are reloaded.
                 if (this.splitContainer2.Panel2Collapsed)
                 {
-                    int iIndex;
-                    iIndex = this.CategoryTreeView.SelectedNode.Index;
+                    int iIndex = this.CategoryTreeView.SelectedNode.Index;
                     // The first sibling cannot move up.
                     if (iIndex <= 0) return;
                     // The target sent is the position among siblings counted from 1, which equals
@@ -677,8 +662,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                     }
                     else
                     {
-                        int intIndex;
-                        intIndex = this.CategoryTreeView.SelectedNode.Index;
+                        int intIndex = this.CategoryTreeView.SelectedNode.Index;
                         TreeNode selectedNode;
                         selectedNode = this.CategoryTreeView.SelectedNode.Parent.Nodes[intIndex];
                         TreeNode Node;
@@ -752,10 +736,9 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 
                 if (this.splitContainer2.Panel2Collapsed)
                 {
-                    int iIndex;
                     // This is the same position as in the grid branch: tree index i is grid row
                     // i+1, so one step down is i+2.
-                    iIndex = this.CategoryTreeView.SelectedNode.Index + 2;
+                    int iIndex = this.CategoryTreeView.SelectedNode.Index + 2;
                     // This stops the last sibling. With three siblings the last has index 2, which
                     // gives 4, and 4 equals Count+1.
                     if (iIndex >= this.CategoryTreeView.SelectedNode.Parent.Nodes.Count + 1) return;
@@ -768,8 +751,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                     }
                     else
                     {
-                        int intIndex;
-                        intIndex = this.CategoryTreeView.SelectedNode.Index;
+                        int intIndex = this.CategoryTreeView.SelectedNode.Index;
                         TreeNode selectedNode;
                         selectedNode = this.CategoryTreeView.SelectedNode.Parent.Nodes[intIndex];
                         TreeNode Node;
