@@ -617,8 +617,7 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
                 return;
             }
 
-            string fileName = "";
-            fileName = outputFilePath;
+            string fileName = outputFilePath;
             Excel._Application excel = null;
             Excel._Workbook workbook = null;
             Excel._Worksheet workSheet = null;
