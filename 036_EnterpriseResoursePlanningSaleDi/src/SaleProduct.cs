@@ -114,8 +114,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
             opdata.SetLoadSaleProduct(intCompanyID, strCondition);  //using the sql command to filter the data based on those conditions
             ds = opsys.GetSaleProduct(opdata);
             dv = ds.Tables["SaleProduct"].DefaultView;
-            string dvFilter = "";
-            dvFilter = strCondition;
+            string dvFilter = strCondition;
             // DataView.RowFilter uses DataColumn expression syntax, so every condition piece built
             // in btnSearch_Click must follow that syntax.
             dv.RowFilter = dvFilter;
