@@ -531,10 +531,9 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
 			bool bAudited = auditedCheckBox.Checked;
 			bool bEligibility = eligibilityCheckBox.Checked;
 			string strNameOfAuditor = strName;
-			int i = 0;
 
 			// 审核记录
-			i = stockdbo.AuditingProductByID(intIDOfTransaction, bAudited, bEligibility, strNameOfAuditor);
+			int i = stockdbo.AuditingProductByID(intIDOfTransaction, bAudited, bEligibility, strNameOfAuditor);
 			// A result of zero or less from the audit call is treated as failure, and no event is
 			// logged.
 			if (i <= 0)
@@ -603,8 +602,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
 			if(dialogResult==DialogResult.No)return;
 
 			// 删除记录
-			int i = 0;
-			i = stockdbo.DeleteProductByID(intIDOfTransaction);
+			int i = stockdbo.DeleteProductByID(intIDOfTransaction);
 			if (i <= 0)
 			{
 				MessageBox.Show("删除" + Module + " " + strReference + " 失败。","删除出错",MessageBoxButtons.OK,MessageBoxIcon.Error);
@@ -1004,9 +1002,8 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
 			}
 			else
 				str = nameTextBox.Text.Trim() + " 照片 " + photoFilenameLabel.Text;
-			int i = -1;
 			// 修改商品照片
-			i = stockdbo.UpdateProductPhotoByID(intPhotoID, intPhotoNo, intProductNo, bLargePhoto, strLargePhotoPath, bSmallPhoto, strSmallPhotoPath, isRecommend, strPhotoDescription);
+			int i = stockdbo.UpdateProductPhotoByID(intPhotoID, intPhotoNo, intProductNo, bLargePhoto, strLargePhotoPath, bSmallPhoto, strSmallPhotoPath, isRecommend, strPhotoDescription);
 			pbPhoto.Visible = false;
 
 			// Only a negative result counts as failure here, so a result of zero is still reported
@@ -1075,9 +1072,8 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
 			if(intCurrentRow<=0) return;
 
 			// 移动商品照片
-			int i = -1;
 			// This is reached only with index 1 or more, since the first photo returns above.
-			i = stockdbo.MoveProductPhoto(intPhotoID, intCurrentRow);
+			int i = stockdbo.MoveProductPhoto(intPhotoID, intCurrentRow);
 
 			if (i <= 0)
 			{
@@ -1134,10 +1130,9 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
 			if(intCurrentRow >= dgvPhoto.RowCount-1) return;
 
 			// 移动商品照片
-			int i = -1;
 			// Down passes the current index plus two, while up passes the index itself. For the
 			// third photo (index 2), up sends 2 and down sends 4.
-			i = stockdbo.MoveProductPhoto(intPhotoID, intCurrentRow+2);
+			int i = stockdbo.MoveProductPhoto(intPhotoID, intCurrentRow+2);
 
 			if (i <= 0)
 			{
