@@ -80,8 +80,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             // with the deletion.
             if (dr == DialogResult.No) return;
 
-            Int32 intRow = -1;
-            intRow = stockdbo.DeleteProductPhotoByID(intPhoto);
+            Int32 intRow = stockdbo.DeleteProductPhotoByID(intPhoto);
             // The return value is treated as a row count, and zero or negative means nothing was
             // deleted.
             if (intRow <= 0)
