@@ -123,8 +123,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
             string strSummaryValue = summarySUC.Text.Trim();
             int intSubjectIDValue = int.Parse(accountSUC.ID);
             int intSubject2IDValue = int.Parse(categorySUC.ID);
-            string strDirectionValue = "";
-            strDirectionValue = DirectionComboBox.Text.Trim();
+            string strDirectionValue = DirectionComboBox.Text.Trim();
             decimal decDebitMoneyValue = 0;
             if (DebitMoneyTextBox.Text.Trim() != "")
             {
