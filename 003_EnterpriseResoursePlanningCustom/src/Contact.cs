@@ -183,7 +183,7 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
 				MessageBox.Show("您没有权限审核联系人！", "错误提示：");
 				return;
 			}
-			if (ContactIDLabel.Text.ToString() == "")
+			if (ContactIDLabel.Text == "")
 			{
 				MessageBox.Show("请选择一位联系人。", "错误提示：");
 				return;
@@ -242,7 +242,7 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
 				MessageBox.Show("您没有权限删除联系人！", "错误提示：");
 				return;
 			}
-			if (ContactIDLabel.Text.ToString() == "" || ContactIDLabel.Text.ToString() == "ContactID")
+			if (ContactIDLabel.Text == "" || ContactIDLabel.Text == "ContactID")
 			{
 				MessageBox.Show("请选择一位联系人。", "错误提示：");
 				return;

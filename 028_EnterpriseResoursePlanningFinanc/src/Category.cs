@@ -682,7 +682,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 return;
             }
 
-            if (CategoryIDLabel.Text.ToString() == "")
+            if (CategoryIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一个" + strMode + "。", "错误提示");
                 return;
@@ -758,7 +758,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 return;
             }
 
-            if (CategoryIDLabel.Text.ToString() == "")
+            if (CategoryIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一个" + strMode + "。", "错误提示");
                 return;
@@ -831,7 +831,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 return;
             }
 
-            if (CategoryIDLabel.Text.ToString() == "")
+            if (CategoryIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一个" + strMode + "。", "错误提示");
                 return;

@@ -992,7 +992,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 MessageBox.Show("您没有权限审核" + strTitle + "！", "错误提示");
                 return;
             }
-            if (DetailIDLabel.Text.ToString() == "")
+            if (DetailIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一条" + strTitle + "。", "错误提示");
                 return;
@@ -1047,7 +1047,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 MessageBox.Show("您没有权限删除" + strTitle + "！", "错误提示");
                 return;
             }
-            if (DetailIDLabel.Text.ToString() == "")
+            if (DetailIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一条" + strTitle + "。", "错误提示");
                 return;

@@ -31,8 +31,8 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
             {
                 // With no vouchers loaded, or no voucher id shown yet, printing stops without a
                 // message.
-                if (dataDataGridView.Rows.Count == 0 || idLabel.Text.ToString() == ""
-                    || idLabel.Text.ToString() == "VoucherID")
+                if (dataDataGridView.Rows.Count == 0 || idLabel.Text == ""
+                    || idLabel.Text == "VoucherID")
                 {
                     return;
                 }

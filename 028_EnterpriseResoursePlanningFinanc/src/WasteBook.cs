@@ -611,7 +611,7 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
                 return;
             }
             // Printing needs at least one row and a selected entry.
-            if (dataDataGridView.Rows.Count == 0 || idLabel.Text.ToString() == "0")
+            if (dataDataGridView.Rows.Count == 0 || idLabel.Text == "0")
                 return;
             // The print dialog's result is ignored, so the preview opens even after Cancel.
             printDialog1.ShowDialog();

@@ -197,7 +197,7 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
                 MessageBox.Show("您没有权限修改采购" + strCategoryKey + "单！", "错误提示：");
                 return;
             }
-            if (lblOrderID.Text.ToString() == "")
+            if (lblOrderID.Text == "")
             {
                 MessageBox.Show("请选择一条采购" + strCategoryKey + "单。", "错误提示：");
                 return;
@@ -249,7 +249,7 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
                 MessageBox.Show("您没有权限修改采购" + strCategoryKey + "单！", "错误提示：");
                 return;
             }
-            if (lblOrderID.Text.ToString() == "")
+            if (lblOrderID.Text == "")
             {
                 MessageBox.Show("请选择一条采购" + strCategoryKey + "单。", "错误提示：");
                 return;
@@ -516,7 +516,7 @@ namespace EnterpriseResoursePlanning.MaterialPurchase.WinUI
             }
             // The label's design-time text "lblOrderID" counts as no order loaded, the same as an
             // empty label.
-            if (dgvPurchaseOrder.Rows.Count == 0 || lblOrderID.Text.ToString() == "" || lblOrderID.Text.ToString() == "lblOrderID")  return;
+            if (dgvPurchaseOrder.Rows.Count == 0 || lblOrderID.Text == "" || lblOrderID.Text == "lblOrderID")  return;
 
             // The print dialog result is not checked; the preview opens whether the user confirms
             // or cancels.

@@ -1963,7 +1963,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             }
             
             // Also blocks an action when the list is empty, since CurrentRow would then be null.
-            if (AccountIDLabel.Text.ToString() == "")
+            if (AccountIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一个账套。", "错误提示");
                 return;
@@ -2019,7 +2019,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 return;
             }
 
-            if (AccountIDLabel.Text.ToString() == "")
+            if (AccountIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一个账套。", "错误提示");
                 return;

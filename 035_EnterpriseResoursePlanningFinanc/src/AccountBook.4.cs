@@ -25,7 +25,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
 			DateTime dt=VoucherDateTimePicker.Value;
 			// The direction comes from the subject itself via GetDirection, not from
 			// DirectionComboBox. This value decides whether debit or credit raises the balance.
-			string strDirection=GetDirection(int.Parse(SubjectIDLabel.Text.ToString()));
+			string strDirection=GetDirection(int.Parse(SubjectIDLabel.Text));
 			decimal decBeginBalance=0;
 			decimal decDebitMoney=0;
 			decimal decCreditMoney=0;

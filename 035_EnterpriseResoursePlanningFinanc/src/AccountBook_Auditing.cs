@@ -15,7 +15,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 return;
             }
 
-            if (DetailIDLabel.Text.ToString() == "")
+            if (DetailIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一条" + strMode + "。", "错误提示");
                 return;
@@ -73,7 +73,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 return;
             }
 
-            if (DetailIDLabel.Text.ToString() == "")
+            if (DetailIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一条" + strMode + "。", "错误提示");
                 return;

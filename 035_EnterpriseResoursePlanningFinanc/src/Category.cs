@@ -618,7 +618,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 MessageBox.Show("您没有权限修改" + this.strMode + "！","错误提示");
                 return;
             }
-            if (this.CategoryIDLabel.Text.ToString() == "")
+            if (this.CategoryIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一个" + this.strMode + "。","错误提示");
                 return;
@@ -710,7 +710,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 MessageBox.Show("您没有权限修改" + this.strMode + "！", "错误提示");
                 return;
             }
-            if (this.CategoryIDLabel.Text.ToString() == "")
+            if (this.CategoryIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一个" + this.strMode + "。","错误提示");
                 return;
@@ -798,7 +798,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
                 return;
             }
             
-            if (this.CategoryIDLabel.Text.ToString() == "")
+            if (this.CategoryIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一个" + this.strMode + "。","错误提示");
                 return;

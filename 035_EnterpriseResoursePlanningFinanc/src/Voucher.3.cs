@@ -125,7 +125,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             {
                 MessageBox.Show("您没有权限审核记账凭证！", "错误提示：");
             }
-            else if (VoucherIDLabel.Text.ToString() == "")
+            else if (VoucherIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一条记账凭证。", "错误提示：");
             }
@@ -184,7 +184,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             {
                 MessageBox.Show("您没有权限删除记账凭证！", "错误提示：");
             }
-            else if (VoucherIDLabel.Text.ToString() == "")
+            else if (VoucherIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一条记账凭证。", "错误提示：");
             }

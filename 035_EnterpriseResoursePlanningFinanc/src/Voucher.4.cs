@@ -22,7 +22,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             // The same four guards (voucher chosen, update right, not audited and approved) open
             // every editing handler; a voucher is locked only when both audited and eligible are
             // checked.
-            if (this.VoucherIDLabel.Text.ToString() == "")
+            if (this.VoucherIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一个记账凭证。", "错误提示：");
             }
@@ -214,7 +214,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
         /// <returns></returns> 
         private void UpdateButton_Click(object sender, System.EventArgs e)
         {
-            if (this.VoucherIDLabel.Text.ToString() == "")
+            if (this.VoucherIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一个记账凭证。", "错误提示：");
             }
@@ -406,7 +406,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
         /// <returns></returns> 
         private void DelButton_Click(object sender, System.EventArgs e)
         {
-            if (this.VoucherIDLabel.Text.ToString() == "")
+            if (this.VoucherIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一个记账凭证。", "错误提示：");
             }
@@ -853,7 +853,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
         /// <returns></returns> 
         private void UpButton_Click(object sender, System.EventArgs e)
         {
-            if (this.VoucherIDLabel.Text.ToString() == "")
+            if (this.VoucherIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一个记账凭证。", "错误提示：");
             }

@@ -23,7 +23,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI {
         /// </summary>
         private void DownButton_Click(object sender, EventArgs e) {
             //防止无选择下移,造成意外进入。
-            if (this.VoucherIDLabel.Text.ToString() == "") {
+            if (this.VoucherIDLabel.Text == "") {
                 MessageBox.Show("请选择一个记账凭证。", "错误提示：");
             }
             else if (this.bAllowUpdate == false) {
@@ -85,7 +85,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI {
 
             // The label still showing its design-time text "VoucherID" means no voucher has been
             // loaded, so there is nothing to print.
-            if (this.VoucherDataGridView.Rows.Count == 0 || this.VoucherIDLabel.Text.ToString() == "" || this.VoucherIDLabel.Text.ToString() == "VoucherID") {
+            if (this.VoucherDataGridView.Rows.Count == 0 || this.VoucherIDLabel.Text == "" || this.VoucherIDLabel.Text == "VoucherID") {
                 return;
             }
 

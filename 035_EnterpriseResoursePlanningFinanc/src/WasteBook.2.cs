@@ -34,7 +34,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             #region 验证是否选中一条流水
             // DetailIDLabel is blank until a row has been picked. The delete below works on
             // intDetailID, so an empty label means there is nothing to delete.
-            if (DetailIDLabel.Text.ToString() == "")
+            if (DetailIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一条" + strTitle + "。", "错误提示");
                 return;

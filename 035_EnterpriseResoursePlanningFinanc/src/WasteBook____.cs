@@ -539,7 +539,7 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
             }
             // DetailIDLabel is empty only before any row is loaded, for example after the form is
             // reset following an insert.
-            if (DetailIDLabel.Text.ToString() == "")
+            if (DetailIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一条" + strTitle + "。", "错误提示");
                 return;

@@ -569,7 +569,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
                 return;
             }
             // The designer default text "lblOrderID" is treated the same as having no selection.
-            if (lblOrderID.Text.ToString() == "" || lblOrderID.Text.ToString() == "lblOrderID")
+            if (lblOrderID.Text == "" || lblOrderID.Text == "lblOrderID")
             {
                 MessageBox.Show("请选择一条销售" + strCategoryKey + "单。", "错误提示：");
                 return;

@@ -426,7 +426,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 				MessageBox.Show("您没有权限修改销售订单！","错误提示：");
 				return;
 			}
-			if(lblOrderID.Text.ToString()=="")
+			if(lblOrderID.Text=="")
 			{
 				MessageBox.Show("请选择一个销售订单。","错误提示：");
 				return;
@@ -835,7 +835,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 				MessageBox.Show("您没有权限修改销售"+strCategoryKey+"单！","错误提示：");
 				return;
 			}
-			else if(lblOrderID.Text.ToString()=="")
+			else if(lblOrderID.Text=="")
 			{
 				MessageBox.Show("请选择一条销售"+strCategoryKey+"单。","错误提示：");
 				return;

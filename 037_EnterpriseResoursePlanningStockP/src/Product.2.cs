@@ -51,7 +51,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                 return;
             }
 
-            if (photoIDLabel.Text.ToString() == "")
+            if (photoIDLabel.Text == "")
             {
                 MessageBox.Show("请选择一个" + Module + "照片。", "提示", MessageBoxButtons.OK
                     , MessageBoxIcon.Asterisk);

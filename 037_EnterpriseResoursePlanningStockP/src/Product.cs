@@ -936,7 +936,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
 			}
 
 			// Modify, up and down need a selected photo; the label is emptied when there are none.
-			if(photoIDLabel.Text.ToString() == "")
+			if(photoIDLabel.Text == "")
 			{
 				MessageBox.Show("请选择一个" + Module + "照片。","提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
 				return;
@@ -1058,7 +1058,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
 				return;
 			}
 
-			if(photoIDLabel.Text.ToString() == "")
+			if(photoIDLabel.Text == "")
 			{
 				MessageBox.Show("请选择一个" + Module + "照片。","提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
 				return;

@@ -367,7 +367,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                 MessageBox.Show("您没有权限修改入出库单！", "错误提示：");
                 return;
             }
-            if (lblOrderID.Text.ToString() == "")
+            if (lblOrderID.Text == "")
             {
                 MessageBox.Show("请选择一个入出库单。", "错误提示：");
                 return;
@@ -677,7 +677,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                 MessageBox.Show("您没有权限修改" + strCategoryKey + "单！", "错误提示：");
                 return;
             }
-            if (lblOrderID.Text.ToString() == "")
+            if (lblOrderID.Text == "")
             {
                 MessageBox.Show("请选择一条" + strCategoryKey + "单。", "错误提示：");
                 return;
@@ -724,7 +724,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                 MessageBox.Show("您没有权限修改" + strCategoryKey + "单！", "错误提示：");
                 return;
             }
-            if (lblOrderID.Text.ToString() == "")
+            if (lblOrderID.Text == "")
             {
                 MessageBox.Show("请选择一条" + strCategoryKey + "单。", "错误提示：");
                 return;

@@ -585,7 +585,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
                 return;
             }
 
-            if (lblOrderID.Text.ToString() == "")
+            if (lblOrderID.Text == "")
             {
                 MessageBox.Show("请选择一条" + strCategoryKey + "单。", "错误提示：");
                 return;
@@ -637,7 +637,7 @@ namespace EnterpriseResoursePlanning.StockProduct.WinUI
             }
 
             // The designer's default label text also counts as "no order selected".
-            if (lblOrderID.Text.ToString() == "" || lblOrderID.Text.ToString() == "lblOrderID")
+            if (lblOrderID.Text == "" || lblOrderID.Text == "lblOrderID")
             {
                 MessageBox.Show("请选择一条" + strCategoryKey + "单。", "错误提示：");
                 return;
