@@ -36,19 +36,25 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			}
 		}
 
+		/// <summary>Saves a new contact per number through the form, named "联" + its number.</summary>
+		static void NewContacts(Contact form, params string[] numbers)
+		{
+			foreach (string number in numbers)
+			{
+				Click(form, "NewButton_Click");
+				F<TextBox>(form, "ContactNumberTextBox").Text = number;
+				F<TextBox>(form, "FullNameTextBox").Text = "联" + number;
+				Click(form, "SaveButton_Click");
+			}
+		}
+
 		[Fact]
 		public void Contact_PickAnother_Modify_KeepsItsOwnNumber()
 		{
 			using (Contact form = Show(new Contact(0, 0, "企业客户")))
 			{
 				string first = Unique("L"), second = Unique("L");
-				foreach (string number in new[] { first, second })
-				{
-					Click(form, "NewButton_Click");
-					F<TextBox>(form, "ContactNumberTextBox").Text = number;
-					F<TextBox>(form, "FullNameTextBox").Text = "联" + number;
-					Click(form, "SaveButton_Click");
-				}
+				NewContacts(form, first, second);
 				Assert.True(Pick(form, "ContactDataGridView", "ContactNumber", first));
 				Assert.Equal(first, F<TextBox>(form, "ContactNumberTextBox").Text);
 				Assert.Contains("修改联系人 联" + first + " 成功！", Click(form, "SaveButton_Click"));
@@ -62,13 +68,7 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			using (Contact form = Show(new Contact(0, 0, "企业客户")))
 			{
 				string first = Unique("L"), second = Unique("L");
-				foreach (string number in new[] { first, second })
-				{
-					Click(form, "NewButton_Click");
-					F<TextBox>(form, "ContactNumberTextBox").Text = number;
-					F<TextBox>(form, "FullNameTextBox").Text = "联" + number;
-					Click(form, "SaveButton_Click");
-				}
+				NewContacts(form, first, second);
 				F<ComboBox>(form, "cbSearchColumn").SelectedIndex = 4;
 				F<TextBox>(form, "tbSearchKey").Text = first + " and " + second;
 				Click(form, "btnSearch_Click");

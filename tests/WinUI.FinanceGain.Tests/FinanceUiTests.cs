@@ -233,16 +233,22 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			return new AccountBookSystem().GetAccountBook(data).Tables["AccountBook"];
 		}
 
+		/// <summary>A new 记 voucher with the number, saved through the form; its messages.</summary>
+		static List<string> SaveVoucher(Voucher form, string number)
+		{
+			Click(form, "NewButton");
+			UiTest.Get<ComboBox>(form, "VoucherWordComboBox").Text = "记";
+			UiTest.Get<TextBox>(form, "VoucherNumberTextBox").Text = number;
+			return Click(form, "SaveButton");
+		}
+
 		[Fact]
 		public void VoucherIsSavedWithLinesAuditedAndDeleted()
 		{
 			string number = "7" + stamp;
 			using (Voucher form = Open(new Voucher("记账凭证", 0)))
 			{
-				Click(form, "NewButton");
-				UiTest.Get<ComboBox>(form, "VoucherWordComboBox").Text = "记";
-				UiTest.Get<TextBox>(form, "VoucherNumberTextBox").Text = number;
-				Assert.Contains("添加记账凭证成功！", Click(form, "SaveButton"));
+				Assert.Contains("添加记账凭证成功！", SaveVoucher(form, number));
 				DataGridView grid = UiTest.Get<DataGridView>(form, "VoucherDataGridView");
 				int voucher = (int)grid.Rows.Cast<DataGridViewRow>().Single(r => number.Equals(r.Cells["VoucherNumber"].Value)).Cells["VoucherID"].Value;
 
@@ -278,10 +284,7 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			System.Threading.Thread.Sleep(1100); // CreatedDate holds seconds; the list puts the newest first
 			using (Voucher form = Open(new Voucher("记账凭证", 0)))
 			{
-				Click(form, "NewButton");
-				UiTest.Get<ComboBox>(form, "VoucherWordComboBox").Text = "记";
-				UiTest.Get<TextBox>(form, "VoucherNumberTextBox").Text = number;
-				Assert.Contains("添加记账凭证成功！", Click(form, "SaveButton"));
+				Assert.Contains("添加记账凭证成功！", SaveVoucher(form, number));
 				DataGridView grid = UiTest.Get<DataGridView>(form, "VoucherDataGridView");
 				Assert.Equal(number, grid.CurrentRow.Cells["VoucherNumber"].Value);
 				Assert.Equal(grid.CurrentRow.Cells["VoucherID"].Value.ToString(), UiTest.Get<Label>(form, "VoucherIDLabel").Text);

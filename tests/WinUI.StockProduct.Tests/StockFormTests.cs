@@ -355,6 +355,17 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			}, () => UiTest.Call(form, "btnAdd_Click", null, EventArgs.Empty)));
 		}
 
+		/// <summary>A new order of the category with one line of the product, saved through the form.</summary>
+		static void NewOrder(string category, string number, int location, int product, int quantity)
+		{
+			using (StockOrder form = Open(new StockOrder(category, 0, 0)))
+			{
+				SaveNew(form, number, location);
+				Enter(UiTest.Get<DataGridView>(form, "dgvStockOrder"), "OrderNumber", number);
+				AddLine(form, product, quantity);
+			}
+		}
+
 		static decimal Stock(int product)
 		{
 			return Convert.ToDecimal(Sql("SELECT Quantity FROM Inventory WHERE ProductID = @p0", product));
@@ -574,12 +585,7 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 		{
 			int location = NewLocation();
 			int product = Stocked("", location);
-			using (StockOrder form = Open(new StockOrder("入库", 0, 0)))
-			{
-				SaveNew(form, key, location);
-				Enter(UiTest.Get<DataGridView>(form, "dgvStockOrder"), "OrderNumber", key);
-				AddLine(form, product, 6);
-			}
+			NewOrder("入库", key, location, product, 6);
 			string dir = Folder();
 			using (StockProduct.WinUI.StockProduct report = Open(new StockProduct.WinUI.StockProduct()))
 			{
@@ -604,18 +610,8 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 		{
 			int location = NewLocation();
 			int product = Stocked("", location);
-			using (StockOrder form = Open(new StockOrder("入库", 0, 0)))
-			{
-				SaveNew(form, key, location);
-				Enter(UiTest.Get<DataGridView>(form, "dgvStockOrder"), "OrderNumber", key);
-				AddLine(form, product, 6);
-			}
-			using (StockOrder form = Open(new StockOrder("出库", 0, 0)))
-			{
-				SaveNew(form, key + "O", location);
-				Enter(UiTest.Get<DataGridView>(form, "dgvStockOrder"), "OrderNumber", key + "O");
-				AddLine(form, product, 2);
-			}
+			NewOrder("入库", key, location, product, 6);
+			NewOrder("出库", key + "O", location, product, 2);
 			Sql("UPDATE StockDetail SET UnitPrice = 10 WHERE ProductID = @p0", product);
 			using (StockProduct.WinUI.StockProduct report = Open(new StockProduct.WinUI.StockProduct()))
 			{
