@@ -1,6 +1,6 @@
-// 028 WasteBook, generation B: what this piece held beside generation A (WasteBook.cs, WasteBook.2.cs, WasteBook.5.cs).
+// 028 WasteBook, generation B: what this piece held beside generation A (WasteBook.cs, WasteBook.Print.cs, WasteBook.Load.cs).
 // Its handlers repeat generation A's or are wired to no button, and they stand on a BLL AccountBook and an ErrorLog
-// that no part holds; the piece is kept here and left out of the build (see the README). WasteBook.3.cs keeps the
+// that no part holds; the piece is kept here and left out of the build (see the README). WasteBook.Designer.cs keeps the
 // constructor, InitializeComponent and the handlers generation A lacks.
 using System;
 using System.Windows.Forms;
