@@ -1,7 +1,7 @@
--- 基础数据库（IntegrateControl，部分 026/027/029/031/032）：公司、用户、权限、事件、应用程序标题、程序集信息、
+-- 基础数据库（IntegrateControl 与 ManagementInformationSystem.IntegrateControl）：公司、用户、权限、事件、应用程序标题、程序集信息、
 -- 数据库版本、分类；以及登录与权限所需的存储过程。最先加载；可重复加载。
 
--- 公司 (029 Company)
+-- 公司 (IntegrateControl.WinUI.Method Company)
 CREATE OR REPLACE TABLE Company (
 	CompanyID INT AUTO_INCREMENT PRIMARY KEY,
 	ParentID INT NOT NULL DEFAULT 0,
@@ -44,7 +44,7 @@ CREATE OR REPLACE TABLE `Event` (
 	Description LONGTEXT
 );
 
--- 应用程序标题 (029 ApplicationTitle)
+-- 应用程序标题 (IntegrateControl.WinUI.Method ApplicationTitle)
 CREATE OR REPLACE TABLE ApplicationTitle (
 	TitleID INT AUTO_INCREMENT PRIMARY KEY,
 	CompanyID INT NOT NULL,
@@ -57,14 +57,14 @@ CREATE OR REPLACE TABLE ApplicationTitle (
 	Mender VARCHAR(50)
 );
 
--- 程序集信息 (029 Assembly.GetAssemblyByDatabase)
+-- 程序集信息 (IntegrateControl.WinUI.Method Assembly.GetAssemblyByDatabase)
 CREATE OR REPLACE TABLE AssemblyInfo (
 	AssemblyID INT PRIMARY KEY,
 	Trademark VARCHAR(50), ProductName VARCHAR(100), Version VARCHAR(20), Copyright VARCHAR(100), Description VARCHAR(256),
 	CompanyName VARCHAR(100), ForShort VARCHAR(50), WebsiteName VARCHAR(100), WebsiteURL VARCHAR(256), Designer VARCHAR(50)
 );
 
--- 数据库版本 (029 Database.GetDatabaseVersion)
+-- 数据库版本 (IntegrateControl.WinUI.Method Database.GetDatabaseVersion)
 CREATE OR REPLACE TABLE DatabaseUpdate (
 	UpdateID INT AUTO_INCREMENT PRIMARY KEY,
 	VersionNumber VARCHAR(20) NOT NULL,
@@ -72,7 +72,7 @@ CREATE OR REPLACE TABLE DatabaseUpdate (
 	Description VARCHAR(256)
 );
 
--- 分类 (MIS 027/031/032；001 SelectUserControl 读 Sort 与 ParentName)
+-- 分类 (MIS BusinessObject/DataModel/SQLServer；ControlLibrary SelectUserControl 读 Sort 与 ParentName)
 CREATE OR REPLACE TABLE Category (
 	ID INT AUTO_INCREMENT PRIMARY KEY,
 	CompanyID INT NOT NULL,
@@ -386,7 +386,7 @@ INSERT INTO UserPopedom (UserID, PopedomID)
 	SELECT 1, seq FROM seq_70_to_72 UNION SELECT 1, seq FROM seq_91_to_97 UNION SELECT 1, seq FROM seq_262_to_263
 	UNION SELECT 1, 708 UNION SELECT 1, seq FROM seq_1100_to_1299 UNION SELECT 1, seq FROM seq_1500_to_1799
 	UNION SELECT 1, seq FROM seq_1900_to_1999;
--- 40 个标题；035/Main.cs LoadTitle 读第 40 行 (Rows[39])，故财务标题（序号 19）排在最后
+-- 40 个标题；FinanceGain.WinUI/Main.cs LoadTitle 读第 40 行 (Rows[39])，故财务标题（序号 19）排在最后
 INSERT INTO ApplicationTitle (CompanyID, SerialNumber, Category, Prefix, Name, Edition, VersionNumber, Title, Mender)
 	SELECT 1, s.SerialNumber, '系统', '', s.Name, '标准版', '2.0', s.Name, 'admin' FROM (
 		SELECT t.n, t.SerialNumber, CASE t.SerialNumber

@@ -391,7 +391,7 @@ SELECT c.ID, c.CompanyID, c.Number, c.Name, c.MobilePhone, IF(c.Type = '企业',
 	c.ManagementMode, c.ProductService
 FROM Customer c LEFT JOIN Category t ON t.ID = c.TerritoryID;
 
--- Member cards with the holder's name and phone (part 001's picker reads ID, CustomerID, Number, Name, Phone, InnerNumber).
+-- Member cards with the holder's name and phone (ControlLibrary's picker reads ID, CustomerID, Number, Name, Phone, InnerNumber).
 CREATE OR REPLACE VIEW MemberCardView AS
 SELECT m.CardID AS ID, m.CardNumber AS Number, c.Name, c.MobilePhone AS Phone, m.*
 FROM MemberCard m LEFT JOIN Customer c ON c.ID = m.CustomerID;

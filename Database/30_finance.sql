@@ -1,7 +1,7 @@
--- FinanceGain (parts 010/033/034/035, 028): accounts (账套), subjects (科目), categories (摘要/账户/收支类别),
--- vouchers (记账凭证) and account book lines (账簿明细), the views 035's own SQL reads (AccountBookView, [Subject]),
+-- FinanceGain (FinanceGain.* and FinanceAccount.WinUI): accounts (账套), subjects (科目), categories (摘要/账户/收支类别),
+-- vouchers (记账凭证) and account book lines (账簿明细), the views FinanceGain.WinUI's own SQL reads (AccountBookView, [Subject]),
 -- and the procedures FinanceGain.DataAccess calls. Base's GetCurrentAccount reads Account (AccountID, AccountName,
--- BeginDate, OpenDate, Current). The finance categories are rows of base's Category, as 001's pickers read them.
+-- BeginDate, OpenDate, Current). The finance categories are rows of base's Category, as ControlLibrary's pickers read them.
 -- Parameters share names with columns and win over them inside a procedure, so columns carry their table alias.
 -- MSSQL mode is stored with the procedures, so a Condition fragment may quote names as [Type].
 SET sql_mode = CONCAT(@@sql_mode, ',MSSQL');
@@ -41,7 +41,7 @@ CREATE TABLE IF NOT EXISTS Subject (
 );
 
 -- The categories (IDCode Account/IncomeExpense/Summary) are base's Category rows of 账户/收支类别/摘要; 摘要 are kept
--- with AccountID 0, as 001's picker reads them. Mark is the finance forms' own column.
+-- with AccountID 0, as ControlLibrary's picker reads them. Mark is the finance forms' own column.
 DROP TABLE IF EXISTS FinanceCategory;
 ALTER TABLE Category ADD COLUMN IF NOT EXISTS Mark VARCHAR(20);
 
@@ -89,7 +89,7 @@ CREATE TABLE IF NOT EXISTS AccountBook (
 );
 
 -- RelationName (关联名称) of a voucher or line, by RelationType as the finance forms' pickers store it: customers
--- (035's 个人客户/企业客户, 028's 客户/个人或单位), 035's vendor form (供应商: Vendor), 联系单位, 商品服务, 员工, and the
+-- (FinanceGain.WinUI's 个人客户/企业客户, FinanceAccount.WinUI's 客户/个人或单位), FinanceGain.WinUI's vendor form (供应商: Vendor), 联系单位, 商品服务, 员工, and the
 -- voucher's business records, named by their numbers (工资发放 by its month). Read when called, so the later files'
 -- tables may load after this one.
 DELIMITER //
@@ -107,7 +107,7 @@ RETURN IFNULL(CASE
 END, '') //
 DELIMITER ;
 
--- The lines with their subjects' codes and names (035 AccountBook/Voucher/OpeningBalance grids, GetBeginBalabce).
+-- The lines with their subjects' codes and names (FinanceGain.WinUI AccountBook/Voucher/OpeningBalance grids, GetBeginBalabce).
 CREATE OR REPLACE VIEW AccountBookView AS
 SELECT b.DetailID, b.CompanyID, b.AccountID, b.VoucherID, b.SerialNumber, b.VoucherDate, b.VoucherWord, b.VoucherNumber,
   b.SubNumber, b.Period, b.`Type`, b.Category, b.Summary, b.SubjectID, s.SubjectCode, s.SubjectName, b.Subject2ID,
@@ -119,7 +119,7 @@ SELECT b.DetailID, b.CompanyID, b.AccountID, b.VoucherID, b.SerialNumber, b.Vouc
   b.AuditedDate, b.Auditor, b.CreatedDate, b.ModifiedDate, b.AccessDate, b.Creator, b.Mender, b.Visitor
 FROM AccountBook b LEFT JOIN Subject s ON s.SubjectID = b.SubjectID LEFT JOIN Subject s2 ON s2.SubjectID = b.Subject2ID;
 
--- The waste book (035 WasteBook grid): its subjects are categories, 账户 (SubjectID) and 收支类别 (Subject2ID).
+-- The waste book (FinanceGain.WinUI WasteBook grid): its subjects are categories, 账户 (SubjectID) and 收支类别 (Subject2ID).
 CREATE OR REPLACE VIEW WasteBookView AS
 SELECT v.*, c.FullID AS CategoryIDNumber, c.Number AS CategoryNumber, c.Name AS CategoryName, c.FullName AS CategoryFullName,
   c2.FullID AS Category2IDNumber, c2.Number AS Category2Number, c2.Name AS Category2Name,
@@ -251,7 +251,7 @@ BEGIN
 END //
 
 -- Trial balance (科目余额表) of the account from BeginDate to EndDate: each subject sums its own and its
--- sub-subjects' posted lines (SubjectCode prefix), counted the way 035's GetBeginBalabce counts them: posted
+-- sub-subjects' posted lines (SubjectCode prefix), counted the way FinanceGain.WinUI's GetBeginBalabce counts them: posted
 -- (Tally not empty), not discontinued 记账/期初余额 lines of the 明细账; an opening-balance line brings in its
 -- Balance less its own movement.
 CREATE OR REPLACE PROCEDURE GetAccountBalance(IN CompanyID INT, IN AccountID INT, IN BeginDate DATETIME, IN EndDate DATETIME)

@@ -1,6 +1,6 @@
 -- HumanResource: departments, stations, employees, wages and attendance, with the procedures that
 -- HumanResource.DataAccess calls. Employee rows live in EmployeeInfo; the view Employee adds the
--- names part 001's picker SQL reads (ID, Number, Name, Alias, Department) to every HR column; it stays
+-- names ControlLibrary's picker SQL reads (ID, Number, Name, Alias, Department) to every HR column; it stays
 -- one table, so DELETE FROM Employee (database initialisation, 00_base.sql) works on it.
 -- Parameters share names with columns and win over them inside a procedure, so columns are
 -- always written with their table alias.

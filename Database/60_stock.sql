@@ -1,4 +1,4 @@
--- StockProduct (parts 023-025, 037): products, their photos, inventory, stock in/out orders and their lines, and the
+-- StockProduct (StockProduct.*): products, their photos, inventory, stock in/out orders and their lines, and the
 -- catalogues StockDBO keeps (product categories, units, locations, vendors).
 -- Product.CategoryID and Product/Inventory/StockOrder/StockDetail.LocationID hold ids of the shared Category table
 -- (Category='商品类别' / '存放位置', the rows the forms' pickers offer); Product.VendorID a CustomerView id (供应商).
@@ -6,7 +6,7 @@
 SET sql_mode = CONCAT(@@sql_mode, ',MSSQL');
 
 -- Product categories and storage locations are rows of the shared Category table (Category='商品类别' / '存放位置'),
--- the ones 037 Main's menus edit; StockDBO's ProductCategory/Location procedures read and write them under the old
+-- the ones StockProduct's Main menus edit; StockDBO's ProductCategory/Location procedures read and write them under the old
 -- column names. A location's principal, warehouseman and phone are kept in columns added to Category.
 DROP TABLE IF EXISTS ProductCategory;
 DROP TABLE IF EXISTS Location;

@@ -121,7 +121,7 @@ namespace EnterpriseResoursePlanning.HumanResource.Tests
 			EmployeeData data = NewEmployee(company, NewDepartment(company, "人事部"), "张三");
 			Assert.True(data.EmployeeID > 0);
 
-			// by company: the view Employee also carries the names part 001's picker reads
+			// by company: the view Employee also carries the names ControlLibrary's picker reads
 			EmployeeData load = new EmployeeData();
 			load.SetLoadEmployee(company);
 			DataRow row = Single(system.GetEmployee(load).Tables["Employee"]);

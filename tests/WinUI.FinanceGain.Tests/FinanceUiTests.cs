@@ -15,7 +15,7 @@ using Xunit;
 namespace EnterpriseResoursePlanning.WinUI.Tests
 {
 	/// <summary>
-	/// The finance forms' jobs (parts 035 and 028), opened as 035 Main's menus open them, behind its trial check: the
+	/// The finance forms' jobs (FinanceGain.WinUI and FinanceAccount.WinUI), opened as FinanceGain's Main menus open them, behind its trial check: the
 	/// account Main's Load would make current is set first. Rows carry a number of this run.
 	/// </summary>
 	public class FinanceUiTests
@@ -385,8 +385,8 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 		}
 	
 
-		/// <summary>Saves a line in 028's 收支记账 (the WasteBook parts 002 and 030 open): account, 收支类别 and the
-		/// contract business set as 001's pickers set them.</summary>
+		/// <summary>Saves a line in FinanceAccount's 收支记账 (the WasteBook the contract and purchase forms open): account, 收支类别 and the
+		/// contract business set as ControlLibrary's pickers set them.</summary>
 		static void SaveLine(FinanceAccount.WinUI.WasteBook form, string word, string number, int account, int kind, string money)
 		{
 			Click(form, "newButton");

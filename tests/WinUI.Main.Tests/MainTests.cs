@@ -71,7 +71,7 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
         [Fact]
         public void FinanceGainKeepsItsExpiredTrialBeforeTheBusinessMenus()
         {
-            // 035 Main's own expiry check stays in force: the voucher menu opens nothing, the start page still opens.
+            // FinanceGain's Main's own expiry check stays in force: the voucher menu opens nothing, the start page still opens.
             Assert.Equal(new[] { "Start" }, OpenChildren("FinanceGain", "voucherMenu", "StartToolStripMenuItem"));
         }
 

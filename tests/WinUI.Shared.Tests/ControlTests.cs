@@ -11,7 +11,7 @@ using Xunit;
 
 namespace EnterpriseResoursePlanning.WinUI.Tests
 {
-    /// <summary>The customer form as the 客户 menu opens it: it hosts most of part 001's controls.</summary>
+    /// <summary>The customer form as the 客户 menu opens it: it hosts most of ControlLibrary's controls.</summary>
     public sealed class CustomerHost : IDisposable
     {
         public readonly Customer Form;
@@ -36,7 +36,7 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
     }
 
     /// <summary>
-    /// Part 001's controls, each as a form hosts it (the customer form, or a form with the Items its designer gives).
+    /// ControlLibrary's controls, each as a form hosts it (the customer form, or a form with the Items its designer gives).
     /// </summary>
     public class ControlTests : IClassFixture<CustomerHost>
     {

@@ -533,7 +533,7 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			}
 		}
 
-		/// <summary>A 商品类别 saved in the shared Category form (037 Main's menu) is offered by the picker and filters the report.</summary>
+		/// <summary>A 商品类别 saved in the shared Category form (StockProduct's Main menu) is offered by the picker and filters the report.</summary>
 		[Fact]
 		public void SharedProductCategory_Picked_Filters_StockProduct_Report()
 		{
