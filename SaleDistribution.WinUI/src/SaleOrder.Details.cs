@@ -220,16 +220,6 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 			return strValue.Replace("'", "''");
 		}
 
-		private DataRow FindDetailRow(int intID)
-		{
-			foreach(DataRow drv in opdv.Table.Rows)
-			{
-				if((int)drv["DetailID"] == intID)
-					return drv;
-			}
-			return null;
-		}
-
 		private void InitializeSaleDetail()
 		{
 			intDetailID = 0;
@@ -695,7 +685,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 			// This reads the old value from the table row with the same DetailID, so sorting the
 			// grid does not matter.
 			int intEditDetailID=(int)dgvSaleDetail.Rows[e.RowIndex].Cells["DetailID"].Value;
-			decValueOld=(decimal)FindDetailRow(intEditDetailID)["Discount"];
+			decValueOld=(decimal)opdv.Table.Select("DetailID=" + intEditDetailID)[0]["Discount"];
 			if(decDiscount != decValueOld)
 			{
 				// The discount is on a ten-point scale, and a changed discount overrides any typed
@@ -743,7 +733,7 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 			LoadSaleDetail2();
 			// Copies values computed from the saved line into the current row, matched to the
 			// reloaded table by DetailID.
-			DataRow drSaved=FindDetailRow(intEditDetailID);
+			DataRow drSaved=opdv.Table.Select("DetailID=" + intEditDetailID)[0];
 			dgvSaleDetail.CurrentRow.Cells["DiscountUnitPrice"].Value=(decimal)drSaved["DiscountUnitPrice"];
 			dgvSaleDetail.CurrentRow.Cells["UnitPriceDiscount"].Value=(decimal)drSaved["UnitPriceDiscount"];
 			dgvSaleDetail.CurrentRow.Cells["LineTotal"].Value=(decimal)drSaved["LineTotal"];
