@@ -29,11 +29,11 @@ namespace EnterpriseResoursePlanning.CustomerService.WinUI
                 return;
             var fileInfo = new System.IO.FileInfo(openFileDialog1.FileName);
             string strFullFileName = fileInfo.FullName;
-            // This is the ACE provider with the "Excel 8.0" property. With this connection string
-            // the first sheet row is read as column headers, so the names in the SELECT below must
-            // match that header row exactly.
+            // This is the ACE provider with the "Excel 8.0" property for an .xls file and "Excel 12.0
+            // Xml" for an .xlsx file. With this connection string the first sheet row is read as
+            // column headers, so the names in the SELECT below must match that header row exactly.
             string strConn = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + "" + strFullFileName + ""
-                                   + "" + ";Extended Properties=Excel 8.0";
+                                   + "" + ";Extended Properties=" + (fileInfo.Extension.ToLower() == ".xlsx" ? "'Excel 12.0 Xml'" : "Excel 8.0");
 
             var excelConnection = new OleDbConnection(strConn);
             excelConnection.Open();

@@ -1,7 +1,7 @@
-// Stand-in for the Excel OLE DB provider (Microsoft.ACE.OLEDB / Jet "Excel 8.0") behind System.Data.OleDb, which
-// Mono lacks. Only the members the customer import and export call: the sheet list, "SELECT columns FROM [sheet$]"
-// and "INSERT INTO [sheet$] (columns) VALUES (?, ...)" on the real .xls file through NPOI, the first row of a sheet
-// holding the column names. Compiled as source into the WinUI project, where it takes precedence over System.Data's.
+// Stand-in for the Excel OLE DB provider (Microsoft.ACE.OLEDB, "Excel 8.0" for .xls, "Excel 12.0 Xml" for .xlsx) behind
+// System.Data.OleDb, which Mono lacks. Only the members the customer import and export call: the sheet list, "SELECT
+// columns FROM [sheet$]" and "INSERT INTO [sheet$] (columns) VALUES (?, ...)" on the real file through NPOI, the first row
+// of a sheet holding the column names. Compiled as source into the WinUI project, where it takes precedence over System.Data's.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -19,17 +19,22 @@ namespace System.Data.OleDb
     public class OleDbConnection : IDisposable
     {
         private readonly string fileName;
+        private readonly bool excel8;
         internal IWorkbook Workbook;
 
         public OleDbConnection(string connectionString)
         {
             fileName = Regex.Match(connectionString, @"Data Source=([^;]*)", RegexOptions.IgnoreCase).Groups[1].Value.Trim();
+            excel8 = Regex.IsMatch(connectionString, @"Extended Properties=['""]?Excel 8\.0", RegexOptions.IgnoreCase);
         }
 
         public void Open()
         {
             using (FileStream stream = File.OpenRead(fileName))
                 Workbook = WorkbookFactory.Create(stream);
+            // As the provider: "Excel 8.0" reads the .xls (BIFF8) format alone.
+            if (excel8 && !(Workbook is NPOI.HSSF.UserModel.HSSFWorkbook))
+                throw new InvalidOperationException("External table is not in the expected format.");
         }
 
         public void Close()

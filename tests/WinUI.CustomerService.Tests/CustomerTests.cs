@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using EnterpriseResoursePlanning.CustomerService.WinUI;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
 using Xunit;
 using static EnterpriseResoursePlanning.WinUI.Tests.Forms;
 
@@ -151,14 +152,19 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 			Assert.Equal("主管", Export("printButton_Click", number).GetCell(10).ToString());
 		}
 
-		[Fact]
-		public void Import_InsertsTheSheetRows()
+		[Theory]
+		[InlineData(".xls")]
+		[InlineData(".xlsx")]
+		public void Import_InsertsTheSheetRows(string extension)
 		{
-			string number = Unique("I"), file = Path.Combine(Path.GetTempPath(), number + ".xls");
-			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "往来个人或单位.xls"), file);
-			HSSFWorkbook book;
-			using (FileStream stream = File.OpenRead(file)) book = new HSSFWorkbook(stream);
-			IRow row = book.GetSheetAt(0).CreateRow(1);
+			string number = Unique("I"), file = Path.Combine(Path.GetTempPath(), number + extension);
+			IRow header;
+			using (FileStream stream = File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "往来个人或单位.xls")))
+				header = new HSSFWorkbook(stream).GetSheetAt(0).GetRow(0);
+			IWorkbook book = extension == ".xls" ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
+			ISheet sheet = book.CreateSheet("Sheet1");
+			IRow names = sheet.CreateRow(0), row = sheet.CreateRow(1);
+			foreach (ICell cell in header.Cells) names.CreateCell(cell.ColumnIndex).SetCellValue(cell.ToString());
 			string[] values = { number, "导" + number, "客户", "个人", "男", "", "", "", "", "部", "职员" };
 			for (int i = 0; i < values.Length; i++) row.CreateCell(i).SetCellValue(values[i]);
 			using (FileStream stream = File.Create(file)) book.Write(stream);
