@@ -673,11 +673,11 @@ namespace EnterpriseResoursePlanning.FinanceAccount.WinUI
 		
 		private void detailDataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
-			Int32 intRowSelected = detailDataGridView.CurrentRow.Index;
-			Int32 intColSelected = detailDataGridView.CurrentCell.ColumnIndex;
 			// Double-clicking a header gives row index -1, which is ignored.
 			if (e.RowIndex < 0)
 				return;
+			Int32 intRowSelected = detailDataGridView.CurrentRow.Index;
+			Int32 intColSelected = detailDataGridView.CurrentCell.ColumnIndex;
 			// Summaries of opening-balance and accumulated lines come from their type, so they
 			// cannot be replaced from the summary list.
 			if (detailDataGridView.Rows[e.RowIndex].Cells["dType"].Value.ToString() == "年初余额" || detailDataGridView.Rows[e.RowIndex].Cells["dType"].Value.ToString() == "期初累计")

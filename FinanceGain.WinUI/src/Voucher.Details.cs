@@ -733,12 +733,12 @@ namespace EnterpriseResoursePlanning.FinanceGain.WinUI
         /// <returns></returns> 
         private void DetailDataGridView_CellDoubleClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             int rowIndex = this.DetailDataGridView.CurrentRow.Index;
             int columnIndex = this.DetailDataGridView.CurrentCell.ColumnIndex;
 
             // Summaries of opening-balance and accumulation lines are fixed, so double-click does
             // nothing on them.
-            if (e.RowIndex < 0) return;
             if (DetailDataGridView.Rows[e.RowIndex].Cells["dType"].Value.ToString() == "年初余额" || DetailDataGridView.Rows[e.RowIndex].Cells["dType"].Value.ToString() == "期初累计") return;
             #region "通过单元格双击事件选择摘要"
 

@@ -289,6 +289,10 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 				Assert.Equal(number, grid.CurrentRow.Cells["VoucherNumber"].Value);
 				Assert.Equal(grid.CurrentRow.Cells["VoucherID"].Value.ToString(), UiTest.Get<Label>(form, "VoucherIDLabel").Text);
 				Assert.Equal(number, UiTest.Get<TextBox>(form, "VoucherNumberTextBox").Text);
+				// a double-click on a header of its empty detail grid (row -1, as .NET raises it; Mono raises none) does nothing
+				DataGridView detail = UiTest.Get<DataGridView>(form, "DetailDataGridView");
+				Assert.Equal(0, detail.RowCount);
+				Assert.Empty(UiTest.Run(() => UiTest.Call(form, "DetailDataGridView_CellDoubleClick", detail, new DataGridViewCellEventArgs(0, -1))));
 			}
 		}
 
