@@ -28,7 +28,7 @@ namespace EnterpriseResoursePlanning.IntegrateControl.WinUI.Method
         static string ProcessorMaxClockSpeed;
         static string ProcessorL2CacheSize;
         static string ProcessorID;
-        static int PhisicalMemoryCapacity;
+        static long PhisicalMemoryCapacity;
         static string PhysicalDiskSerialNumber;
         static string NetworkAdapterMacAddress;
         static string Hardware;
@@ -215,7 +215,7 @@ namespace EnterpriseResoursePlanning.IntegrateControl.WinUI.Method
             ManagementObjectCollection collection = searcher.Get();
             ManagementObjectCollection.ManagementObjectEnumerator em = collection.GetEnumerator();
 
-            int capacity = 0;
+            long capacity = 0;
             while(em.MoveNext())
             {
                 ManagementBaseObject baseObj = em.Current;
@@ -224,9 +224,8 @@ namespace EnterpriseResoursePlanning.IntegrateControl.WinUI.Method
                     try
                     {
                         // Capacity is reported in bytes, so a single 4 GB module (4294967296)
-                        // exceeds int.MaxValue. int.Parse then throws, and the catch resets the
-                        // whole total to 0, not just this module.
-                        capacity += int.Parse(baseObj.Properties["Capacity"].Value.ToString());
+                        // exceeds int.MaxValue and is read as a long.
+                        capacity += long.Parse(baseObj.Properties["Capacity"].Value.ToString());
                     }
                     catch
                     {
@@ -527,7 +526,7 @@ namespace EnterpriseResoursePlanning.IntegrateControl.WinUI.Method
         /// 获取物理内存容量
         /// </summary>
         /// <returns></returns>
-        public int GetPhisicalMemoryCapacity()
+        public long GetPhisicalMemoryCapacity()
         {
             return PhisicalMemoryCapacity;
         }
