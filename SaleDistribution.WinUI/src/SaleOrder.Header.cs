@@ -540,11 +540,13 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 			{
 				InitializeSelectICustomer(new EventHandler(lblCustomerID_Click));
 				selectICustomer.ShowDialog(this);
+				selectICustomer.Dispose();
 			}
 			else
 			{
 				InitializeSelectCCustomer(new EventHandler(lblCustomerID_Click));
 				selectCCustomer.ShowDialog(this);
+				selectCCustomer.Dispose();
 			}
 		}
 		#endregion
@@ -711,11 +713,13 @@ namespace EnterpriseResoursePlanning.SaleDistribution.WinUI
 			{
                 InitializeSelectIRecommend(new EventHandler(lblRecommendID_Click));
 				selectIRecommend.ShowDialog(this);
+				selectIRecommend.Dispose();
 			}
 			else
 			{
                 InitializeSelectCRecommend(new EventHandler(lblRecommendID_Click));
 				selectCRecommend.ShowDialog(this);
+				selectCRecommend.Dispose();
 			}
           
 		}

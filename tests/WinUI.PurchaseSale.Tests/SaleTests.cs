@@ -186,13 +186,18 @@ namespace EnterpriseResoursePlanning.WinUI.Tests
 		{
 			string name = Rows.Unique("客");
 			int customer = Rows.Customer(name, "个人");
+			using (SaleOrder other = Open("销售订单"))
 			using (SaleOrder form = Open("销售订单"))
 			{
-				Individual picker = SaleOrder.InitializeSelectICustomer((EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "lblCustomerID_Click"));
-				UiTest.Run(() => picker.Show());
-				DataGridView grid = UiTest.Get<DataGridView>(picker, "dataDataGridView");
-				Enter(Row(grid, "ID", customer));
-				UiTest.Run(() => AllButtons(picker).First(b => b.Text == "确定").PerformClick());
+				// the picker cancelled in another open order form is not the one this form gets
+				Rows.Picking("Individual", f => f.Close(), () => UiTest.Get<Button>(other, "btnSelectCustomer").PerformClick());
+				Individual picker = null;
+				Rows.Picking("Individual", delegate(Form f)
+				{
+					picker = (Individual)f;
+					Enter(Row(UiTest.Get<DataGridView>(f, "dataDataGridView"), "ID", customer));
+					AllButtons(f).First(b => b.Text == "确定").PerformClick();
+				}, () => UiTest.Get<Button>(form, "btnSelectCustomer").PerformClick());
 				Assert.Equal(customer.ToString(), UiTest.Get<SelectUserControl>(form, "customerSUC").ID);
 				Assert.Equal(name, UiTest.Get<SelectUserControl>(form, "customerSUC").Text);
 				Assert.True(picker.IsDisposed);
